@@ -1,0 +1,15 @@
+namespace ContentsSerializer
+{
+  namespace Texture
+  {
+    namespace Accessory
+      {
+        [global::ProtoBuf.ProtoContract()]
+        public class Format : ContentsSerializer.Base.AssetBundleFormat
+        {
+          [global::ProtoBuf.ProtoMember(1)]
+          public Information[] Information;
+        }
+      }
+    }
+  }

@@ -1,0 +1,8 @@
+namespace ContentsSerializer.GrindMagnification
+{
+    public enum Type
+    {
+        Weapon,
+        AddOn
+    }
+}

@@ -1,0 +1,12 @@
+namespace ContentsSerializer.GWeaponGrindRarityTable
+{
+	using global::ProtoBuf;
+
+	[global::ProtoBuf.ProtoContract()]
+	public class Format : ContentsSerializer.Base.ParameterFormat
+	{
+		
+		[global::ProtoBuf.ProtoMember(1)]
+		public Information[] Information = default(Information[]);
+	}
+}

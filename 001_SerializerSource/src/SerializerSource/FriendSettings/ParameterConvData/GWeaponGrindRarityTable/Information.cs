@@ -1,0 +1,18 @@
+namespace ContentsSerializer.GWeaponGrindRarityTable
+{
+	using global::ProtoBuf;
+
+	[global::ProtoBuf.ProtoContract()]
+	public class Information : ContentsSerializer.Base.Information
+	{
+		
+		[global::ProtoBuf.ProtoMember(1)]
+		public string Tag = default(string);
+		
+		[global::ProtoBuf.ProtoMember(2)]
+		public byte MinRarity = default(byte);
+		
+		[global::ProtoBuf.ProtoMember(3)]
+		public byte MaxRarity = default(byte);
+	}
+}

@@ -1,0 +1,12 @@
+namespace ContentsSerializer.Hair
+{
+	using global::ProtoBuf;
+
+	[global::ProtoBuf.ProtoContract()]
+	public class Format : ContentsSerializer.Base.AssetBundleFormat
+	{
+		
+		[global::ProtoBuf.ProtoMember(1)]
+		public Information[] Information = default(Information[]);
+	}
+}

@@ -1,0 +1,12 @@
+namespace ContentsSerializer.MagIcon
+{
+	using global::ProtoBuf;
+
+	[global::ProtoBuf.ProtoContract()]
+	public class Format : ContentsSerializer.Base.AssetBundleFormat
+	{
+		
+		[global::ProtoBuf.ProtoMember(1)]
+		public Information[] Information = default(Information[]);
+	}
+}

@@ -1,0 +1,12 @@
+namespace ContentsSerializer.PAIndividualParameter
+{
+	using global::ProtoBuf;
+
+	[global::ProtoBuf.ProtoContract()]
+	public class Information : ContentsSerializer.Base.Information
+	{
+		
+		[global::ProtoBuf.ProtoMember(1)]
+		public float Power = default(float);
+	}
+}

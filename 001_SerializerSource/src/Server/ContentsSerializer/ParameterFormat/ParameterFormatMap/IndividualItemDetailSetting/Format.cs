@@ -1,0 +1,26 @@
+namespace ContentsSerializer.Program.IndividualItemDetailSetting
+{
+    [ProtoBuf.ProtoContractAttribute()]
+    public class Format : Base.ParameterFormat
+    {
+		[ProtoBuf.ProtoMemberAttribute(1)]
+		public Information[] Information;
+	}
+
+	[ProtoBuf.ProtoContractAttribute()]
+	public class Information : Base.Information
+	{
+		[ProtoBuf.ProtoMemberAttribute(1)]
+		public int Kind;
+		[ProtoBuf.ProtoMemberAttribute(2)]
+		public int Type;
+		[ProtoBuf.ProtoMemberAttribute(3)]
+		public int Sub;
+		[ProtoBuf.ProtoMemberAttribute(4)]
+		public int Index;
+		[ProtoBuf.ProtoMemberAttribute(5)]
+		public string Explanation;
+		[ProtoBuf.ProtoMemberAttribute(6)]
+		public byte DetailFlag;
+	}
+}

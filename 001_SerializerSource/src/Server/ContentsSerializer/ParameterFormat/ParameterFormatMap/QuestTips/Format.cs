@@ -1,0 +1,18 @@
+namespace ContentsSerializer.QuestTips
+{
+    [ProtoBuf.ProtoContractAttribute()]
+    public class Format : Base.ParameterFormat
+    {
+		[ProtoBuf.ProtoMemberAttribute(1)]
+		public Information[] Information;
+	}
+
+	[ProtoBuf.ProtoContractAttribute()]
+	public class Information : Base.Information
+	{
+		[ProtoBuf.ProtoMemberAttribute(1)]
+		public int ID;
+		[ProtoBuf.ProtoMemberAttribute(2)]
+		public int[] Priority;
+	}
+}

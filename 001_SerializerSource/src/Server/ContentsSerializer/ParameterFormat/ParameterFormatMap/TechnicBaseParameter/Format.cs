@@ -1,0 +1,18 @@
+namespace ContentsSerializer.TechnicBaseParameter
+{
+    [ProtoBuf.ProtoContractAttribute()]
+    public class Format : Base.ParameterFormat
+    {
+		[ProtoBuf.ProtoMemberAttribute(1)]
+		public Information[] Information;
+	}
+
+	[ProtoBuf.ProtoContractAttribute()]
+	public class Information : Base.Information
+	{
+		[ProtoBuf.ProtoMemberAttribute(1)]
+		public float Power;
+		[ProtoBuf.ProtoMemberAttribute(2)]
+		public int AttributeID;
+	}
+}

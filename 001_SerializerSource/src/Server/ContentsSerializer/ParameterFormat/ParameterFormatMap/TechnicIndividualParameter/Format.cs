@@ -1,0 +1,16 @@
+namespace ContentsSerializer.TechnicIndividualParameter
+{
+	[ProtoBuf.ProtoContractAttribute()]
+	public class Format : Base.ParameterFormat
+	{
+		[ProtoBuf.ProtoMemberAttribute(1)]
+		public Information[] Information;
+	}
+
+	[ProtoBuf.ProtoContractAttribute()]
+	public class Information : Base.Information
+	{
+		[ProtoBuf.ProtoMemberAttribute(1)]
+		public float Power;
+	}
+}

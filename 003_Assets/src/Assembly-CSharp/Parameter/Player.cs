@@ -1,0 +1,9 @@
+namespace Parameter.Player
+{
+    public struct ColorIndexer
+    {
+        public int X;
+        public int Y;
+        public int Z;
+    }
+}

@@ -1,0 +1,869 @@
+using ContentsSerializer;
+
+public static partial class ContentsDatabase
+{
+	//  ファイル : FriendAssistPositionSetting
+	public static bool GetFriendAssistPositionSetting(Definition.WeaponType _WeaponType , Parameter.Chip.SpAttackInfo _SpAttackInfo , out float _NormalAttackOffset1 , out float _NormalAttackOffset2 , out float _SpecialAttackOffset )
+	{
+		_NormalAttackOffset1 = 0.0f;
+		_NormalAttackOffset2 = 0.0f;
+		_SpecialAttackOffset = 0.0f;
+		FriendAssistSetting.BaseParameter.Format baseParameter = null;
+		baseParameter = (FriendAssistSetting.BaseParameter.Format)ContentsArray[3056];
+		if (baseParameter != null)
+		{
+			foreach (FriendAssistSetting.BaseParameter.Information information in baseParameter.Information)
+			{
+				if (information.WeaponType == (int)_WeaponType)
+				{
+					_NormalAttackOffset1 = information.NormalAttackOffset1;
+					_NormalAttackOffset2 = information.NormalAttackOffset2;
+					if (_SpAttackInfo == null)
+					{
+						return true;
+					}
+					if (_SpAttackInfo.IsTechnic())
+					{
+						switch (_WeaponType)
+						{
+						case Definition.WeaponType.Rod:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_Rod_TE(_SpAttackInfo, information.TE_ParameterID);
+							break;
+						case Definition.WeaponType.Talis:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_Talis_TE(_SpAttackInfo, information.TE_ParameterID);
+							break;
+						case Definition.WeaponType.Wand:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_Wand_TE(_SpAttackInfo, information.TE_ParameterID);
+							break;
+						case Definition.WeaponType.JetBoots:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_JetBoots_TE(_SpAttackInfo, information.TE_ParameterID);
+							break;
+						default:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_NonArmedWeapon_TE(_SpAttackInfo, information.TE_ParameterID);
+							break;
+						}
+						return true;
+					}
+					if (_SpAttackInfo.IsPhotonArts())
+					{
+						switch (_WeaponType)
+						{
+						case Definition.WeaponType.Min:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_Sword_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.WiredLance:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_WiredLance_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.Partizan:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_Partizan_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.TwinDagger:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_TwinDagger_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.DoubleSaber:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_DoubleSaber_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.Knuckle:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_Knuckle_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.GunSlash:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_GunSlash_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.AssaultRifle:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_AssaultRifle_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.Launcher:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_Launcher_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.TwinMachineGun:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_TwinMachineGun_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.Katana:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_Katana_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.BulletBow:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_BulletBow_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.JetBoots:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_JetBoots_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						case Definition.WeaponType.DualBlade:
+							_SpecialAttackOffset = GetFriendAssistPositionSetting_DualBlade_PA(_SpAttackInfo, information.PA_ParameterID);
+							break;
+						}
+					}
+					return true;
+				}
+			}
+		}
+		return false;
+	}
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_Sword_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.Sword.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.Sword.Format)ContentsArray[3057];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.Sword.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_WiredLance_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.WiredLance.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.WiredLance.Format)ContentsArray[3058];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.WiredLance.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_Partizan_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.Partizan.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.Partizan.Format)ContentsArray[3059];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.Partizan.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_TwinDagger_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.TwinDagger.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.TwinDagger.Format)ContentsArray[3060];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.TwinDagger.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_DoubleSaber_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.DoubleSaber.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.DoubleSaber.Format)ContentsArray[3061];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.DoubleSaber.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_Knuckle_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.Knuckle.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.Knuckle.Format)ContentsArray[3062];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.Knuckle.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_GunSlash_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.GunSlash.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.GunSlash.Format)ContentsArray[3063];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.GunSlash.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_AssaultRifle_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.AssaultRifle.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.AssaultRifle.Format)ContentsArray[3064];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.AssaultRifle.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_Launcher_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.Launcher.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.Launcher.Format)ContentsArray[3065];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.Launcher.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_TwinMachineGun_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.TwinMachineGun.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.TwinMachineGun.Format)ContentsArray[3066];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.TwinMachineGun.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_Katana_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.Katana.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.Katana.Format)ContentsArray[3067];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.Katana.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_BulletBow_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.BulletBow.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.BulletBow.Format)ContentsArray[3068];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.BulletBow.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_JetBoots_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.JetBoots.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.JetBoots.Format)ContentsArray[3069];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.JetBoots.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+
+}

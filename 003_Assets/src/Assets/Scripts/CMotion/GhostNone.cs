@@ -1,0 +1,7 @@
+namespace CMotion
+{
+	public class GhostNone : Ghost
+	{
+		protected override void RegistAnimation() {}
+	}
+}

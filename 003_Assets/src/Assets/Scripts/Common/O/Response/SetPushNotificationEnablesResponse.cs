@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+namespace Talreria.Common.O.Response
+{
+	public class SetPushNotificationEnablesResponse : Response
+	{
+		/// <summary>コンストラクタ</summary>
+		public SetPushNotificationEnablesResponse()
+		{
+		}
+		
+		/// <summary>Object型のIDictionaryからSetPushNotificationEnablesResponseクラスを生成する</summary>
+		/// <param name="pack">Object型のIDictionary</param>
+		/// <returns>SetPushNotificationEnablesResponseクラス</returns>
+		public static SetPushNotificationEnablesResponse FromObject(IDictionary<string, object> pack)
+		{
+			SetPushNotificationEnablesResponse obj = new SetPushNotificationEnablesResponse();
+			if (null == pack) return obj;
+			String key;
+			key = "head";
+			if (pack.ContainsKey(key) && null != pack[key]) obj.Header = ResponseHeader.FromObject(pack[key] as IDictionary<string, object>);
+			return obj;
+		}
+		
+		/// <summary>Object型のIDictionaryを生成し返却する</summary>
+		/// <returns>Object型のIDictionary</returns>
+		override public IDictionary<string, object> ToObject()
+		{
+			IDictionary<string, object> pack = new Dictionary<string, object>();
+			pack.Add("head", Header.ToObject());
+			return pack;
+		}
+	}
+
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+
+namespace Parameter.Item.Recovery 
+{
+    [Serializable]
+    public class BaseData : Parameter.Item.CommonData
+    {
+        public Static Static;
+        public Dynamic Dynamic;
+        public Spec Spec;
+
+        public BaseData() {}
+    }
+
+	[Serializable]
+	public class Static 
+	{
+		public Static() {}
+	}
+	
+	[Serializable]
+	public class Dynamic : Parameter.Item.Stack.Dynamic
+	{
+        public Dynamic() { }
+	}
+	
+	[Serializable]
+	public class Spec : Parameter.Item.Stack.Spec
+	{
+		public int SkillIndex;
+
+		public int HealValue;
+		public float HealValueRatio;
+
+		public bool IsHealHP;
+		public bool IsHealCP;
+		public bool IsHealCondition;
+		public bool IsHealDP;
+	}
+	
+}

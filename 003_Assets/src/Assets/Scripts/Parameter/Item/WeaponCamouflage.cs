@@ -1,0 +1,39 @@
+using System;
+
+namespace Parameter.Item.WeaponCamouflage {
+
+    [Serializable]
+    public class BaseData : Parameter.Item.CommonData
+    {
+        public Static Static;
+        public Dynamic Dynamic;
+        public EquipInformation EquipInformation;
+        public Spec Spec;
+
+        public BaseData() { }
+    }
+
+	[Serializable]
+	public class Static 
+	{
+		public Static() {}
+	}
+	
+	[Serializable]
+	public class Dynamic
+	{
+		public bool IsLock = false;
+		public byte IsPSO2Equip = 0;
+
+        public Dynamic() { }
+	};
+	
+	[Serializable]
+	public class Spec 
+	{
+		public int ModelID;
+
+        public Spec() { }
+	}
+
+}

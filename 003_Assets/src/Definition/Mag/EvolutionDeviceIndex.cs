@@ -1,0 +1,7 @@
+namespace Definition.Mag
+{
+    public enum EvolutionDeviceIndex
+    {
+        MagResetDevice = 8, // 気をつける。
+    }
+}

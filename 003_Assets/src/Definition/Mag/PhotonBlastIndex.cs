@@ -1,0 +1,11 @@
+namespace Definition.Mag
+{
+    public enum PhotonBlastIndex
+    {
+        Ploy,
+        Imera,
+        Nifuta,
+
+        Max,
+    }
+}

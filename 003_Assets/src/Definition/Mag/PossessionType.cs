@@ -1,0 +1,8 @@
+namespace Definition.Mag
+{
+	public enum PossessionType
+	{
+		PossessionMin = 0,
+        PossessionMax = 20,
+	}
+}

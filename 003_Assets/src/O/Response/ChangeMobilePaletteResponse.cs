@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using Talreria.Common.O.Mag;
+using Talreria.Common.O.Tag;
+
+namespace Talreria.Common.O.Response
+{
+    public class ChangeMobilePaletteResponse : Response
+    {
+        public ChangeMobilePaletteResponse()
+        {
+        }
+
+        public static ChangeMobilePaletteResponse FromObject(IDictionary<string, object> pack)
+        {
+            ChangeMobilePaletteResponse result = new ChangeMobilePaletteResponse();
+
+            if (pack == null) return result;
+
+            String key = "head";
+            if (pack.ContainsKey(key) && pack[key] != null) {
+                result.Header = ResponseHeader.FromObject(pack[key] as IDictionary<string, object>);
+            }
+
+            return result;
+        }
+
+        public override IDictionary<string, object> ToObject()
+        {
+            IDictionary<string, object> result = new Dictionary<string, object>();
+            result.Add("head", this.Header.ToObject());
+            return result;
+        }
+    }
+}

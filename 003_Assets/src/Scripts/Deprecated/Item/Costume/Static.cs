@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+namespace Parameter.Item.Costume
+{
+    /// <summary>
+    /// コスチューム：静的情報
+    /// </summary>
+	[Serializable]
+    public partial class Static
+	{
+		//深いコピー
+		public Static Clone()
+		{
+			return (Static)this.MemberwiseClone();			
+		}	
+    }
+}

@@ -1,0 +1,16 @@
+namespace Definition.MyShop
+{
+    public enum SubCategoryLayered
+    {
+        NotSpecified,
+        OuterWear,
+        BaseWear,
+        InnerWear,
+        Hair,
+        HeadParts,
+        Accessory,
+        BodyPaint,
+
+        Num,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Definition.MyShop
+{
+    public enum SubCategoryUnit
+    {
+        NotSpecified,
+        Rear,
+        Arm,
+        Leg,
+        Sub,
+
+        Num,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Definition.Scratch
+{
+	public enum Campaign
+	{
+
+		NotCampaign,
+		NowCampaign,
+	}
+
+}

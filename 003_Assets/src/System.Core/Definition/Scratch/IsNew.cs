@@ -1,0 +1,8 @@
+namespace Definition.Scratch
+{
+	public enum IsNew
+	{
+		Off,
+		On,
+	}
+}

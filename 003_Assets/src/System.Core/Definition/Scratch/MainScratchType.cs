@@ -1,0 +1,8 @@
+namespace Definition.Scratch
+{
+	public enum MainScratchType
+	{
+		ESScratch,
+		MainScratch,
+	}
+}

@@ -1,0 +1,9 @@
+namespace Definition.Scratch
+{
+	public enum ScratchTimes
+	{
+		Zero = 0,
+		One = 1,
+		Ten = 10
+	}
+}

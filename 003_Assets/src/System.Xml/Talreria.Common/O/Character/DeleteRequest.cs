@@ -1,0 +1,8 @@
+namespace Talreria.Common.O.Character
+{
+	public enum DeleteRequest : byte
+	{
+		None,
+		UnderDeletion
+	}
+}

@@ -1,0 +1,10 @@
+namespace Talreria.Common.O.Character
+{
+	public enum RaceType : byte
+	{
+		Human,
+		Newman,
+		Cast,
+		Dewman
+	}
+}

@@ -1,0 +1,8 @@
+namespace Talreria.Common.O.Character
+{
+	public enum SexType : byte
+	{
+		Male,
+		Female
+	}
+}

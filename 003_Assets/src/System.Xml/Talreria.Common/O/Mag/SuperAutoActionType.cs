@@ -1,0 +1,11 @@
+namespace Talreria.Common.O.Mag
+{
+	public enum SuperAutoActionType : byte
+	{
+		None,
+		Basher,
+		VulcanCannon,
+		TechCharger,
+		Reflector
+	}
+}

@@ -1,0 +1,9 @@
+namespace Talreria.Common.O.Quest
+{
+	public enum AreaAttributeOpenPattern : byte
+	{
+		NoOpen,
+		OpenAlways,
+		OpenByQuestPlayed
+	}
+}

@@ -1,0 +1,8 @@
+namespace Talreria.Common.O.Quest
+{
+	public enum DropType : byte
+	{
+		Normal,
+		Rare
+	}
+}

@@ -1,0 +1,8 @@
+namespace Talreria.Common.O.Quest
+{
+	public enum EffectiveAttr : byte
+	{
+		Unnable,
+		Enable
+	}
+}

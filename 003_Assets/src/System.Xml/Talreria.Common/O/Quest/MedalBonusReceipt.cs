@@ -1,0 +1,8 @@
+namespace Talreria.Common.O.Quest
+{
+    public enum MedalBonusReceipt
+    {
+        None,
+        Receipt,
+    }
+}

@@ -1,0 +1,13 @@
+namespace Talreria.Common.O.Quest
+{
+	public enum PeriodBonusType : byte
+	{
+		None,
+		ExpBoost,
+		MesetaBoost,
+		DropBoost,
+		IncidentBossBoost,
+		IncidentDropBoost,
+		DriveValueReduct
+	}
+}

@@ -1,0 +1,10 @@
+namespace Talreria.Common.O.Quest
+{
+    public enum ResultRank
+    {
+        RankC,
+        RankB,
+        RankA,
+        RankS,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Talreria.Common.O.Quest
+{
+	public enum Secrecy : byte
+	{
+		Off,
+		On
+	}
+}

@@ -1,0 +1,9 @@
+namespace Talreria.Common.O.Response
+{
+	public enum BalloonType : byte
+	{
+		Normal,
+		Fluffy,
+		Emphasis
+	}
+}

@@ -1,0 +1,10 @@
+namespace Talreria.Common.O.Response
+{
+	public enum GrindResult
+	{
+		Succeeded,
+		Fail_Zero,
+		Fail_Minus,
+		Lost
+	}
+}

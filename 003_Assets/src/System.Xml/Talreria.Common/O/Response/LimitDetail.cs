@@ -1,0 +1,10 @@
+namespace Talreria.Common.O.Response
+{
+	public enum LimitDetail
+	{
+		Name,
+		Image,
+		Info,
+		Ability
+	}
+}

@@ -1,0 +1,9 @@
+namespace Talreria.Common.O.Response
+{
+	public enum PrizeType : byte
+	{
+		Normal,
+		DoubleUp,
+		TripleUp
+	}
+}

@@ -1,0 +1,8 @@
+namespace Talreria.Common.O.Response
+{
+	public enum VeldelioMobileiACDetachMode : byte
+	{
+		Disable,
+		Enable
+	}
+}

@@ -1,0 +1,8 @@
+namespace Talreria.Common.O.Response
+{
+	public enum VeldelioSyncMode : byte
+	{
+		PossibleToSync,
+		InPossibleToSync
+	}
+}

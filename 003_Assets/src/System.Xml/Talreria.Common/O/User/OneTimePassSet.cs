@@ -1,0 +1,8 @@
+namespace Talreria.Common.O.User
+{
+	public enum OneTimePassSet : byte
+	{
+		IsNotSet,
+		IsSet
+	}
+}

@@ -1,0 +1,9 @@
+namespace Talreria.Common.O.User
+{
+	public enum PlayerType : byte
+	{
+		EsID,
+		DorbetorID,
+		NotPlay
+	}
+}

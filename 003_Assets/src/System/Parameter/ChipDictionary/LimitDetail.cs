@@ -1,0 +1,10 @@
+namespace Parameter.ChipDictionary
+{
+	public enum LimitDetail
+	{
+		Name,
+		Image,
+		Info,
+		Ability
+	}
+}

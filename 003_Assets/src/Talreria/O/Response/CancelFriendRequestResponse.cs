@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using Talreria;
+using MsgPack;
+
+namespace Talreria.Common.O.Response {
+	public class CancelFriendRequestResponse : Response {
+		
+		public CancelFriendRequestResponse() {
+		}
+		
+		public static CancelFriendRequestResponse FromObject(IDictionary<string, object> pack) {
+			CancelFriendRequestResponse data = new CancelFriendRequestResponse();
+			if(pack == null) return data;
+			string key;
+			key = "head"; if(pack.ContainsKey(key) && pack[key] != null) { data.Header = ResponseHeader.FromObject(pack[key] as IDictionary<string, object>);}
+			return data;
+		}
+
+		public override IDictionary<string, object> ToObject() {
+			IDictionary<string, object> data = new Dictionary<string, object>();
+			data.Add("head", this.Header.ToObject());
+			return data;
+		}
+		
+	}
+}

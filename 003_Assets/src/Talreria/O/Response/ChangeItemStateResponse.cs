@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using Talreria;
+using MsgPack;
+
+namespace Talreria.Common.O.Response {
+	public class ChangeItemStateResponse : Response {
+		
+		public ChangeItemStateResponse() {
+		}
+		
+		public static ChangeItemStateResponse FromObject(IDictionary<string, object> pack) {
+			ChangeItemStateResponse data = new ChangeItemStateResponse();
+			if(pack == null) return data;
+			string key;
+			key = "head"; if(pack.ContainsKey(key) && pack[key] != null) { data.Header = ResponseHeader.FromObject(pack[key] as IDictionary<string, object>);}
+			return data;
+		}
+
+		public override IDictionary<string, object> ToObject() {
+			IDictionary<string, object> data = new Dictionary<string, object>();
+			data.Add("head", this.Header.ToObject());
+			return data;
+		}
+		
+	}
+}
