@@ -136,4 +136,12 @@ namespace ContentsSerializer.FriendAssistSetting.Technique.Rod
 		[global::ProtoBuf.ProtoMember(43)]
 		public float Dark_TE07 = default(float);
 	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public class Format : ContentsSerializer.Base.ParameterFormat
+	{
+		
+		[global::ProtoBuf.ProtoMember(1)]
+		public Information[] Information = default(Information[]);
+	}
 }
