@@ -4,6 +4,14 @@ using ProtoBuf;
 using ContentsSerializer;
 using ContentsSerializer.Text;
 using ContentsSerializer.PAIndividualSetting;
+using BulletBowPA07 = ContentsSerializer.PAIndividualSetting.BulletBowPA07;
+using Charged = ContentsSerializer.Text.Charged;
+using DoubleSaberPA04 = ContentsSerializer.PAIndividualSetting.DoubleSaberPA04;
+using JetBootsPA04 = ContentsSerializer.PAIndividualSetting.JetBootsPA04;
+using Base = ContentsSerializer.Base;
+using PAIndividualParameter = ContentsSerializer.PAIndividualParameter;
+using TwinDaggerPA08 = ContentsSerializer.PAIndividualSetting.TwinDaggerPA08;
+using WiredLancePA09 = ContentsSerializer.PAIndividualSetting.WiredLancePA09;
 
 public sealed partial class ProtoBuffSerializer : TypeModel
 {

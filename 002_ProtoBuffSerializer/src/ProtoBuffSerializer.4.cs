@@ -18,7 +18,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel
         uint value = a.ID;
         if (value != default(uint))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteUInt32(value, b);
         }
 

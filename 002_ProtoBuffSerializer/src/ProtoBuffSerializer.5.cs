@@ -390,4 +390,357 @@ public sealed partial class ProtoBuffSerializer : TypeModel
             ProtoWriter.WriteString(rootPath, writer);
         }
     }
+
+    private static global::ContentsSerializer.Base.AssetBundleFormat Read(global::ContentsSerializer.Base.AssetBundleFormat value, ProtoReader reader)
+    {
+        int field;
+        while((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch(field)
+            {
+                case 1:
+                    if(value == null) { value = new global::ContentsSerializer.Base.AssetBundleFormat(); ProtoReader.NoteObject(value, reader); }
+                    value.FileCount = reader.ReadInt64();
+                    break;
+                case 2:
+                    if(value == null) { value = new global::ContentsSerializer.Base.AssetBundleFormat(); ProtoReader.NoteObject(value, reader); }
+                    value.RootPath = reader.ReadString();
+                    break;
+                case 3:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Enemy.Format)) { global::ContentsSerializer.Enemy.Format sub = new global::ContentsSerializer.Enemy.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Enemy.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 4:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Map.Format)) { global::ContentsSerializer.Map.Format sub = new global::ContentsSerializer.Map.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Map.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 5:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.BGM.Format)) { global::ContentsSerializer.BGM.Format sub = new global::ContentsSerializer.BGM.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.BGM.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 6:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Costume.Format)) { global::ContentsSerializer.Costume.Format sub = new global::ContentsSerializer.Costume.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Costume.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 7:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Skeleton.Format)) { global::ContentsSerializer.Skeleton.Format sub = new global::ContentsSerializer.Skeleton.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Skeleton.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 8:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Face.Format)) { global::ContentsSerializer.Face.Format sub = new global::ContentsSerializer.Face.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Face.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 9:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Hair.Format)) { global::ContentsSerializer.Hair.Format sub = new global::ContentsSerializer.Hair.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Hair.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 10:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Accessory.Format)) { global::ContentsSerializer.Accessory.Format sub = new global::ContentsSerializer.Accessory.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Accessory.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 11:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Weapon.Format)) { global::ContentsSerializer.Weapon.Format sub = new global::ContentsSerializer.Weapon.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Weapon.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 12:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.WeaponBase.Format)) { global::ContentsSerializer.WeaponBase.Format sub = new global::ContentsSerializer.WeaponBase.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.WeaponBase.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 13:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Mag.Format)) { global::ContentsSerializer.Mag.Format sub = new global::ContentsSerializer.Mag.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Mag.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 14:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.PlayerAction.Default.Format)) { global::ContentsSerializer.PlayerAction.Default.Format sub = new global::ContentsSerializer.PlayerAction.Default.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.PlayerAction.Default.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 15:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.PlayerAction.ArksClass.Format)) { global::ContentsSerializer.PlayerAction.ArksClass.Format sub = new global::ContentsSerializer.PlayerAction.ArksClass.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.PlayerAction.ArksClass.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 16:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.PlayerAction.Weapon.Format)) { global::ContentsSerializer.PlayerAction.Weapon.Format sub = new global::ContentsSerializer.PlayerAction.Weapon.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.PlayerAction.Weapon.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 17:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Texture.Costume.Format)) { global::ContentsSerializer.Texture.Costume.Format sub = new global::ContentsSerializer.Texture.Costume.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Texture.Costume.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 18:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Texture.Face.Format)) { global::ContentsSerializer.Texture.Face.Format sub = new global::ContentsSerializer.Texture.Face.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Texture.Face.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 19:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Texture.Eye.Format)) { global::ContentsSerializer.Texture.Eye.Format sub = new global::ContentsSerializer.Texture.Eye.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Texture.Eye.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 20:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Texture.Hair.Format)) { global::ContentsSerializer.Texture.Hair.Format sub = new global::ContentsSerializer.Texture.Hair.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Texture.Hair.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 21:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Texture.Accessory.Format)) { global::ContentsSerializer.Texture.Accessory.Format sub = new global::ContentsSerializer.Texture.Accessory.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Texture.Accessory.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 22:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Texture.Mag.Format)) { global::ContentsSerializer.Texture.Mag.Format sub = new global::ContentsSerializer.Texture.Mag.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Texture.Mag.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 23:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Chip.Format)) { global::ContentsSerializer.Chip.Format sub = new global::ContentsSerializer.Chip.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Chip.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 24:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.EnemyIcon.Format)) { global::ContentsSerializer.EnemyIcon.Format sub = new global::ContentsSerializer.EnemyIcon.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.EnemyIcon.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 25:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.MagIcon.Format)) { global::ContentsSerializer.MagIcon.Format sub = new global::ContentsSerializer.MagIcon.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.MagIcon.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 26:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.ItemIcon.Format)) { global::ContentsSerializer.ItemIcon.Format sub = new global::ContentsSerializer.ItemIcon.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.ItemIcon.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 27:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.DropIcon.Format)) { global::ContentsSerializer.DropIcon.Format sub = new global::ContentsSerializer.DropIcon.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.DropIcon.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 28:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.CommonIcon.Format)) { global::ContentsSerializer.CommonIcon.Format sub = new global::ContentsSerializer.CommonIcon.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.CommonIcon.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 29:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Tutorial.Format)) { global::ContentsSerializer.Tutorial.Format sub = new global::ContentsSerializer.Tutorial.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Tutorial.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 30:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.WeaponSE.Format)) { global::ContentsSerializer.WeaponSE.Format sub = new global::ContentsSerializer.WeaponSE.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.WeaponSE.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 31:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.ParticleEffect.Format)) { global::ContentsSerializer.ParticleEffect.Format sub = new global::ContentsSerializer.ParticleEffect.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.ParticleEffect.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 32:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.StoryEventBG.Format)) { global::ContentsSerializer.StoryEventBG.Format sub = new global::ContentsSerializer.StoryEventBG.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.StoryEventBG.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 33:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.StoryEventCharacter.Format)) { global::ContentsSerializer.StoryEventCharacter.Format sub = new global::ContentsSerializer.StoryEventCharacter.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.StoryEventCharacter.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 34:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.CharaMake.CharaImage.Format)) { global::ContentsSerializer.CharaMake.CharaImage.Format sub = new global::ContentsSerializer.CharaMake.CharaImage.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.CharaMake.CharaImage.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 35:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.CutinTexture.Weaponoid.Format)) { global::ContentsSerializer.CutinTexture.Weaponoid.Format sub = new global::ContentsSerializer.CutinTexture.Weaponoid.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.CutinTexture.Weaponoid.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 36:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.Voice.Weaponoid.Format)) { global::ContentsSerializer.Voice.Weaponoid.Format sub = new global::ContentsSerializer.Voice.Weaponoid.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.Voice.Weaponoid.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 37:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.StoryEventBGM.Format)) { global::ContentsSerializer.StoryEventBGM.Format sub = new global::ContentsSerializer.StoryEventBGM.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.StoryEventBGM.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 38:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.StoryEventSE.Format)) { global::ContentsSerializer.StoryEventSE.Format sub = new global::ContentsSerializer.StoryEventSE.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.StoryEventSE.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 39:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.StoryEventVoice.Format)) { global::ContentsSerializer.StoryEventVoice.Format sub = new global::ContentsSerializer.StoryEventVoice.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.StoryEventVoice.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 40:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.StoryEventUI.Format)) { global::ContentsSerializer.StoryEventUI.Format sub = new global::ContentsSerializer.StoryEventUI.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.StoryEventUI.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 41:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.LobbyIllust.Weaponoid.Format)) { global::ContentsSerializer.LobbyIllust.Weaponoid.Format sub = new global::ContentsSerializer.LobbyIllust.Weaponoid.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.LobbyIllust.Weaponoid.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 42:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.PetIcon.Format)) { global::ContentsSerializer.PetIcon.Format sub = new global::ContentsSerializer.PetIcon.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.PetIcon.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                case 43:
+                {
+                    if(value != null && !(value is global::ContentsSerializer.StoryEventEffect.Format)) { global::ContentsSerializer.StoryEventEffect.Format sub = new global::ContentsSerializer.StoryEventEffect.Format(); ProtoReader.NoteObject(sub, reader); value = (global::ContentsSerializer.Base.AssetBundleFormat)ProtoReader.Merge(reader, value, sub); }
+                    ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                    value = Read((global::ContentsSerializer.StoryEventEffect.Format)value, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    break;
+                }
+                default:
+                    if(value == null) { value = new global::ContentsSerializer.Base.AssetBundleFormat(); ProtoReader.NoteObject(value, reader); }
+                    reader.SkipField();
+                    break;
+            }
+        }
+        if(value == null) { value = new global::ContentsSerializer.Base.AssetBundleFormat(); ProtoReader.NoteObject(value, reader); }
+        return value;
+    }
 }

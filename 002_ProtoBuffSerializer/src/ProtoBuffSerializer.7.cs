@@ -5,11 +5,9 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ContentsSerializer;
 
-namespace ProtoBuffSerializer
-{
     public sealed partial class ProtoBuffSerializer : TypeModel
     {
-        private static ContentsSerializer.AccessoryFlag Read(ContentsSerializer.AccessoryFlag instance, ProtoReader protoReader)
+        private static AccessoryFlag Read(AccessoryFlag instance, ProtoReader protoReader)
 		{
 			int num;
 			while ((num = protoReader.ReadFieldHeader()) > 0)
@@ -78,7 +76,7 @@ namespace ProtoBuffSerializer
 																																	{
 																																		if (instance == null)
 																																		{
-                                                                                                                                            ContentsSerializer.AccessoryFlag accessoryFlag33 = new ContentsSerializer.AccessoryFlag();
+                                                                                                                                            AccessoryFlag accessoryFlag33 = new AccessoryFlag();
 																																			ProtoBuf.ProtoReader.NoteObject(accessoryFlag33, protoReader);
 																																			instance = accessoryFlag33;
 																																		}
@@ -88,7 +86,7 @@ namespace ProtoBuffSerializer
 																																	{
 																																		if (instance == null)
 																																		{
-                                                                                                                                            ContentsSerializer.AccessoryFlag accessoryFlag32 = new ContentsSerializer.AccessoryFlag();
+                                                                                                                                            AccessoryFlag accessoryFlag32 = new AccessoryFlag();
 																																			ProtoBuf.ProtoReader.NoteObject(accessoryFlag32, protoReader);
 																																			instance = accessoryFlag32;
 																																		}
@@ -100,7 +98,7 @@ namespace ProtoBuffSerializer
 																																{
 																																	if (instance == null)
 																																	{
-                                                                                                                                        ContentsSerializer.AccessoryFlag accessoryFlag31 = new ContentsSerializer.AccessoryFlag();
+                                                                                                                                        AccessoryFlag accessoryFlag31 = new AccessoryFlag();
 																																		ProtoBuf.ProtoReader.NoteObject(accessoryFlag31, protoReader);
 																																		instance = accessoryFlag31;
 																																	}
@@ -112,7 +110,7 @@ namespace ProtoBuffSerializer
 																															{
 																																if (instance == null)
 																																{
-                                                                                                                                    ContentsSerializer.AccessoryFlag accessoryFlag30 = new ContentsSerializer.AccessoryFlag();
+                                                                                                                                    AccessoryFlag accessoryFlag30 = new AccessoryFlag();
 																																	ProtoBuf.ProtoReader.NoteObject(accessoryFlag30, protoReader);
 																																	instance = accessoryFlag30;
 																																}
@@ -124,7 +122,7 @@ namespace ProtoBuffSerializer
 																														{
 																															if (instance == null)
 																															{
-                                                                                                                                ContentsSerializer.AccessoryFlag accessoryFlag29 = new ContentsSerializer.AccessoryFlag();
+                                                                                                                                AccessoryFlag accessoryFlag29 = new AccessoryFlag();
 																																ProtoBuf.ProtoReader.NoteObject(accessoryFlag29, protoReader);
 																																instance = accessoryFlag29;
 																															}
@@ -136,7 +134,7 @@ namespace ProtoBuffSerializer
 																													{
 																														if (instance == null)
 																														{
-                                                                                                                            ContentsSerializer.AccessoryFlag accessoryFlag28 = new ContentsSerializer.AccessoryFlag();
+                                                                                                                            AccessoryFlag accessoryFlag28 = new AccessoryFlag();
 																															ProtoBuf.ProtoReader.NoteObject(accessoryFlag28, protoReader);
 																															instance = accessoryFlag28;
 																														}
@@ -148,7 +146,7 @@ namespace ProtoBuffSerializer
 																												{
 																													if (instance == null)
 																													{
-                                                                                                                        ContentsSerializer.AccessoryFlag accessoryFlag27 = new ContentsSerializer.AccessoryFlag();
+                                                                                                                        AccessoryFlag accessoryFlag27 = new AccessoryFlag();
 																														ProtoBuf.ProtoReader.NoteObject(accessoryFlag27, protoReader);
 																														instance = accessoryFlag27;
 																													}
@@ -160,7 +158,7 @@ namespace ProtoBuffSerializer
 																											{
 																												if (instance == null)
 																												{
-                                                                                                                    ContentsSerializer.AccessoryFlag accessoryFlag26 = new ContentsSerializer.AccessoryFlag();
+                                                                                                                    AccessoryFlag accessoryFlag26 = new AccessoryFlag();
 																													ProtoBuf.ProtoReader.NoteObject(accessoryFlag26, protoReader);
 																													instance = accessoryFlag26;
 																												}
@@ -172,7 +170,7 @@ namespace ProtoBuffSerializer
 																										{
 																											if (instance == null)
 																											{
-                                                                                                                ContentsSerializer.AccessoryFlag accessoryFlag25 = new ContentsSerializer.AccessoryFlag();
+                                                                                                                AccessoryFlag accessoryFlag25 = new AccessoryFlag();
 																												ProtoBuf.ProtoReader.NoteObject(accessoryFlag25, protoReader);
 																												instance = accessoryFlag25;
 																											}
@@ -184,7 +182,7 @@ namespace ProtoBuffSerializer
 																									{
 																										if (instance == null)
 																										{
-                                                                                                            ContentsSerializer.AccessoryFlag accessoryFlag24 = new ContentsSerializer.AccessoryFlag();
+                                                                                                            AccessoryFlag accessoryFlag24 = new AccessoryFlag();
 																											ProtoBuf.ProtoReader.NoteObject(accessoryFlag24, protoReader);
 																											instance = accessoryFlag24;
 																										}
@@ -196,7 +194,7 @@ namespace ProtoBuffSerializer
 																								{
 																									if (instance == null)
 																									{
-                                                                                                        ContentsSerializer.AccessoryFlag accessoryFlag23 = new ContentsSerializer.AccessoryFlag();
+                                                                                                        AccessoryFlag accessoryFlag23 = new AccessoryFlag();
 																										ProtoBuf.ProtoReader.NoteObject(accessoryFlag23, protoReader);
 																										instance = accessoryFlag23;
 																									}
@@ -208,7 +206,7 @@ namespace ProtoBuffSerializer
 																							{
 																								if (instance == null)
 																								{
-                                                                                                    ContentsSerializer.AccessoryFlag accessoryFlag22 = new ContentsSerializer.AccessoryFlag();
+                                                                                                    AccessoryFlag accessoryFlag22 = new AccessoryFlag();
 																									ProtoBuf.ProtoReader.NoteObject(accessoryFlag22, protoReader);
 																									instance = accessoryFlag22;
 																								}
@@ -220,7 +218,7 @@ namespace ProtoBuffSerializer
 																						{
 																							if (instance == null)
 																							{
-                                                                                                ContentsSerializer.AccessoryFlag accessoryFlag21 = new ContentsSerializer.AccessoryFlag();
+                                                                                                AccessoryFlag accessoryFlag21 = new AccessoryFlag();
 																								ProtoBuf.ProtoReader.NoteObject(accessoryFlag21, protoReader);
 																								instance = accessoryFlag21;
 																							}
@@ -232,7 +230,7 @@ namespace ProtoBuffSerializer
 																					{
 																						if (instance == null)
 																						{
-                                                                                            ContentsSerializer.AccessoryFlag accessoryFlag20 = new ContentsSerializer.AccessoryFlag();
+                                                                                            AccessoryFlag accessoryFlag20 = new AccessoryFlag();
 																							ProtoBuf.ProtoReader.NoteObject(accessoryFlag20, protoReader);
 																							instance = accessoryFlag20;
 																						}
@@ -244,7 +242,7 @@ namespace ProtoBuffSerializer
 																				{
 																					if (instance == null)
 																					{
-                                                                                        ContentsSerializer.AccessoryFlag accessoryFlag19 = new ContentsSerializer.AccessoryFlag();
+                                                                                        AccessoryFlag accessoryFlag19 = new AccessoryFlag();
 																						ProtoBuf.ProtoReader.NoteObject(accessoryFlag19, protoReader);
 																						instance = accessoryFlag19;
 																					}
@@ -256,7 +254,7 @@ namespace ProtoBuffSerializer
 																			{
 																				if (instance == null)
 																				{
-                                                                                    ContentsSerializer.AccessoryFlag accessoryFlag18 = new ContentsSerializer.AccessoryFlag();
+                                                                                    AccessoryFlag accessoryFlag18 = new AccessoryFlag();
 																					ProtoBuf.ProtoReader.NoteObject(accessoryFlag18, protoReader);
 																					instance = accessoryFlag18;
 																				}
@@ -268,7 +266,7 @@ namespace ProtoBuffSerializer
 																		{
 																			if (instance == null)
 																			{
-                                                                                ContentsSerializer.AccessoryFlag accessoryFlag17 = new ContentsSerializer.AccessoryFlag();
+                                                                                AccessoryFlag accessoryFlag17 = new AccessoryFlag();
 																				ProtoBuf.ProtoReader.NoteObject(accessoryFlag17, protoReader);
 																				instance = accessoryFlag17;
 																			}
@@ -280,7 +278,7 @@ namespace ProtoBuffSerializer
 																	{
 																		if (instance == null)
 																		{
-                                                                            ContentsSerializer.AccessoryFlag accessoryFlag16 = new ContentsSerializer.AccessoryFlag();
+                                                                            AccessoryFlag accessoryFlag16 = new AccessoryFlag();
 																			ProtoBuf.ProtoReader.NoteObject(accessoryFlag16, protoReader);
 																			instance = accessoryFlag16;
 																		}
@@ -292,7 +290,7 @@ namespace ProtoBuffSerializer
 																{
 																	if (instance == null)
 																	{
-                                                                        ContentsSerializer.AccessoryFlag accessoryFlag15 = new ContentsSerializer.AccessoryFlag();
+                                                                        AccessoryFlag accessoryFlag15 = new AccessoryFlag();
 																		ProtoBuf.ProtoReader.NoteObject(accessoryFlag15, protoReader);
 																		instance = accessoryFlag15;
 																	}
@@ -304,7 +302,7 @@ namespace ProtoBuffSerializer
 															{
 																if (instance == null)
 																{
-                                                                    ContentsSerializer.AccessoryFlag accessoryFlag14 = new ContentsSerializer.AccessoryFlag();
+                                                                    AccessoryFlag accessoryFlag14 = new AccessoryFlag();
 																	ProtoBuf.ProtoReader.NoteObject(accessoryFlag14, protoReader);
 																	instance = accessoryFlag14;
 																}
@@ -316,7 +314,7 @@ namespace ProtoBuffSerializer
 														{
 															if (instance == null)
 															{
-                                                                ContentsSerializer.AccessoryFlag accessoryFlag34 = new ContentsSerializer.AccessoryFlag();
+                                                                AccessoryFlag accessoryFlag34 = new AccessoryFlag();
 																ProtoBuf.ProtoReader.NoteObject(accessoryFlag34, protoReader);
 																instance = accessoryFlag34;
 															}
@@ -331,7 +329,7 @@ namespace ProtoBuffSerializer
 													{
 														if (instance == null)
 														{
-                                                            ContentsSerializer.AccessoryFlag accessoryFlag13 = new ContentsSerializer.AccessoryFlag();
+                                                            AccessoryFlag accessoryFlag13 = new AccessoryFlag();
 															ProtoBuf.ProtoReader.NoteObject(accessoryFlag13, protoReader);
 															instance = accessoryFlag13;
 														}
@@ -346,7 +344,7 @@ namespace ProtoBuffSerializer
 												{
 													if (instance == null)
 													{
-                                                        ContentsSerializer.AccessoryFlag accessoryFlag12 = new ContentsSerializer.AccessoryFlag();
+                                                        AccessoryFlag accessoryFlag12 = new AccessoryFlag();
 														ProtoBuf.ProtoReader.NoteObject(accessoryFlag12, protoReader);
 														instance = accessoryFlag12;
 													}
@@ -361,7 +359,7 @@ namespace ProtoBuffSerializer
 											{
 												if (instance == null)
 												{
-                                                    ContentsSerializer.AccessoryFlag accessoryFlag11 = new ContentsSerializer.AccessoryFlag();
+                                                    AccessoryFlag accessoryFlag11 = new AccessoryFlag();
 													ProtoBuf.ProtoReader.NoteObject(accessoryFlag11, protoReader);
 													instance = accessoryFlag11;
 												}
@@ -376,7 +374,7 @@ namespace ProtoBuffSerializer
 										{
 											if (instance == null)
 											{
-                                                ContentsSerializer.AccessoryFlag accessoryFlag10 = new ContentsSerializer.AccessoryFlag();
+                                                AccessoryFlag accessoryFlag10 = new AccessoryFlag();
 												ProtoBuf.ProtoReader.NoteObject(accessoryFlag10, protoReader);
 												instance = accessoryFlag10;
 											}
@@ -391,7 +389,7 @@ namespace ProtoBuffSerializer
 									{
 										if (instance == null)
 										{
-                                            ContentsSerializer.AccessoryFlag accessoryFlag9 = new ContentsSerializer.AccessoryFlag();
+                                            AccessoryFlag accessoryFlag9 = new AccessoryFlag();
 											ProtoBuf.ProtoReader.NoteObject(accessoryFlag9, protoReader);
 											instance = accessoryFlag9;
 										}
@@ -406,7 +404,7 @@ namespace ProtoBuffSerializer
 								{
 									if (instance == null)
 									{
-                                        ContentsSerializer.AccessoryFlag accessoryFlag8 = new ContentsSerializer.AccessoryFlag();
+                                        AccessoryFlag accessoryFlag8 = new AccessoryFlag();
 										ProtoBuf.ProtoReader.NoteObject(accessoryFlag8, protoReader);
 										instance = accessoryFlag8;
 									}
@@ -418,7 +416,7 @@ namespace ProtoBuffSerializer
 							{
 								if (instance == null)
 								{
-                                    ContentsSerializer.AccessoryFlag accessoryFlag7 = new ContentsSerializer.AccessoryFlag();
+                                    AccessoryFlag accessoryFlag7 = new AccessoryFlag();
 									ProtoBuf.ProtoReader.NoteObject(accessoryFlag7, protoReader);
 									instance = accessoryFlag7;
 								}
@@ -430,7 +428,7 @@ namespace ProtoBuffSerializer
 						{
 							if (instance == null)
 							{
-                                ContentsSerializer.AccessoryFlag accessoryFlag6 = new ContentsSerializer.AccessoryFlag();
+                                AccessoryFlag accessoryFlag6 = new AccessoryFlag();
 								ProtoBuf.ProtoReader.NoteObject(accessoryFlag6, protoReader);
 								instance = accessoryFlag6;
 							}
@@ -442,7 +440,7 @@ namespace ProtoBuffSerializer
 					{
 						if (instance == null)
 						{
-                            ContentsSerializer.AccessoryFlag accessoryFlag5 = new ContentsSerializer.AccessoryFlag();
+                            AccessoryFlag accessoryFlag5 = new AccessoryFlag();
 							ProtoBuf.ProtoReader.NoteObject(accessoryFlag5, protoReader);
 							instance = accessoryFlag5;
 						}
@@ -457,7 +455,7 @@ namespace ProtoBuffSerializer
 				{
 					if (instance == null)
 					{
-                        ContentsSerializer.AccessoryFlag accessoryFlag4 = new ContentsSerializer.AccessoryFlag();
+                        AccessoryFlag accessoryFlag4 = new AccessoryFlag();
 						ProtoBuf.ProtoReader.NoteObject(accessoryFlag4, protoReader);
 						instance = accessoryFlag4;
 					}
@@ -467,53 +465,53 @@ namespace ProtoBuffSerializer
 			}
 			if (instance == null)
 			{
-                ContentsSerializer.AccessoryFlag accessoryFlag3 = new ContentsSerializer.AccessoryFlag();
+                AccessoryFlag accessoryFlag3 = new AccessoryFlag();
 				ProtoBuf.ProtoReader.NoteObject(accessoryFlag3, protoReader);
 				instance = accessoryFlag3;
 			}
 			return instance;
 		}
 
-		private static void Write(ContentsSerializer.HairFlag header, ProtoWriter protoWriter)
+		private static void Write(HairFlag header, ProtoWriter protoWriter)
 		{
 			Type type = ((object)header).GetType();
-			if (type != typeof(ContentsSerializer.HairFlag))
+			if (type != typeof(HairFlag))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ContentsSerializer.HairFlag), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(HairFlag), type);
 			}
 			int assign = header.Assign;
 			if (assign != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(assign, protoWriter);
 			}
 			int maskType = header.MaskType;
 			if (maskType != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(maskType, protoWriter);
 			}
 			int earX = header.EarX;
 			if (earX != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(earX, protoWriter);
 			}
 			int earY = header.EarY;
 			if (earY != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(earY, protoWriter);
 			}
 			int earZ = header.EarZ;
 			if (earZ != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(earZ, protoWriter);
 			}
 		}
 
-        private static ContentsSerializer.HairFlag Read(ContentsSerializer.HairFlag instance, ProtoReader protoReader)
+        private static HairFlag Read(HairFlag instance, ProtoReader protoReader)
 		{
 			int num;
 			while ((num = protoReader.ReadFieldHeader()) > 0)
@@ -531,7 +529,7 @@ namespace ProtoBuffSerializer
 								{
 									if (instance == null)
 									{
-                                        ContentsSerializer.HairFlag hairFlag6 = new ContentsSerializer.HairFlag();
+                                        HairFlag hairFlag6 = new HairFlag();
 										ProtoBuf.ProtoReader.NoteObject(hairFlag6, protoReader);
 										instance = hairFlag6;
 									}
@@ -541,7 +539,7 @@ namespace ProtoBuffSerializer
 								{
 									if (instance == null)
 									{
-                                        ContentsSerializer.HairFlag hairFlag5 = new ContentsSerializer.HairFlag();
+                                        HairFlag hairFlag5 = new HairFlag();
 										ProtoBuf.ProtoReader.NoteObject(hairFlag5, protoReader);
 										instance = hairFlag5;
 									}
@@ -553,7 +551,7 @@ namespace ProtoBuffSerializer
 							{
 								if (instance == null)
 								{
-                                    ContentsSerializer.HairFlag hairFlag4 = new ContentsSerializer.HairFlag();
+                                    HairFlag hairFlag4 = new HairFlag();
 									ProtoBuf.ProtoReader.NoteObject(hairFlag4, protoReader);
 									instance = hairFlag4;
 								}
@@ -565,7 +563,7 @@ namespace ProtoBuffSerializer
 						{
 							if (instance == null)
 							{
-                                ContentsSerializer.HairFlag hairFlag3 = new ContentsSerializer.HairFlag();
+                                HairFlag hairFlag3 = new HairFlag();
 								ProtoBuf.ProtoReader.NoteObject(hairFlag3, protoReader);
 								instance = hairFlag3;
 							}
@@ -577,7 +575,7 @@ namespace ProtoBuffSerializer
 					{
 						if (instance == null)
 						{
-                            ContentsSerializer.HairFlag hairFlag2 = new ContentsSerializer.HairFlag();
+                            HairFlag hairFlag2 = new HairFlag();
 							ProtoBuf.ProtoReader.NoteObject(hairFlag2, protoReader);
 							instance = hairFlag2;
 						}
@@ -589,7 +587,7 @@ namespace ProtoBuffSerializer
 				{
 					if (instance == null)
 					{
-                        ContentsSerializer.HairFlag hairFlag = new ContentsSerializer.HairFlag();
+                        HairFlag hairFlag = new HairFlag();
 						ProtoBuf.ProtoReader.NoteObject(hairFlag, protoReader);
 						instance = hairFlag;
 					}
@@ -599,24 +597,24 @@ namespace ProtoBuffSerializer
 			}
 			if (instance == null)
 			{
-                ContentsSerializer.HairFlag hairFlag7 = new ContentsSerializer.HairFlag();
+                HairFlag hairFlag7 = new HairFlag();
 				ProtoBuf.ProtoReader.NoteObject(hairFlag7, protoReader);
 				instance = hairFlag7;
 			}
 			return instance;
 		}
 
-		private static void Write(ContentsSerializer.CastLooksFlag header, ProtoWriter protoWriter)
+		private static void Write(CastLooksFlag header, ProtoWriter protoWriter)
 		{
 			Type type = ((object)header).GetType();
-			if (type != typeof(ContentsSerializer.CastLooksFlag))
+			if (type != typeof(CastLooksFlag))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ContentsSerializer.CastLooksFlag), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(CastLooksFlag), type);
 			}
 			int assign = header.Assign;
 			if (assign != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(assign, protoWriter);
 			}
 			int[] subColor = header.SubColor1;
@@ -624,7 +622,7 @@ namespace ProtoBuffSerializer
 			{
 				foreach (int num in subColor)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 					ProtoWriter.WriteInt32(num, protoWriter);
 				}
 			}
@@ -633,7 +631,7 @@ namespace ProtoBuffSerializer
 			{
 				foreach (int num2 in subColor2)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 					ProtoWriter.WriteInt32(num2, protoWriter);
 				}
 			}
@@ -642,13 +640,13 @@ namespace ProtoBuffSerializer
 			{
 				foreach (int num3 in subColor3)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 					ProtoWriter.WriteInt32(num3, protoWriter);
 				}
 			}
 		}
 
-        private static ContentsSerializer.CastLooksFlag Read(ContentsSerializer.CastLooksFlag instance, ProtoReader protoReader)
+        private static CastLooksFlag Read(CastLooksFlag instance, ProtoReader protoReader)
 		{
 			int num;
 			while ((num = protoReader.ReadFieldHeader()) > 0)
@@ -667,7 +665,7 @@ namespace ProtoBuffSerializer
 							{
 								if (instance == null)
 								{
-                                    ContentsSerializer.CastLooksFlag castLooksFlag4 = new ContentsSerializer.CastLooksFlag();
+                                    CastLooksFlag castLooksFlag4 = new CastLooksFlag();
 									ProtoBuf.ProtoReader.NoteObject(castLooksFlag4, protoReader);
 									instance = castLooksFlag4;
 								}
@@ -677,7 +675,7 @@ namespace ProtoBuffSerializer
 							{
 								if (instance == null)
 								{
-                                    ContentsSerializer.CastLooksFlag castLooksFlag3 = new ContentsSerializer.CastLooksFlag();
+                                    CastLooksFlag castLooksFlag3 = new CastLooksFlag();
 									ProtoBuf.ProtoReader.NoteObject(castLooksFlag3, protoReader);
 									instance = castLooksFlag3;
 								}
@@ -695,7 +693,7 @@ namespace ProtoBuffSerializer
 								else
 								{
 									SubItemToken token = ProtoReader.StartSubItem(protoReader);
-									while (ProtoReader.HasSubValue(WireType.Varint, protoReader))
+									while (ProtoReader.HasSubValue(WireType.Variant, protoReader))
 									{
 										list.Add(protoReader.ReadInt32());
 									}
@@ -720,7 +718,7 @@ namespace ProtoBuffSerializer
 						{
 							if (instance == null)
 							{
-                                ContentsSerializer.CastLooksFlag castLooksFlag2 = new ContentsSerializer.CastLooksFlag();
+                                CastLooksFlag castLooksFlag2 = new CastLooksFlag();
 								ProtoBuf.ProtoReader.NoteObject(castLooksFlag2, protoReader);
 								instance = castLooksFlag2;
 							}
@@ -738,7 +736,7 @@ namespace ProtoBuffSerializer
 							else
 							{
 								SubItemToken subItemToken = ProtoReader.StartSubItem(protoReader);
-								while (ProtoReader.HasSubValue(WireType.Varint, protoReader))
+								while (ProtoReader.HasSubValue(WireType.Variant, protoReader))
 								{
 									list.Add(protoReader.ReadInt32());
 								}
@@ -764,7 +762,7 @@ namespace ProtoBuffSerializer
 					{
 						if (instance == null)
 						{
-                            ContentsSerializer.CastLooksFlag castLooksFlag = new ContentsSerializer.CastLooksFlag();
+                            CastLooksFlag castLooksFlag = new CastLooksFlag();
 							ProtoBuf.ProtoReader.NoteObject(castLooksFlag, protoReader);
 							instance = castLooksFlag;
 						}
@@ -782,7 +780,7 @@ namespace ProtoBuffSerializer
 						else
 						{
 							SubItemToken subItemToken2 = ProtoReader.StartSubItem(protoReader);
-							while (ProtoReader.HasSubValue(WireType.Varint, protoReader))
+							while (ProtoReader.HasSubValue(WireType.Variant, protoReader))
 							{
 								list.Add(protoReader.ReadInt32());
 							}
@@ -808,7 +806,7 @@ namespace ProtoBuffSerializer
 				{
 					if (instance == null)
 					{
-                        ContentsSerializer.CastLooksFlag castLooksFlag5 = new ContentsSerializer.CastLooksFlag();
+                        CastLooksFlag castLooksFlag5 = new CastLooksFlag();
 						ProtoBuf.ProtoReader.NoteObject(castLooksFlag5, protoReader);
 						instance = castLooksFlag5;
 					}
@@ -818,89 +816,89 @@ namespace ProtoBuffSerializer
 			}
 			if (instance == null)
 			{
-                ContentsSerializer.CastLooksFlag castLooksFlag6 = new ContentsSerializer.CastLooksFlag();
+                CastLooksFlag castLooksFlag6 = new CastLooksFlag();
 				ProtoBuf.ProtoReader.NoteObject(castLooksFlag6, protoReader);
 				instance = castLooksFlag6;
 			}
 			return instance;
 		}
 
-		private static void Write(ContentsSerializer.OuterwearFlag header, ProtoWriter protoWriter)
+		private static void Write(OuterwearFlag header, ProtoWriter protoWriter)
 		{
 			Type type = ((object)header).GetType();
-			if (type != typeof(ContentsSerializer.OuterwearFlag))
+			if (type != typeof(OuterwearFlag))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ContentsSerializer.OuterwearFlag), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(OuterwearFlag), type);
 			}
 			int assign = header.Assign;
 			if (assign != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(assign, protoWriter);
 			}
 			int mesh = header.Mesh1;
 			if (mesh != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(mesh, protoWriter);
 			}
 			int mesh2 = header.Mesh2;
 			if (mesh2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(mesh2, protoWriter);
 			}
 			int mesh3 = header.Mesh3;
 			if (mesh3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(mesh3, protoWriter);
 			}
 			int mesh4 = header.Mesh4;
 			if (mesh4 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(mesh4, protoWriter);
 			}
 			int mesh5 = header.Mesh5;
 			if (mesh5 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(mesh5, protoWriter);
 			}
 			int mesh6 = header.Mesh6;
 			if (mesh6 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(mesh6, protoWriter);
 			}
 			int mesh7 = header.Mesh7;
 			if (mesh7 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(mesh7, protoWriter);
 			}
 			int mesh8 = header.Mesh8;
 			if (mesh8 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(mesh8, protoWriter);
 			}
 			int syncB = header.SyncB;
 			if (syncB != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(syncB, protoWriter);
 			}
 			int midLmapG = header.MidLmapG;
 			if (midLmapG != 0)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(midLmapG, protoWriter);
 			}
 		}
 
-        private static ContentsSerializer.OuterwearFlag Read(ContentsSerializer.OuterwearFlag instance, ProtoReader protoReader)
+        private static OuterwearFlag Read(OuterwearFlag instance, ProtoReader protoReader)
 		{
 			int num;
 			while ((num = protoReader.ReadFieldHeader()) > 0)
@@ -930,7 +928,7 @@ namespace ProtoBuffSerializer
 														{
 															if (instance == null)
 															{
-                                                                ContentsSerializer.OuterwearFlag outerwearFlag12 = new ContentsSerializer.OuterwearFlag();
+                                                                OuterwearFlag outerwearFlag12 = new OuterwearFlag();
 																ProtoBuf.ProtoReader.NoteObject(outerwearFlag12, protoReader);
 																instance = outerwearFlag12;
 															}
@@ -940,7 +938,7 @@ namespace ProtoBuffSerializer
 														{
 															if (instance == null)
 															{
-                                                                ContentsSerializer.OuterwearFlag outerwearFlag11 = new ContentsSerializer.OuterwearFlag();
+                                                                OuterwearFlag outerwearFlag11 = new OuterwearFlag();
 																ProtoBuf.ProtoReader.NoteObject(outerwearFlag11, protoReader);
 																instance = outerwearFlag11;
 															}
@@ -952,7 +950,7 @@ namespace ProtoBuffSerializer
 													{
 														if (instance == null)
 														{
-                                                            ContentsSerializer.OuterwearFlag outerwearFlag10 = new ContentsSerializer.OuterwearFlag();
+                                                            OuterwearFlag outerwearFlag10 = new OuterwearFlag();
 															ProtoBuf.ProtoReader.NoteObject(outerwearFlag10, protoReader);
 															instance = outerwearFlag10;
 														}
@@ -964,7 +962,7 @@ namespace ProtoBuffSerializer
 												{
 													if (instance == null)
 													{
-                                                        ContentsSerializer.OuterwearFlag outerwearFlag9 = new ContentsSerializer.OuterwearFlag();
+                                                        OuterwearFlag outerwearFlag9 = new OuterwearFlag();
 														ProtoBuf.ProtoReader.NoteObject(outerwearFlag9, protoReader);
 														instance = outerwearFlag9;
 													}
@@ -976,7 +974,7 @@ namespace ProtoBuffSerializer
 											{
 												if (instance == null)
 												{
-                                                    ContentsSerializer.OuterwearFlag outerwearFlag8 = new ContentsSerializer.OuterwearFlag();
+                                                    OuterwearFlag outerwearFlag8 = new OuterwearFlag();
 													ProtoBuf.ProtoReader.NoteObject(outerwearFlag8, protoReader);
 													instance = outerwearFlag8;
 												}
@@ -988,7 +986,7 @@ namespace ProtoBuffSerializer
 										{
 											if (instance == null)
 											{
-                                                ContentsSerializer.OuterwearFlag outerwearFlag7 = new ContentsSerializer.OuterwearFlag();
+                                                OuterwearFlag outerwearFlag7 = new OuterwearFlag();
 												ProtoBuf.ProtoReader.NoteObject(outerwearFlag7, protoReader);
 												instance = outerwearFlag7;
 											}
@@ -1000,7 +998,7 @@ namespace ProtoBuffSerializer
 									{
 										if (instance == null)
 										{
-                                            ContentsSerializer.OuterwearFlag outerwearFlag6 = new ContentsSerializer.OuterwearFlag();
+                                            OuterwearFlag outerwearFlag6 = new OuterwearFlag();
 											ProtoBuf.ProtoReader.NoteObject(outerwearFlag6, protoReader);
 											instance = outerwearFlag6;
 										}
@@ -1012,7 +1010,7 @@ namespace ProtoBuffSerializer
 								{
 									if (instance == null)
 									{
-                                        ContentsSerializer.OuterwearFlag outerwearFlag5 = new ContentsSerializer.OuterwearFlag();
+                                        OuterwearFlag outerwearFlag5 = new OuterwearFlag();
 										ProtoBuf.ProtoReader.NoteObject(outerwearFlag5, protoReader);
 										instance = outerwearFlag5;
 									}
@@ -1024,7 +1022,7 @@ namespace ProtoBuffSerializer
 							{
 								if (instance == null)
 								{
-                                    ContentsSerializer.OuterwearFlag outerwearFlag4 = new ContentsSerializer.OuterwearFlag();
+                                    OuterwearFlag outerwearFlag4 = new OuterwearFlag();
 									ProtoBuf.ProtoReader.NoteObject(outerwearFlag4, protoReader);
 									instance = outerwearFlag4;
 								}
@@ -1036,7 +1034,7 @@ namespace ProtoBuffSerializer
 						{
 							if (instance == null)
 							{
-                                ContentsSerializer.OuterwearFlag outerwearFlag3 = new ContentsSerializer.OuterwearFlag();
+                                OuterwearFlag outerwearFlag3 = new OuterwearFlag();
 								ProtoBuf.ProtoReader.NoteObject(outerwearFlag3, protoReader);
 								instance = outerwearFlag3;
 							}
@@ -1048,7 +1046,7 @@ namespace ProtoBuffSerializer
 					{
 						if (instance == null)
 						{
-                            ContentsSerializer.OuterwearFlag outerwearFlag2 = new ContentsSerializer.OuterwearFlag();
+                            OuterwearFlag outerwearFlag2 = new OuterwearFlag();
 							ProtoBuf.ProtoReader.NoteObject(outerwearFlag2, protoReader);
 							instance = outerwearFlag2;
 						}
@@ -1060,7 +1058,7 @@ namespace ProtoBuffSerializer
 				{
 					if (instance == null)
 					{
-                        ContentsSerializer.OuterwearFlag outerwearFlag = new ContentsSerializer.OuterwearFlag();
+                        OuterwearFlag outerwearFlag = new OuterwearFlag();
 						ProtoBuf.ProtoReader.NoteObject(outerwearFlag, protoReader);
 						instance = outerwearFlag;
 					}
@@ -1070,24 +1068,24 @@ namespace ProtoBuffSerializer
 			}
 			if (instance == null)
 			{
-                ContentsSerializer.OuterwearFlag outerwearFlag13 = new ContentsSerializer.OuterwearFlag();
+                OuterwearFlag outerwearFlag13 = new OuterwearFlag();
 				ProtoBuf.ProtoReader.NoteObject(outerwearFlag13, protoReader);
 				instance = outerwearFlag13;
 			}
 			return instance;
 		}
 
-		private static void Write(ContentsSerializer.LayeringFlag header, ProtoWriter protoWriter)
+		private static void Write(LayeringFlag header, ProtoWriter protoWriter)
 		{
 			Type type = ((object)header).GetType();
-			if (type != typeof(ContentsSerializer.LayeringFlag))
+			if (type != typeof(LayeringFlag))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ContentsSerializer.LayeringFlag), type);
+				TypeModel.ThrowUnexpectedSubtype(typeof(LayeringFlag), type);
 			}
 			int assign = header.Assign;
 			if (assign != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
 				ProtoWriter.WriteInt32(assign, protoWriter);
 			}
 			int[] baseColor = header.BaseColor;
@@ -1095,7 +1093,7 @@ namespace ProtoBuffSerializer
 			{
 				foreach (int num in baseColor)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
 					ProtoWriter.WriteInt32(num, protoWriter);
 				}
 			}
@@ -1104,7 +1102,7 @@ namespace ProtoBuffSerializer
 			{
 				foreach (int num2 in array)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
 					ProtoWriter.WriteInt32(num2, protoWriter);
 				}
 			}
@@ -1113,7 +1111,7 @@ namespace ProtoBuffSerializer
 			{
 				foreach (int num3 in array2)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
 					ProtoWriter.WriteInt32(num3, protoWriter);
 				}
 			}
@@ -1122,10 +1120,9 @@ namespace ProtoBuffSerializer
 			{
 				foreach (int num4 in array3)
 				{
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
 					ProtoWriter.WriteInt32(num4, protoWriter);
 				}
 			}
 		}
 	}
-}

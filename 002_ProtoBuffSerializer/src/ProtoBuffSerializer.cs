@@ -804,4 +804,1117 @@ public sealed partial class ProtoBuffSerializer : TypeModel {
             ThrowUnexpectedSubtype(typeof(ContentsSerializer.Base.Information), info.GetType());
         }
     }
+
+    private static ContentsSerializer.Base.Information Read(ContentsSerializer.Base.Information info, ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            switch (field) {
+            case 1: {
+                if (info != null && !(info is ContentsSerializer.Enemy.Information)) { ContentsSerializer.Enemy.Information sub = new ContentsSerializer.Enemy.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Enemy.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 2: {
+                if (info != null && !(info is ContentsSerializer.Map.Information)) { ContentsSerializer.Map.Information sub = new ContentsSerializer.Map.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Map.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 3: {
+                if (info != null && !(info is ContentsSerializer.BGM.Information)) { ContentsSerializer.BGM.Information sub = new ContentsSerializer.BGM.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.BGM.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 4: {
+                if (info != null && !(info is ContentsSerializer.Costume.Information)) { ContentsSerializer.Costume.Information sub = new ContentsSerializer.Costume.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Costume.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 5: {
+                if (info != null && !(info is ContentsSerializer.Skeleton.Information)) { ContentsSerializer.Skeleton.Information sub = new ContentsSerializer.Skeleton.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Skeleton.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 6: {
+                if (info != null && !(info is ContentsSerializer.Face.Information)) { ContentsSerializer.Face.Information sub = new ContentsSerializer.Face.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Face.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 7: {
+                if (info != null && !(info is ContentsSerializer.Hair.Information)) { ContentsSerializer.Hair.Information sub = new ContentsSerializer.Hair.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Hair.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 8: {
+                if (info != null && !(info is ContentsSerializer.Accessory.Information)) { ContentsSerializer.Accessory.Information sub = new ContentsSerializer.Accessory.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Accessory.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 9: {
+                if (info != null && !(info is ContentsSerializer.Weapon.Information)) { ContentsSerializer.Weapon.Information sub = new ContentsSerializer.Weapon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Weapon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 10: {
+                if (info != null && !(info is ContentsSerializer.WeaponBase.Information)) { ContentsSerializer.WeaponBase.Information sub = new ContentsSerializer.WeaponBase.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.WeaponBase.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 11: {
+                if (info != null && !(info is ContentsSerializer.Mag.Information)) { ContentsSerializer.Mag.Information sub = new ContentsSerializer.Mag.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Mag.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 12: {
+                if (info != null && !(info is ContentsSerializer.PlayerAction.Default.Information)) { ContentsSerializer.PlayerAction.Default.Information sub = new ContentsSerializer.PlayerAction.Default.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PlayerAction.Default.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 13: {
+                if (info != null && !(info is ContentsSerializer.PlayerAction.ArksClass.Information)) { ContentsSerializer.PlayerAction.ArksClass.Information sub = new ContentsSerializer.PlayerAction.ArksClass.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PlayerAction.ArksClass.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 14: {
+                if (info != null && !(info is ContentsSerializer.PlayerAction.Weapon.Information)) { ContentsSerializer.PlayerAction.Weapon.Information sub = new ContentsSerializer.PlayerAction.Weapon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PlayerAction.Weapon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 15: {
+                if (info != null && !(info is ContentsSerializer.Texture.Information)) { ContentsSerializer.Texture.Information sub = new ContentsSerializer.Texture.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Texture.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 16: {
+                if (info != null && !(info is ContentsSerializer.Chip.Information)) { ContentsSerializer.Chip.Information sub = new ContentsSerializer.Chip.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Chip.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 17: {
+                if (info != null && !(info is ContentsSerializer.EnemyIcon.Information)) { ContentsSerializer.EnemyIcon.Information sub = new ContentsSerializer.EnemyIcon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.EnemyIcon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 18: {
+                if (info != null && !(info is ContentsSerializer.MagIcon.Information)) { ContentsSerializer.MagIcon.Information sub = new ContentsSerializer.MagIcon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.MagIcon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 19: {
+                if (info != null && !(info is ContentsSerializer.ItemIcon.Information)) { ContentsSerializer.ItemIcon.Information sub = new ContentsSerializer.ItemIcon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ItemIcon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 20: {
+                if (info != null && !(info is ContentsSerializer.DropIcon.Information)) { ContentsSerializer.DropIcon.Information sub = new ContentsSerializer.DropIcon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.DropIcon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 21: {
+                if (info != null && !(info is ContentsSerializer.CommonIcon.Information)) { ContentsSerializer.CommonIcon.Information sub = new ContentsSerializer.CommonIcon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.CommonIcon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 22: {
+                if (info != null && !(info is ContentsSerializer.Tutorial.Information)) { ContentsSerializer.Tutorial.Information sub = new ContentsSerializer.Tutorial.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Tutorial.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 23: {
+                if (info != null && !(info is ContentsSerializer.WeaponSE.Information)) { ContentsSerializer.WeaponSE.Information sub = new ContentsSerializer.WeaponSE.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.WeaponSE.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 24: {
+                if (info != null && !(info is ContentsSerializer.EnemyBaseParameter.Information)) { ContentsSerializer.EnemyBaseParameter.Information sub = new ContentsSerializer.EnemyBaseParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.EnemyBaseParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 25: {
+                if (info != null && !(info is ContentsSerializer.EnemyIndividualParameter.Information)) { ContentsSerializer.EnemyIndividualParameter.Information sub = new ContentsSerializer.EnemyIndividualParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.EnemyIndividualParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 26: {
+                if (info != null && !(info is ContentsSerializer.EnemyActionParameter.Information)) { ContentsSerializer.EnemyActionParameter.Information sub = new ContentsSerializer.EnemyActionParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.EnemyActionParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 27: {
+                if (info != null && !(info is ContentsSerializer.EnemyAttackParameter.Information)) { ContentsSerializer.EnemyAttackParameter.Information sub = new ContentsSerializer.EnemyAttackParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.EnemyAttackParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 28: {
+                if (info != null && !(info is ContentsSerializer.PABaseParameter.Information)) { ContentsSerializer.PABaseParameter.Information sub = new ContentsSerializer.PABaseParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PABaseParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 29: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualParameter.Information)) { ContentsSerializer.PAIndividualParameter.Information sub = new ContentsSerializer.PAIndividualParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 30: {
+                if (info != null && !(info is ContentsSerializer.TechnicBaseParameter.Information)) { ContentsSerializer.TechnicBaseParameter.Information sub = new ContentsSerializer.TechnicBaseParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TechnicBaseParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 31: {
+                if (info != null && !(info is ContentsSerializer.TechnicIndividualParameter.Information)) { ContentsSerializer.TechnicIndividualParameter.Information sub = new ContentsSerializer.TechnicIndividualParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TechnicIndividualParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 32: {
+                if (info != null && !(info is ContentsSerializer.ChipAbilityParameter.Information)) { ContentsSerializer.ChipAbilityParameter.Information sub = new ContentsSerializer.ChipAbilityParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ChipAbilityParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 33: {
+                if (info != null && !(info is ContentsSerializer.ChipAbilityStrengthParameter.Information)) { ContentsSerializer.ChipAbilityStrengthParameter.Information sub = new ContentsSerializer.ChipAbilityStrengthParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ChipAbilityStrengthParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 34: {
+                if (info != null && !(info is ContentsSerializer.ChipEvolutionBonusParameter.Information)) { ContentsSerializer.ChipEvolutionBonusParameter.Information sub = new ContentsSerializer.ChipEvolutionBonusParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ChipEvolutionBonusParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 35: {
+                if (info != null && !(info is ContentsSerializer.ChipExpBonusParameter.Information)) { ContentsSerializer.ChipExpBonusParameter.Information sub = new ContentsSerializer.ChipExpBonusParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ChipExpBonusParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 36: {
+                if (info != null && !(info is ContentsSerializer.ChipExperienceMagnificationParameter.Information)) { ContentsSerializer.ChipExperienceMagnificationParameter.Information sub = new ContentsSerializer.ChipExperienceMagnificationParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ChipExperienceMagnificationParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 37: {
+                if (info != null && !(info is ContentsSerializer.ChipGrindPaymentParameter.Information)) { ContentsSerializer.ChipGrindPaymentParameter.Information sub = new ContentsSerializer.ChipGrindPaymentParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ChipGrindPaymentParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 38: {
+                if (info != null && !(info is ContentsSerializer.ChipGrowthParameter.Information)) { ContentsSerializer.ChipGrowthParameter.Information sub = new ContentsSerializer.ChipGrowthParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ChipGrowthParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 39: {
+                if (info != null && !(info is ContentsSerializer.HairConversionTargetAccessory.Information)) { ContentsSerializer.HairConversionTargetAccessory.Information sub = new ContentsSerializer.HairConversionTargetAccessory.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.HairConversionTargetAccessory.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 40: {
+                if (info != null && !(info is ContentsSerializer.HairConversionTargetHair.Information)) { ContentsSerializer.HairConversionTargetHair.Information sub = new ContentsSerializer.HairConversionTargetHair.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.HairConversionTargetHair.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 41: {
+                if (info != null && !(info is ContentsSerializer.PSERatioParameter.Information)) { ContentsSerializer.PSERatioParameter.Information sub = new ContentsSerializer.PSERatioParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PSERatioParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 42: {
+                if (info != null && !(info is ContentsSerializer.ElementBooster.Information)) { ContentsSerializer.ElementBooster.Information sub = new ContentsSerializer.ElementBooster.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ElementBooster.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 43: {
+                if (info != null && !(info is ContentsSerializer.ElementAbnormal.Information)) { ContentsSerializer.ElementAbnormal.Information sub = new ContentsSerializer.ElementAbnormal.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ElementAbnormal.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 44: {
+                if (info != null && !(info is ContentsSerializer.ElementAbnormalEsCustom.Information)) { ContentsSerializer.ElementAbnormalEsCustom.Information sub = new ContentsSerializer.ElementAbnormalEsCustom.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ElementAbnormalEsCustom.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 45: {
+                if (info != null && !(info is ContentsSerializer.ElementResist.Information)) { ContentsSerializer.ElementResist.Information sub = new ContentsSerializer.ElementResist.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ElementResist.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 46: {
+                if (info != null && !(info is ContentsSerializer.ElementSpecial.Information)) { ContentsSerializer.ElementSpecial.Information sub = new ContentsSerializer.ElementSpecial.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ElementSpecial.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 47: {
+                if (info != null && !(info is ContentsSerializer.GrindMagnification.Information)) { ContentsSerializer.GrindMagnification.Information sub = new ContentsSerializer.GrindMagnification.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.GrindMagnification.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 48: {
+                if (info != null && !(info is ContentsSerializer.MagParameter.Information)) { ContentsSerializer.MagParameter.Information sub = new ContentsSerializer.MagParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.MagParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 49: {
+                if (info != null && !(info is ContentsSerializer.MagFoodSetting.Information)) { ContentsSerializer.MagFoodSetting.Information sub = new ContentsSerializer.MagFoodSetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.MagFoodSetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 50: {
+                if (info != null && !(info is ContentsSerializer.Program.AssignTable.Information)) { ContentsSerializer.Program.AssignTable.Information sub = new ContentsSerializer.Program.AssignTable.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.AssignTable.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 51: {
+                if (info != null && !(info is ContentsSerializer.Program.FriendAssistWeaponCorrect.Information)) { ContentsSerializer.Program.FriendAssistWeaponCorrect.Information sub = new ContentsSerializer.Program.FriendAssistWeaponCorrect.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.FriendAssistWeaponCorrect.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 52: {
+                if (info != null && !(info is ContentsSerializer.Program.WeaponSpecific.Information)) { ContentsSerializer.Program.WeaponSpecific.Information sub = new ContentsSerializer.Program.WeaponSpecific.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.WeaponSpecific.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 53: {
+                if (info != null && !(info is ContentsSerializer.MagFoodAdjustSetting.Information)) { ContentsSerializer.MagFoodAdjustSetting.Information sub = new ContentsSerializer.MagFoodAdjustSetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.MagFoodAdjustSetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 54: {
+                if (info != null && !(info is ContentsSerializer.MagFoodDeviceSetting.Information)) { ContentsSerializer.MagFoodDeviceSetting.Information sub = new ContentsSerializer.MagFoodDeviceSetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.MagFoodDeviceSetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 55: {
+                if (info != null && !(info is ContentsSerializer.MagEnergyLevelSetting.Information)) { ContentsSerializer.MagEnergyLevelSetting.Information sub = new ContentsSerializer.MagEnergyLevelSetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.MagEnergyLevelSetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 56: {
+                if (info != null && !(info is ContentsSerializer.QuestTips.Information)) { ContentsSerializer.QuestTips.Information sub = new ContentsSerializer.QuestTips.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.QuestTips.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 57: {
+                if (info != null && !(info is ContentsSerializer.Program.MapID.Information)) { ContentsSerializer.Program.MapID.Information sub = new ContentsSerializer.Program.MapID.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.MapID.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 58: {
+                if (info != null && !(info is ContentsSerializer.Program.BGMNormal.Information)) { ContentsSerializer.Program.BGMNormal.Information sub = new ContentsSerializer.Program.BGMNormal.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.BGMNormal.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 59: {
+                if (info != null && !(info is ContentsSerializer.Program.BGMBoss.Information)) { ContentsSerializer.Program.BGMBoss.Information sub = new ContentsSerializer.Program.BGMBoss.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.BGMBoss.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 60: {
+                if (info != null && !(info is ContentsSerializer.MagFoodExcludeRaritySetting.Information)) { ContentsSerializer.MagFoodExcludeRaritySetting.Information sub = new ContentsSerializer.MagFoodExcludeRaritySetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.MagFoodExcludeRaritySetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 61: {
+                if (info != null && !(info is ContentsSerializer.ChipAbilityLevelBonusParameter.Information)) { ContentsSerializer.ChipAbilityLevelBonusParameter.Information sub = new ContentsSerializer.ChipAbilityLevelBonusParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ChipAbilityLevelBonusParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 62: {
+                if (info != null && !(info is ContentsSerializer.WeaponDefaultPATechnic.Information)) { ContentsSerializer.WeaponDefaultPATechnic.Information sub = new ContentsSerializer.WeaponDefaultPATechnic.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.WeaponDefaultPATechnic.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 63: {
+                if (info != null && !(info is ContentsSerializer.MasteryLevel.Information)) { ContentsSerializer.MasteryLevel.Information sub = new ContentsSerializer.MasteryLevel.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.MasteryLevel.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 64: {
+                if (info != null && !(info is ContentsSerializer.MasteryClassLevel.Information)) { ContentsSerializer.MasteryClassLevel.Information sub = new ContentsSerializer.MasteryClassLevel.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.MasteryClassLevel.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 65: {
+                if (info != null && !(info is ContentsSerializer.HairConversionExceptionHair.Information)) { ContentsSerializer.HairConversionExceptionHair.Information sub = new ContentsSerializer.HairConversionExceptionHair.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.HairConversionExceptionHair.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 66: {
+                if (info != null && !(info is ContentsSerializer.EnemyMotionParameter.Information)) { ContentsSerializer.EnemyMotionParameter.Information sub = new ContentsSerializer.EnemyMotionParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.EnemyMotionParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 67: {
+                if (info != null && !(info is ContentsSerializer.AttributeResonance.Information)) { ContentsSerializer.AttributeResonance.Information sub = new ContentsSerializer.AttributeResonance.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.AttributeResonance.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 68: {
+                if (info != null && !(info is ContentsSerializer.Program.UniqueIcon.Information)) { ContentsSerializer.Program.UniqueIcon.Information sub = new ContentsSerializer.Program.UniqueIcon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.UniqueIcon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 69: {
+                if (info != null && !(info is ContentsSerializer.Program.IndividualItemDetailSetting.Information)) { ContentsSerializer.Program.IndividualItemDetailSetting.Information sub = new ContentsSerializer.Program.IndividualItemDetailSetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.IndividualItemDetailSetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 70: {
+                if (info != null && !(info is ContentsSerializer.LimitBreakUnit.Information)) { ContentsSerializer.LimitBreakUnit.Information sub = new ContentsSerializer.LimitBreakUnit.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.LimitBreakUnit.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 71: {
+                if (info != null && !(info is ContentsSerializer.Program.WeaponAvatarModel.Information)) { ContentsSerializer.Program.WeaponAvatarModel.Information sub = new ContentsSerializer.Program.WeaponAvatarModel.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.WeaponAvatarModel.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 72: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.LauncherPA11.Information)) { ContentsSerializer.PAIndividualSetting.LauncherPA11.Information sub = new ContentsSerializer.PAIndividualSetting.LauncherPA11.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.LauncherPA11.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 73: {
+                if (info != null && !(info is ContentsSerializer.Text.Information.Information)) { ContentsSerializer.Text.Information.Information sub = new ContentsSerializer.Text.Information.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Text.Information.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 74: {
+                if (info != null && !(info is ContentsSerializer.Text.Name.Information)) { ContentsSerializer.Text.Name.Information sub = new ContentsSerializer.Text.Name.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Text.Name.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 75: {
+                if (info != null && !(info is ContentsSerializer.Text.ChipExplain.Information)) { ContentsSerializer.Text.ChipExplain.Information sub = new ContentsSerializer.Text.ChipExplain.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Text.ChipExplain.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 76: {
+                if (info != null && !(info is ContentsSerializer.Text.UI.Information)) { ContentsSerializer.Text.UI.Information sub = new ContentsSerializer.Text.UI.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Text.UI.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 77: {
+                if (info != null && !(info is ContentsSerializer.Text.NGWord.Information)) { ContentsSerializer.Text.NGWord.Information sub = new ContentsSerializer.Text.NGWord.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Text.NGWord.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 78: {
+                if (info != null && !(info is ContentsSerializer.Text.SeraphyRoom.Information)) { ContentsSerializer.Text.SeraphyRoom.Information sub = new ContentsSerializer.Text.SeraphyRoom.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Text.SeraphyRoom.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 79: {
+                if (info != null && !(info is ContentsSerializer.Contents.Information)) { ContentsSerializer.Contents.Information sub = new ContentsSerializer.Contents.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Contents.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 80: {
+                if (info != null && !(info is ContentsSerializer.Text.Illustrator.Information)) { ContentsSerializer.Text.Illustrator.Information sub = new ContentsSerializer.Text.Illustrator.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Text.Illustrator.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 81: {
+                if (info != null && !(info is ContentsSerializer.EnemyBattlePositionSetup.Information)) { ContentsSerializer.EnemyBattlePositionSetup.Information sub = new ContentsSerializer.EnemyBattlePositionSetup.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.EnemyBattlePositionSetup.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 82: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.WiredLancePA09.Information)) { ContentsSerializer.PAIndividualSetting.WiredLancePA09.Information sub = new ContentsSerializer.PAIndividualSetting.WiredLancePA09.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.WiredLancePA09.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 83: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.BulletBowPA07.Information)) { ContentsSerializer.PAIndividualSetting.BulletBowPA07.Information sub = new ContentsSerializer.PAIndividualSetting.BulletBowPA07.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.BulletBowPA07.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 84: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.DoubleSaberPA04.Information)) { ContentsSerializer.PAIndividualSetting.DoubleSaberPA04.Information sub = new ContentsSerializer.PAIndividualSetting.DoubleSaberPA04.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.DoubleSaberPA04.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 85: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.GunSlashPA09.Information)) { ContentsSerializer.PAIndividualSetting.GunSlashPA09.Information sub = new ContentsSerializer.PAIndividualSetting.GunSlashPA09.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.GunSlashPA09.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 86: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.TwinDaggerPA08.Information)) { ContentsSerializer.PAIndividualSetting.TwinDaggerPA08.Information sub = new ContentsSerializer.PAIndividualSetting.TwinDaggerPA08.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.TwinDaggerPA08.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 87: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.JetBootsPA04.Information)) { ContentsSerializer.PAIndividualSetting.JetBootsPA04.Information sub = new ContentsSerializer.PAIndividualSetting.JetBootsPA04.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.JetBootsPA04.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 88: {
+                if (info != null && !(info is ContentsSerializer.Text.Charged.Information)) { ContentsSerializer.Text.Charged.Information sub = new ContentsSerializer.Text.Charged.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Text.Charged.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 89: {
+                if (info != null && !(info is ContentsSerializer.Program.Fog.Information)) { ContentsSerializer.Program.Fog.Information sub = new ContentsSerializer.Program.Fog.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Program.Fog.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 90: {
+                if (info != null && !(info is ContentsSerializer.ParticleEffect.Information)) { ContentsSerializer.ParticleEffect.Information sub = new ContentsSerializer.ParticleEffect.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ParticleEffect.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 91: {
+                if (info != null && !(info is ContentsSerializer.TutorialSetting.BaseParameter.Information)) { ContentsSerializer.TutorialSetting.BaseParameter.Information sub = new ContentsSerializer.TutorialSetting.BaseParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TutorialSetting.BaseParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 92: {
+                if (info != null && !(info is ContentsSerializer.TutorialSetting.EnemyPosition.Information)) { ContentsSerializer.TutorialSetting.EnemyPosition.Information sub = new ContentsSerializer.TutorialSetting.EnemyPosition.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TutorialSetting.EnemyPosition.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 93: {
+                if (info != null && !(info is ContentsSerializer.TutorialSetting.PlayerPosition.Information)) { ContentsSerializer.TutorialSetting.PlayerPosition.Information sub = new ContentsSerializer.TutorialSetting.PlayerPosition.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TutorialSetting.PlayerPosition.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 94: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.SwordPA05.Information)) { ContentsSerializer.PAIndividualSetting.SwordPA05.Information sub = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.SwordPA05.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 95: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.KatanaPA04.Information)) { ContentsSerializer.PAIndividualSetting.KatanaPA04.Information sub = new ContentsSerializer.PAIndividualSetting.KatanaPA04.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.KatanaPA04.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 96: {
+                if (info != null && !(info is ContentsSerializer.Text.EvolutionMaterial.Information)) { ContentsSerializer.Text.EvolutionMaterial.Information sub = new ContentsSerializer.Text.EvolutionMaterial.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Text.EvolutionMaterial.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 97: {
+                if (info != null && !(info is ContentsSerializer.AllAttributeResonance.Information)) { ContentsSerializer.AllAttributeResonance.Information sub = new ContentsSerializer.AllAttributeResonance.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.AllAttributeResonance.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 98: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.KnucklePA05.Information)) { ContentsSerializer.PAIndividualSetting.KnucklePA05.Information sub = new ContentsSerializer.PAIndividualSetting.KnucklePA05.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.KnucklePA05.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 99: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.TwinMachineGunPA07.Information)) { ContentsSerializer.PAIndividualSetting.TwinMachineGunPA07.Information sub = new ContentsSerializer.PAIndividualSetting.TwinMachineGunPA07.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.TwinMachineGunPA07.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 100: {
+                if (info != null && !(info is ContentsSerializer.ChargeTechnicParameter.Information)) { ContentsSerializer.ChargeTechnicParameter.Information sub = new ContentsSerializer.ChargeTechnicParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ChargeTechnicParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 101: {
+                if (info != null && !(info is ContentsSerializer.TEIndividualSetting.Dark.TE02.Information)) { ContentsSerializer.TEIndividualSetting.Dark.TE02.Information sub = new ContentsSerializer.TEIndividualSetting.Dark.TE02.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TEIndividualSetting.Dark.TE02.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 102: {
+                if (info != null && !(info is ContentsSerializer.EnemyAnotherTypeCategory.Information)) { ContentsSerializer.EnemyAnotherTypeCategory.Information sub = new ContentsSerializer.EnemyAnotherTypeCategory.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.EnemyAnotherTypeCategory.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 103: {
+                if (info != null && !(info is ContentsSerializer.RaidEnemyNameTextureAssign.Information)) { ContentsSerializer.RaidEnemyNameTextureAssign.Information sub = new ContentsSerializer.RaidEnemyNameTextureAssign.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.RaidEnemyNameTextureAssign.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 104: {
+                if (info != null && !(info is ContentsSerializer.ExtraRaidEnemyNameTextureAssign.Information)) { ContentsSerializer.ExtraRaidEnemyNameTextureAssign.Information sub = new ContentsSerializer.ExtraRaidEnemyNameTextureAssign.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.ExtraRaidEnemyNameTextureAssign.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 105: {
+                if (info != null && !(info is ContentsSerializer.StoryEventBG.Information)) { ContentsSerializer.StoryEventBG.Information sub = new ContentsSerializer.StoryEventBG.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.StoryEventBG.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 106: {
+                if (info != null && !(info is ContentsSerializer.StoryEventCharacter.Information)) { ContentsSerializer.StoryEventCharacter.Information sub = new ContentsSerializer.StoryEventCharacter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.StoryEventCharacter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 107: {
+                if (info != null && !(info is ContentsSerializer.CharaMake.CharaImage.Information)) { ContentsSerializer.CharaMake.CharaImage.Information sub = new ContentsSerializer.CharaMake.CharaImage.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.CharaMake.CharaImage.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 108: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.Sword.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.Sword.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.Sword.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.Sword.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 109: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.WiredLance.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.WiredLance.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.WiredLance.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.WiredLance.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 110: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.Partizan.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.Partizan.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.Partizan.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.Partizan.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 111: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.TwinDagger.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.TwinDagger.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.TwinDagger.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.TwinDagger.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 112: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.DoubleSaber.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.DoubleSaber.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.DoubleSaber.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.DoubleSaber.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 113: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.Knuckle.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.Knuckle.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.Knuckle.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.Knuckle.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 114: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.GunSlash.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.GunSlash.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.GunSlash.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.GunSlash.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 115: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.AssaultRifle.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.AssaultRifle.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.AssaultRifle.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.AssaultRifle.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 116: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.Launcher.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.Launcher.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.Launcher.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.Launcher.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 117: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.TwinMachineGun.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.TwinMachineGun.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.TwinMachineGun.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.TwinMachineGun.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 118: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.Katana.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.Katana.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.Katana.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.Katana.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 119: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.BulletBow.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.BulletBow.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.BulletBow.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.BulletBow.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 120: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.JetBoots.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.JetBoots.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.JetBoots.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.JetBoots.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 121: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.PhotonArts.DualBlade.Information)) { ContentsSerializer.FriendAssistSetting.PhotonArts.DualBlade.Information sub = new ContentsSerializer.FriendAssistSetting.PhotonArts.DualBlade.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.PhotonArts.DualBlade.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 122: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.Technique.Rod.Information)) { ContentsSerializer.FriendAssistSetting.Technique.Rod.Information sub = new ContentsSerializer.FriendAssistSetting.Technique.Rod.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.Technique.Rod.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 123: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.Technique.Talis.Information)) { ContentsSerializer.FriendAssistSetting.Technique.Talis.Information sub = new ContentsSerializer.FriendAssistSetting.Technique.Talis.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.Technique.Talis.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 124: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.Technique.Wand.Information)) { ContentsSerializer.FriendAssistSetting.Technique.Wand.Information sub = new ContentsSerializer.FriendAssistSetting.Technique.Wand.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.Technique.Wand.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 125: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.Technique.JetBoots.Information)) { ContentsSerializer.FriendAssistSetting.Technique.JetBoots.Information sub = new ContentsSerializer.FriendAssistSetting.Technique.JetBoots.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.Technique.JetBoots.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 126: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.Technique.NonArmedWeapon.Information)) { ContentsSerializer.FriendAssistSetting.Technique.NonArmedWeapon.Information sub = new ContentsSerializer.FriendAssistSetting.Technique.NonArmedWeapon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.Technique.NonArmedWeapon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 127: {
+                if (info != null && !(info is ContentsSerializer.FriendAssistSetting.BaseParameter.Information)) { ContentsSerializer.FriendAssistSetting.BaseParameter.Information sub = new ContentsSerializer.FriendAssistSetting.BaseParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.FriendAssistSetting.BaseParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 128: {
+                if (info != null && !(info is ContentsSerializer.CutinTexture.Weaponoid.Information)) { ContentsSerializer.CutinTexture.Weaponoid.Information sub = new ContentsSerializer.CutinTexture.Weaponoid.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.CutinTexture.Weaponoid.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 129: {
+                if (info != null && !(info is ContentsSerializer.WeaponoidBoost.Information)) { ContentsSerializer.WeaponoidBoost.Information sub = new ContentsSerializer.WeaponoidBoost.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.WeaponoidBoost.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 130: {
+                if (info != null && !(info is ContentsSerializer.Voice.Weaponoid.Information)) { ContentsSerializer.Voice.Weaponoid.Information sub = new ContentsSerializer.Voice.Weaponoid.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.Voice.Weaponoid.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 131: {
+                if (info != null && !(info is ContentsSerializer.WeaponoidVoiceAssign.Information)) { ContentsSerializer.WeaponoidVoiceAssign.Information sub = new ContentsSerializer.WeaponoidVoiceAssign.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.WeaponoidVoiceAssign.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 132: {
+                if (info != null && !(info is ContentsSerializer.StoryEventBGM.Information)) { ContentsSerializer.StoryEventBGM.Information sub = new ContentsSerializer.StoryEventBGM.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.StoryEventBGM.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 133: {
+                if (info != null && !(info is ContentsSerializer.StoryEventSE.Information)) { ContentsSerializer.StoryEventSE.Information sub = new ContentsSerializer.StoryEventSE.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.StoryEventSE.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 134: {
+                if (info != null && !(info is ContentsSerializer.StoryEventVoice.Information)) { ContentsSerializer.StoryEventVoice.Information sub = new ContentsSerializer.StoryEventVoice.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.StoryEventVoice.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 135: {
+                if (info != null && !(info is ContentsSerializer.StoryEventUI.Information)) { ContentsSerializer.StoryEventUI.Information sub = new ContentsSerializer.StoryEventUI.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.StoryEventUI.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 136: {
+                if (info != null && !(info is ContentsSerializer.LobbyIllust.Weaponoid.Information)) { ContentsSerializer.LobbyIllust.Weaponoid.Information sub = new ContentsSerializer.LobbyIllust.Weaponoid.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.LobbyIllust.Weaponoid.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 137: {
+                if (info != null && !(info is ContentsSerializer.TEIndividualSetting.Light.TE02.Information)) { ContentsSerializer.TEIndividualSetting.Light.TE02.Information sub = new ContentsSerializer.TEIndividualSetting.Light.TE02.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TEIndividualSetting.Light.TE02.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 138: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.AssaultRiflePA04.Information)) { ContentsSerializer.PAIndividualSetting.AssaultRiflePA04.Information sub = new ContentsSerializer.PAIndividualSetting.AssaultRiflePA04.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.AssaultRiflePA04.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 139: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.DualBladePA07.Information)) { ContentsSerializer.PAIndividualSetting.DualBladePA07.Information sub = new ContentsSerializer.PAIndividualSetting.DualBladePA07.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.DualBladePA07.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 140: {
+                if (info != null && !(info is ContentsSerializer.PetIcon.Information)) { ContentsSerializer.PetIcon.Information sub = new ContentsSerializer.PetIcon.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PetIcon.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 141: {
+                if (info != null && !(info is ContentsSerializer.WeaponoidIllustSize.Information)) { ContentsSerializer.WeaponoidIllustSize.Information sub = new ContentsSerializer.WeaponoidIllustSize.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.WeaponoidIllustSize.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 142: {
+                if (info != null && !(info is ContentsSerializer.PetAbilityList.Information)) { ContentsSerializer.PetAbilityList.Information sub = new ContentsSerializer.PetAbilityList.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PetAbilityList.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 143: {
+                if (info != null && !(info is ContentsSerializer.PetFoodParameter.Information)) { ContentsSerializer.PetFoodParameter.Information sub = new ContentsSerializer.PetFoodParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PetFoodParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 144: {
+                if (info != null && !(info is ContentsSerializer.PetSynthesisChipSetting.Information)) { ContentsSerializer.PetSynthesisChipSetting.Information sub = new ContentsSerializer.PetSynthesisChipSetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PetSynthesisChipSetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 145: {
+                if (info != null && !(info is ContentsSerializer.PetSynthesisExpParameter.Information)) { ContentsSerializer.PetSynthesisExpParameter.Information sub = new ContentsSerializer.PetSynthesisExpParameter.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PetSynthesisExpParameter.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 146: {
+                if (info != null && !(info is ContentsSerializer.PetBaseSetting.Information)) { ContentsSerializer.PetBaseSetting.Information sub = new ContentsSerializer.PetBaseSetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PetBaseSetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 147: {
+                if (info != null && !(info is ContentsSerializer.StoryEventEffect.Information)) { ContentsSerializer.StoryEventEffect.Information sub = new ContentsSerializer.StoryEventEffect.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.StoryEventEffect.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 148: {
+                if (info != null && !(info is ContentsSerializer.RingLevelExpSetting.Information)) { ContentsSerializer.RingLevelExpSetting.Information sub = new ContentsSerializer.RingLevelExpSetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.RingLevelExpSetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 149: {
+                if (info != null && !(info is ContentsSerializer.BattleBotSetting.PlayerBattleBot.Information)) { ContentsSerializer.BattleBotSetting.PlayerBattleBot.Information sub = new ContentsSerializer.BattleBotSetting.PlayerBattleBot.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.BattleBotSetting.PlayerBattleBot.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 150: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.WiredLancePA10.Information)) { ContentsSerializer.PAIndividualSetting.WiredLancePA10.Information sub = new ContentsSerializer.PAIndividualSetting.WiredLancePA10.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.WiredLancePA10.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 151: {
+                if (info != null && !(info is ContentsSerializer.TEIndividualSetting.Fire.TE06.Information)) { ContentsSerializer.TEIndividualSetting.Fire.TE06.Information sub = new ContentsSerializer.TEIndividualSetting.Fire.TE06.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TEIndividualSetting.Fire.TE06.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 152: {
+                if (info != null && !(info is ContentsSerializer.GWeaponGrindRarityTable.Information)) { ContentsSerializer.GWeaponGrindRarityTable.Information sub = new ContentsSerializer.GWeaponGrindRarityTable.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.GWeaponGrindRarityTable.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 155: {
+                if (info != null && !(info is ContentsSerializer.RingMaxGrindSetting.Information)) { ContentsSerializer.RingMaxGrindSetting.Information sub = new ContentsSerializer.RingMaxGrindSetting.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.RingMaxGrindSetting.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 156: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.BulletBowPA10.Information)) { ContentsSerializer.PAIndividualSetting.BulletBowPA10.Information sub = new ContentsSerializer.PAIndividualSetting.BulletBowPA10.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.BulletBowPA10.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 157: {
+                if (info != null && !(info is ContentsSerializer.TEIndividualSetting.Wind.TE04.Information)) { ContentsSerializer.TEIndividualSetting.Wind.TE04.Information sub = new ContentsSerializer.TEIndividualSetting.Wind.TE04.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TEIndividualSetting.Wind.TE04.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 158: {
+                if (info != null && !(info is ContentsSerializer.PAIndividualSetting.KatanaPA11.Information)) { ContentsSerializer.PAIndividualSetting.KatanaPA11.Information sub = new ContentsSerializer.PAIndividualSetting.KatanaPA11.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.PAIndividualSetting.KatanaPA11.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            case 159: {
+                if (info != null && !(info is ContentsSerializer.TEIndividualSetting.Thunder.TE06.Information)) { ContentsSerializer.TEIndividualSetting.Thunder.TE06.Information sub = new ContentsSerializer.TEIndividualSetting.Thunder.TE06.Information(); ProtoReader.NoteObject(sub, source); info = (ContentsSerializer.Base.Information) ProtoReader.Merge(source, info, sub); }
+                SubItemToken token = ProtoReader.StartSubItem(source);
+                info = Read((ContentsSerializer.TEIndividualSetting.Thunder.TE06.Information) info, source);
+                ProtoReader.EndSubItem(token, source);
+                break;
+            }
+            default:
+                if (info == null) { info = new ContentsSerializer.Base.Information(); ProtoReader.NoteObject(info, source); }
+                source.SkipField();
+                break;
+            }
+        }
+        if (info == null) { info = new ContentsSerializer.Base.Information(); ProtoReader.NoteObject(info, source); }
+        return info;
+    }
 }

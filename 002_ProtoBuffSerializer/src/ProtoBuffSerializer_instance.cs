@@ -1,10 +1,8 @@
 #pragma warning disable 1591
-namespace ContentsSerializer
-{
 	public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
 	{
 		#pragma warning disable CS1591
-		protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader reader)
+		protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader reader)
 		#pragma warning restore CS1591
 		{
 			switch(key)
@@ -357,26 +355,26 @@ namespace ContentsSerializer
 				case 345: return Read((ContentsSerializer.Base.Param)value, reader);
 				case 346: return Read((ContentsSerializer.Base.Information)value, reader);
 				case 347: return Read((ContentsSerializer.Base.Format)value, reader);
-				case 348: return Read((CraftTable.Node.FigureNode)value, reader);
-				case 349: return Read((CraftTable.Node.FigureType)value, reader);
-				case 350: return Read((CraftTable.Node.FigureRoot)value, reader);
-				case 351: return Read((CraftGearData.CostumeFlag)value, reader);
-				case 352: return Read((CraftGearData.AccessoryFlag)value, reader);
-				case 353: return Read((CraftGearData.HairFlag)value, reader);
-				case 354: return Read((CraftGearData.CastLooksFlag)value, reader);
-				case 355: return Read((CraftGearData.OuterwearFlag)value, reader);
-				case 356: return Read((CraftGearData.LayeringFlag)value, reader);
-				case 357: return Read((CharacterSetting.CharacterSettingRoot)value, reader);
-				case 358: return Read((CraftWeaponData.CombatusFlag)value, reader);
-				case 359: return Read((ColorDataBlock.ColorDataRoot)value, reader);
-				case 360: return Read((CraftTable.Node.LightParam)value, reader);
-				case 361: return Read((CraftTable.Node.LightType)value, reader);
+				case 348: return Read((FigureNode)value, reader);
+				case 349: return Read((FigureType)value, reader);
+				case 350: return Read((FigureRoot)value, reader);
+				case 351: return Read((CostumeFlag)value, reader);
+				case 352: return Read((AccessoryFlag)value, reader);
+				case 353: return Read((HairFlag)value, reader);
+				case 354: return Read((CastLooksFlag)value, reader);
+				case 355: return Read((OuterwearFlag)value, reader);
+				case 356: return Read((LayeringFlag)value, reader);
+				case 357: return Read((CharacterSettingRoot)value, reader);
+				case 358: return _358(value, reader);
+				case 359: return Read((ColorDataRoot)value, reader);
+				case 360: return Read((LightParam)value, reader);
+				case 361: return _361(value, reader);
 				case 362: return Read((ContentsSerializer.WeaponSE.Weapons)value, reader);
 				case 363: return Read((ContentsSerializer.GWeaponGrindTable.Information)value, reader);
 				case 364: return Read((ContentsSerializer.GWeaponList.Information)value, reader);
 				case 365: return Read((ContentsSerializer.Text.StoryEventText.Information)value, reader);
 				case 366: return Read((ContentsSerializer.Text.StoryEventTitle.Information)value, reader);
-				case 367: return Read((CraftGearData.WeaponoidFlag)value, reader);
+				case 367: return _367(value, reader);
 				case 368: return Read((ContentsSerializer.Text.StoryEventText.Parameter)value, reader);
 				case 369: return Read((ContentsSerializer.Text.StoryEventText.Character)value, reader);
 				case 370: return Read((ContentsSerializer.Text.StoryEventText.SelectButton)value, reader);
@@ -384,5 +382,4 @@ namespace ContentsSerializer
 			return null;
 		}
 	}
-}
 #pragma warning restore 1591

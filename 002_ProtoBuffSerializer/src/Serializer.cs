@@ -1,6 +1,10 @@
 using ContentsSerializer;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
+using Base = ContentsSerializer.Base;
+using PlayerAction = ContentsSerializer.PlayerAction;
+using StoryEventBG = ContentsSerializer.StoryEventBG;
+using Texture = ContentsSerializer.Texture;
 
 public sealed partial class ProtoBuffSerializer : TypeModel
 {

@@ -11,37 +11,37 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		int num = obj.idx;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = obj.material1;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = obj.material2;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = obj.material3;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = obj.material4;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = obj.material5;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 	}
@@ -155,7 +155,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		int num2 = obj.AttributeID;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 	}
@@ -215,37 +215,37 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		int num = obj.ID;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = obj.AbilityID;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		byte b = obj.MaxLV;
 		if (b != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b, dest);
 		}
 		byte b2 = obj.Type;
 		if (b2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b2, dest);
 		}
 		bool flag = obj.RepeatForbid;
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
 		num = obj.CostCP;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		float single = obj.CostProb;
@@ -257,67 +257,67 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		byte b4 = obj.PutTiming;
 		if (b4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b4, dest);
 		}
 		num = obj.PutTimingDmHp;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		byte b5 = obj.PutTimingDmVar;
 		if (b5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b5, dest);
 		}
 		num = obj.PutTimingDeadHp;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = obj.CoolTime;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		byte b7 = obj.EndTiming;
 		if (b7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b7, dest);
 		}
 		num = obj.EndTimingValue;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		byte b8 = obj.Terget;
 		if (b8 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b8, dest);
 		}
 		num = obj.Func;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		byte b9 = obj.FuncParamType1;
 		if (b9 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b9, dest);
 		}
 		byte b10 = obj.FuncParamType2;
 		if (b10 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b10, dest);
 		}
 		single = obj.FuncParam1;
@@ -341,31 +341,31 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		byte b11 = obj.FuncBoostParamType1;
 		if (b11 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b11, dest);
 		}
 		byte b12 = obj.FuncBoostParamType2;
 		if (b12 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b12, dest);
 		}
 		num = obj.FuncBoostParam1;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = obj.FuncBoostParam2;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		num = obj.FuncBoostParam3;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		bool[] array = obj.LimitWeapons;
@@ -373,7 +373,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		{
 			foreach (bool value in array)
 			{
-				ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(value, dest);
 			}
 		}
@@ -382,14 +382,14 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		{
 			foreach (bool value2 in array3)
 			{
-				ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(value2, dest);
 			}
 		}
 		num = obj.AbilityEffectId;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 	}
@@ -744,7 +744,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 					else
 					{
 						SubItemToken pt = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							bool item2 = source.ReadBoolean();
 							list.Add(item2);
@@ -799,7 +799,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 					else
 					{
 						SubItemToken pt = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							bool item4 = source.ReadBoolean();
 							list2.Add(item4);
@@ -859,7 +859,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		byte b = obj.Lv;
 		if (b != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteByte(b, dest);
 		}
 		byte[] array = obj.Values;

@@ -8,22 +8,22 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     if(pbObject.GetType() != typeof(global::ContentsSerializer.Skeleton.Information)) ThrowUnexpectedSubtype(typeof(global::ContentsSerializer.Skeleton.Information), pbObject.GetType());
     byte val0 = pbObject.SkeletonID;
     if(val0 != default(byte)) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteByte(val0, writer);
     }
     byte val1 = pbObject.SubID;
     if(val1 != default(byte)) {
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteByte(val1, writer);
     }
     int val2 = pbObject.Number;
     if(val2 != default(int)) {
-      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val2, writer);
     }
     int val3 = pbObject.Category;
     if(val3 != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
     string val4 = pbObject.Filename;
@@ -33,7 +33,7 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     }
     int val5 = pbObject.Version;
     if(val5 != default(int)) {
-      ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val5, writer);
     }
   }
@@ -85,12 +85,12 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     if(pbObject.GetType() != typeof(global::ContentsSerializer.PetIcon.Information)) ThrowUnexpectedSubtype(typeof(global::ContentsSerializer.PetIcon.Information), pbObject.GetType());
     int val0 = pbObject.Category;
     if(val0 != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val0, writer);
     }
     uint val1 = pbObject.Number;
     if(val1 != default(uint)) {
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteUInt32(val1, writer);
     }
     string val2 = pbObject.Filename;
@@ -100,7 +100,7 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     }
     int val3 = pbObject.Version;
     if(val3 != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
   }
@@ -169,12 +169,12 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     if(pbObject.GetType() != typeof(global::ContentsSerializer.Face.Information)) ThrowUnexpectedSubtype(typeof(global::ContentsSerializer.Face.Information), pbObject.GetType());
     int val0 = pbObject.Category;
     if(val0 != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val0, writer);
     }
     uint val1 = pbObject.Number;
     if(val1 != default(uint)) {
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteUInt32(val1, writer);
     }
     string val2 = pbObject.Filename;
@@ -184,7 +184,7 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     }
     int val3 = pbObject.Version;
     if(val3 != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
   }
@@ -226,12 +226,12 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     if(pbObject.GetType() != typeof(global::ContentsSerializer.Hair.Information)) ThrowUnexpectedSubtype(typeof(global::ContentsSerializer.Hair.Information), pbObject.GetType());
     int val0 = pbObject.Category;
     if(val0 != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val0, writer);
     }
     uint val1 = pbObject.Number;
     if(val1 != default(uint)) {
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteUInt32(val1, writer);
     }
     string val2 = pbObject.Filename;
@@ -241,7 +241,7 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     }
     int val3 = pbObject.Version;
     if(val3 != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
   }
@@ -283,12 +283,12 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     if(pbObject.GetType() != typeof(global::ContentsSerializer.Accessory.Information)) ThrowUnexpectedSubtype(typeof(global::ContentsSerializer.Accessory.Information), pbObject.GetType());
     int val0 = pbObject.Category;
     if(val0 != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val0, writer);
     }
     uint val1 = pbObject.Number;
     if(val1 != default(uint)) {
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteUInt32(val1, writer);
     }
     string val2 = pbObject.Filename;
@@ -298,7 +298,7 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     }
     int val3 = pbObject.Version;
     if(val3 != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
   }
@@ -340,12 +340,12 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     if(pbObject.GetType() != typeof(global::ContentsSerializer.Weapon.Information)) ThrowUnexpectedSubtype(typeof(global::ContentsSerializer.Weapon.Information), pbObject.GetType());
     int val0 = pbObject.Category;
     if(val0 != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val0, writer);
     }
     uint val1 = pbObject.Number;
     if(val1 != default(uint)) {
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteUInt32(val1, writer);
     }
     string val2 = pbObject.Filename;
@@ -355,7 +355,7 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     }
     int val3 = pbObject.Version;
     if(val3 != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
   }
@@ -397,12 +397,12 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     if(pbObject.GetType() != typeof(global::ContentsSerializer.WeaponBase.Information)) ThrowUnexpectedSubtype(typeof(global::ContentsSerializer.WeaponBase.Information), pbObject.GetType());
     int val0 = pbObject.Category;
     if(val0 != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val0, writer);
     }
     uint val1 = pbObject.Number;
     if(val1 != default(uint)) {
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteUInt32(val1, writer);
     }
     string val2 = pbObject.Filename;
@@ -412,7 +412,7 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     }
     int val3 = pbObject.Version;
     if(val3 != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
   }
@@ -454,12 +454,12 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     if(pbObject.GetType() != typeof(global::ContentsSerializer.Mag.Information)) ThrowUnexpectedSubtype(typeof(global::ContentsSerializer.Mag.Information), pbObject.GetType());
     int val0 = pbObject.Category;
     if(val0 != default(int)) {
-      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val0, writer);
     }
     uint val1 = pbObject.Number;
     if(val1 != default(uint)) {
-      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteUInt32(val1, writer);
     }
     string val2 = pbObject.Filename;
@@ -469,7 +469,7 @@ public sealed partial class ProtoBuffSerializer: TypeModel {
     }
     int val3 = pbObject.Version;
     if(val3 != default(int)) {
-      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       ProtoWriter.WriteInt32(val3, writer);
     }
   }

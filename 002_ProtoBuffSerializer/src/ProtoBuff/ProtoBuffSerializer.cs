@@ -3,7 +3,6 @@ using ContentsSerializer;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-namespace ContentsSerializer {
 	#pragma warning disable CS1591
 	public sealed partial class ProtoBuffSerializer : TypeModel {
 		private static global::ContentsSerializer.GrindMagnification.Information Read(global::ContentsSerializer.GrindMagnification.Information instance, global::ProtoBuf.ProtoReader source)
@@ -767,4 +766,3 @@ namespace ContentsSerializer {
 		}
 	}
 	#pragma warning restore CS1591
-}

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace ProtoBuffSerializer
-{
     public sealed partial class ProtoBuffSerializer : TypeModel
     {
         private static ContentsSerializer.TutorialSetting.EnemyPosition.Information Read(ContentsSerializer.TutorialSetting.EnemyPosition.Information obj, ProtoBuf.ProtoReader reader)
@@ -266,7 +264,7 @@ namespace ProtoBuffSerializer
         {
             if (obj.GetType() != typeof(ContentsSerializer.TutorialSetting.PlayerPosition.Information)) { TypeModel.ThrowUnexpectedSubtype(typeof(ContentsSerializer.TutorialSetting.PlayerPosition.Information), obj.GetType()); }
             uint id = obj.ID;
-            if (id != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteUInt32(id, writer); }
+            if (id != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteUInt32(id, writer); }
             float[] position = obj.Position;
             if (position != null) { foreach (float item in position) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer); ProtoBuf.ProtoWriter.WriteSingle(item, writer); } }
         }
@@ -306,7 +304,7 @@ namespace ProtoBuffSerializer
         {
             if (obj.GetType() != typeof(ContentsSerializer.PAIndividualSetting.SwordPA05.Information)) { TypeModel.ThrowUnexpectedSubtype(typeof(ContentsSerializer.PAIndividualSetting.SwordPA05.Information), obj.GetType()); }
             byte id = obj.ID;
-            if (id != default(byte)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteByte(id, writer); }
+            if (id != default(byte)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteByte(id, writer); }
             float radius = obj.FanShapedPillarRadius_PA5;
             if (radius != default(float)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer); ProtoBuf.ProtoWriter.WriteSingle(radius, writer); }
             float height = obj.FanShapedPillarHeight_PA5;
@@ -322,5 +320,71 @@ namespace ProtoBuffSerializer
             float knockBackRate = obj.KnockBackRate;
             if (knockBackRate != default(float)) { ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, writer); ProtoBuf.ProtoWriter.WriteSingle(knockBackRate, writer); }
         }
+        private static ContentsSerializer.PAIndividualSetting.SwordPA05.Information Read(ContentsSerializer.PAIndividualSetting.SwordPA05.Information obj, ProtoBuf.ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            {
+                if (fieldNumber == 1)
+                {
+                    if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    byte iD = reader.ReadByte();
+                    obj.ID = iD;
+                    continue;
+                }
+                if (fieldNumber == 2)
+                {
+                    if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    float fanShapedPillarRadius_PA5 = reader.ReadSingle();
+                    obj.FanShapedPillarRadius_PA5 = fanShapedPillarRadius_PA5;
+                    continue;
+                }
+                if (fieldNumber == 3)
+                {
+                    if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    float fanShapedPillarHeight_PA5 = reader.ReadSingle();
+                    obj.FanShapedPillarHeight_PA5 = fanShapedPillarHeight_PA5;
+                    continue;
+                }
+                if (fieldNumber == 4)
+                {
+                    if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    float fanShapedPillarAngle_PA5 = reader.ReadSingle();
+                    obj.FanShapedPillarAngle_PA5 = fanShapedPillarAngle_PA5;
+                    continue;
+                }
+                if (fieldNumber == 5)
+                {
+                    if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    float fanShapedPillarRadius_PA5Finish = reader.ReadSingle();
+                    obj.FanShapedPillarRadius_PA5Finish = fanShapedPillarRadius_PA5Finish;
+                    continue;
+                }
+                if (fieldNumber == 6)
+                {
+                    if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    float fanShapedPillarHeight_PA5Finish = reader.ReadSingle();
+                    obj.FanShapedPillarHeight_PA5Finish = fanShapedPillarHeight_PA5Finish;
+                    continue;
+                }
+                if (fieldNumber == 7)
+                {
+                    if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    float fanShapedPillarAngle_PA5Finish = reader.ReadSingle();
+                    obj.FanShapedPillarAngle_PA5Finish = fanShapedPillarAngle_PA5Finish;
+                    continue;
+                }
+                if (fieldNumber == 8)
+                {
+                    if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                    float knockBackRate = reader.ReadSingle();
+                    obj.KnockBackRate = knockBackRate;
+                    continue;
+                }
+                if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+                reader.SkipField();
+            }
+            if (obj == null) { obj = new ContentsSerializer.PAIndividualSetting.SwordPA05.Information(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+            return obj;
+        }
     }
-}

@@ -173,7 +173,7 @@ public sealed partial class ProtoBuffSerializer: global::ProtoBuf.Meta.TypeModel
 		int id = instance.ID;
 		
 		if (id != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
 		
@@ -423,7 +423,7 @@ public sealed partial class ProtoBuffSerializer: global::ProtoBuf.Meta.TypeModel
 		int id = instance.ID;
 		
 		if (id != default(int)) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
 		

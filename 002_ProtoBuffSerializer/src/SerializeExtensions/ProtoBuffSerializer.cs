@@ -6,7 +6,6 @@ using ContentsSerializer.Text.StoryEventText;
 
 public sealed partial class ProtoBuffSerializer : TypeModel
 {
-    static readonly Dictionary<Type, int> knownTypes;
     
     private static void Write(ContentsSerializer.Text.StoryEventText.Character obj, ProtoWriter writer)
     {

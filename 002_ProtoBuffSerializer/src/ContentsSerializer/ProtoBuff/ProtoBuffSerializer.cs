@@ -91,7 +91,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			foreach (uint value in table)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(value, writer);
 			}
 		}
@@ -128,7 +128,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel {
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadUInt32());
 						}
@@ -202,7 +202,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel {
 		{
 			foreach (ulong value in masterNo)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(value, writer);
 			}
 		}
@@ -237,7 +237,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel {
 				if (reader.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadUInt64());
 					}
@@ -294,13 +294,13 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel {
 		uint uniqueNo = obj.uniqueNo;
 		if (uniqueNo != 0u)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(uniqueNo, writer);
 		}
 		int fileID = obj.fileID;
 		if (fileID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(fileID, writer);
 		}
 		string playSceneNo = obj.playSceneNo;
@@ -493,7 +493,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel {
 		int titleID = obj.titleID;
 		if (titleID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(titleID, writer);
 		}
 		string[] titleList = obj.titleList;
@@ -593,13 +593,13 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel {
 		int assign = obj.assign;
 		if (assign != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(assign, writer);
 		}
 		int formatID = obj.formatID;
 		if (formatID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(formatID, writer);
 		}
 		byte[] buffers = obj.buffers;

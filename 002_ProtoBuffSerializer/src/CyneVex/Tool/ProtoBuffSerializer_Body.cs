@@ -1,7 +1,6 @@
 #pragma warning disable 1591, 0612, 3021
-namespace ProtoBuff {
     public sealed partial class ProtoBuffSerializer : global::ProtoBuf.Meta.TypeModel {
-        protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest) {
+        protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest) {
             switch(key)
             {
                 case 0: Write((global::ContentsSerializer.Text.AssignString)value, dest);break;
@@ -378,4 +377,3 @@ namespace ProtoBuff {
             }
         }
     }
-}

@@ -69,7 +69,7 @@ using scg = global::System.Collections.Generic;
         int val = obj.ID;
         if(val != default(int))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteInt32(val, writer);
         }
       }
@@ -452,5 +452,63 @@ using scg = global::System.Collections.Generic;
         }
       }
 
+    }
+  
+    private static global::ContentsSerializer.FriendAssistSetting.Technique.Wand.Information Read(global::ContentsSerializer.FriendAssistSetting.Technique.Wand.Information obj, ProtoReader reader)
+    {
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+      {
+        if (obj == null) {obj = new global::ContentsSerializer.FriendAssistSetting.Technique.Wand.Information(); ProtoReader.NoteObject(obj, reader);}
+        switch (fieldNumber)
+        {
+          case 1: obj.ID = reader.ReadInt32(); break;
+          case 2: obj.Fire_TE01 = reader.ReadSingle(); break;
+          case 3: obj.Fire_TE02 = reader.ReadSingle(); break;
+          case 4: obj.Fire_TE03 = reader.ReadSingle(); break;
+          case 5: obj.Fire_TE04 = reader.ReadSingle(); break;
+          case 6: obj.Fire_TE05 = reader.ReadSingle(); break;
+          case 7: obj.Fire_TE06 = reader.ReadSingle(); break;
+          case 8: obj.Fire_TE07 = reader.ReadSingle(); break;
+          case 9: obj.Ice_TE01 = reader.ReadSingle(); break;
+          case 10: obj.Ice_TE02 = reader.ReadSingle(); break;
+          case 11: obj.Ice_TE03 = reader.ReadSingle(); break;
+          case 12: obj.Ice_TE04 = reader.ReadSingle(); break;
+          case 13: obj.Ice_TE05 = reader.ReadSingle(); break;
+          case 14: obj.Ice_TE06 = reader.ReadSingle(); break;
+          case 15: obj.Ice_TE07 = reader.ReadSingle(); break;
+          case 16: obj.Thunder_TE01 = reader.ReadSingle(); break;
+          case 17: obj.Thunder_TE02 = reader.ReadSingle(); break;
+          case 18: obj.Thunder_TE03 = reader.ReadSingle(); break;
+          case 19: obj.Thunder_TE04 = reader.ReadSingle(); break;
+          case 20: obj.Thunder_TE05 = reader.ReadSingle(); break;
+          case 21: obj.Thunder_TE06 = reader.ReadSingle(); break;
+          case 22: obj.Thunder_TE07 = reader.ReadSingle(); break;
+          case 23: obj.Wind_TE01 = reader.ReadSingle(); break;
+          case 24: obj.Wind_TE02 = reader.ReadSingle(); break;
+          case 25: obj.Wind_TE03 = reader.ReadSingle(); break;
+          case 26: obj.Wind_TE04 = reader.ReadSingle(); break;
+          case 27: obj.Wind_TE05 = reader.ReadSingle(); break;
+          case 28: obj.Wind_TE06 = reader.ReadSingle(); break;
+          case 29: obj.Wind_TE07 = reader.ReadSingle(); break;
+          case 30: obj.Light_TE01 = reader.ReadSingle(); break;
+          case 31: obj.Light_TE02 = reader.ReadSingle(); break;
+          case 32: obj.Light_TE03 = reader.ReadSingle(); break;
+          case 33: obj.Light_TE04 = reader.ReadSingle(); break;
+          case 34: obj.Light_TE05 = reader.ReadSingle(); break;
+          case 35: obj.Light_TE06 = reader.ReadSingle(); break;
+          case 36: obj.Light_TE07 = reader.ReadSingle(); break;
+          case 37: obj.Dark_TE01 = reader.ReadSingle(); break;
+          case 38: obj.Dark_TE02 = reader.ReadSingle(); break;
+          case 39: obj.Dark_TE03 = reader.ReadSingle(); break;
+          case 40: obj.Dark_TE04 = reader.ReadSingle(); break;
+          case 41: obj.Dark_TE05 = reader.ReadSingle(); break;
+          case 42: obj.Dark_TE06 = reader.ReadSingle(); break;
+          case 43: obj.Dark_TE07 = reader.ReadSingle(); break;
+          default: reader.SkipField(); break;
+        }
+      }
+      if (obj == null) {obj = new global::ContentsSerializer.FriendAssistSetting.Technique.Wand.Information(); ProtoReader.NoteObject(obj, reader);}
+      return obj;
     }
   }

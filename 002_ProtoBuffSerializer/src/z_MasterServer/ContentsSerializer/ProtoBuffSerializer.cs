@@ -1,10 +1,7 @@
 using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
-using ContentsSerializer.Private;
 
-namespace ContentsSerializer
-{
     public sealed partial class ProtoBuffSerializer : TypeModel
     {
 		#region Read,Write
@@ -141,6 +138,70 @@ namespace ContentsSerializer
 				obj = information;
 			}
 			return obj;
+            #endregion
+        }
+
+        private static void Write(ContentsSerializer.TEIndividualSetting.Dark.TE02.Information obj, ProtoWriter writer)
+        {
+            #region Write
+            if (((object)obj).GetType() != typeof(global::ContentsSerializer.TEIndividualSetting.Dark.TE02.Information))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(global::ContentsSerializer.TEIndividualSetting.Dark.TE02.Information), ((object)obj).GetType());
+            }
+            byte iD = obj.ID;
+            if (iD != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteByte(iD, writer);
+            }
+            float startDelayFrame = obj.StartDelayFrame;
+            if (startDelayFrame != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+                ProtoWriter.WriteSingle(startDelayFrame, writer);
+            }
+            float attackDelayFrame = obj.AttackDelayFrame;
+            if (attackDelayFrame != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+                ProtoWriter.WriteSingle(attackDelayFrame, writer);
+            }
+            float availableFrame = obj.AvailableFrame;
+            if (availableFrame != 0)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
+                ProtoWriter.WriteSingle(availableFrame, writer);
+            }
+            float cylinderRadius = obj.CylinderRadius;
+            if (cylinderRadius != 0)
+            {
+                ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
+                ProtoWriter.WriteSingle(cylinderRadius, writer);
+            }
+            float cylinderHeight = obj.CylinderHeight;
+            if (cylinderHeight != 0)
+            {
+                ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, writer);
+                ProtoWriter.WriteSingle(cylinderHeight, writer);
+            }
+            float cylinderOffsetZ = obj.CylinderOffsetZ;
+            if (cylinderOffsetZ != 0)
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, writer);
+                ProtoWriter.WriteSingle(cylinderOffsetZ, writer);
+            }
+            byte totalHitCount = obj.TotalHitCount;
+            if (totalHitCount != 0)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+                ProtoWriter.WriteByte(totalHitCount, writer);
+            }
+            byte chargedTotalHitCount = obj.ChargedTotalHitCount;
+            if (chargedTotalHitCount != 0)
+            {
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+                ProtoWriter.WriteByte(chargedTotalHitCount, writer);
+            }
             #endregion
         }
 
@@ -808,4 +869,3 @@ namespace ContentsSerializer
         #endregion
         #endregion
     }
-}

@@ -3,13 +3,10 @@ using ContentsSerializer.FriendAssistSetting.Technique.Rod;
 using ContentsSerializer.FriendAssistSetting.Technique.Talis;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Memoria.Serializer;
 using RodInformation = ContentsSerializer.FriendAssistSetting.Technique.Rod.Information;
 using TalisInformation = ContentsSerializer.FriendAssistSetting.Technique.Talis.Information;
 
 
-namespace Memoria.Serializer
-{
     public sealed partial class ProtoBuffSerializer : TypeModel
     {
         private static RodInformation Read(RodInformation value, ProtoReader reader)
@@ -301,4 +298,3 @@ namespace Memoria.Serializer
             }
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace ProtoBuffDataModel
-{
     public sealed partial class ProtoBuffSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static void Write(ContentsSerializer.Base.ParameterFormat value, global::ProtoBuf.ProtoWriter writer)
@@ -801,4 +799,3 @@ namespace ProtoBuffDataModel
             }
         }
     }
-}

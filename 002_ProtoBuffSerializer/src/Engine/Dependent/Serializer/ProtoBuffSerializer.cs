@@ -210,7 +210,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		int iD = instance.ID;
 		if (iD != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(iD, dest);
 		}
 
@@ -492,7 +492,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		int iD = instance.ID;
 		if (iD != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(iD, dest);
 		}
 
@@ -775,7 +775,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel
 		int iD = instance.ID;
 		if (iD != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(iD, dest);
 		}
 

@@ -3,6 +3,10 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
+using EnemyBattlePositionSetup = ContentsSerializer.EnemyBattlePositionSetup;
+using PAIndividualSetting = ContentsSerializer.PAIndividualSetting;
+using Base = ContentsSerializer.Base;
+using Program = ContentsSerializer.Program;
 
 public sealed partial class ProtoBuffSerializer : TypeModel
 {

@@ -70,7 +70,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Kind;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -78,7 +78,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Type;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -86,7 +86,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Sub;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -94,7 +94,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Index;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -212,7 +212,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Kind;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -220,7 +220,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Type;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -228,7 +228,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Sub;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -236,7 +236,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Index;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -315,7 +315,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Kind;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -323,7 +323,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Type;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -331,7 +331,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Sub;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -339,7 +339,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Index;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -355,7 +355,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             byte val = a.DetailFlag;
             if (val != default(byte))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteByte((byte)val, b);
             }
         }
@@ -457,7 +457,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Kind;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -465,7 +465,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Type;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -473,7 +473,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Sub;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -481,7 +481,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Index;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -489,7 +489,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             byte val = a.Attribute;
             if (val != default(byte))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteByte((byte)val, b);
             }
         }
@@ -497,7 +497,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.AttributeValue;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -505,7 +505,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.CPLimitBreak;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -614,7 +614,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             long val = a.masterNO;
             if (val != default(long))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt64((long)val, b);
             }
         }
@@ -624,7 +624,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             {
                 foreach (var item in val)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)item, b);
                 }
             }
@@ -659,7 +659,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
                         if (b.WireType == global::ProtoBuf.WireType.String)
                         {
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
                             {
                                 list.Add(b.ReadInt32());
                             }
@@ -712,7 +712,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             byte val = a.ID;
             if (val != default(byte))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteByte((byte)val, b);
             }
         }
@@ -720,7 +720,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.CPConsumptionRate;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -728,7 +728,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.FriendCPMax;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -823,7 +823,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             int val = a.Rarity;
             if (val != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
             }
         }
@@ -831,7 +831,7 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
             ulong val = a.Icon;
             if (val != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)val, b);
             }
         }

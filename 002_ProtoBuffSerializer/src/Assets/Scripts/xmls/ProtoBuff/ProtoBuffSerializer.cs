@@ -4,7 +4,13 @@ using ProtoBuf;
 using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
 using ContentsSerializer;
-namespace ContentsSerializerNamespace {
+using ChipAbilityLevelBonusParameter = ContentsSerializer.ChipAbilityLevelBonusParameter;
+using EnemyMotionParameter = ContentsSerializer.EnemyMotionParameter;
+using HairConversionExceptionHair = ContentsSerializer.HairConversionExceptionHair;
+using MagFoodExcludeRaritySetting = ContentsSerializer.MagFoodExcludeRaritySetting;
+using MasteryClassLevel = ContentsSerializer.MasteryClassLevel;
+using MasteryLevel = ContentsSerializer.MasteryLevel;
+using WeaponDefaultPATechnic = ContentsSerializer.WeaponDefaultPATechnic;
     public sealed partial class ProtoBuffSerializer : TypeModel {
         private static MagFoodExcludeRaritySetting.Information Read(MagFoodExcludeRaritySetting.Information obj, ProtoReader reader) {
             for(int field;(field=reader.ReadFieldHeader())>0;){
@@ -305,4 +311,3 @@ namespace ContentsSerializerNamespace {
             if(val__3!=0){ProtoWriter.WriteFieldHeader(3,WireType.Fixed32,writer);ProtoWriter.WriteSingle(val__3,writer);}
         }
     }
-}

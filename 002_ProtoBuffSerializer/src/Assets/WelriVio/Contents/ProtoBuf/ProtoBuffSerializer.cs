@@ -3,6 +3,12 @@ using System.IO;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ContentsSerializer;
+using StoryEventBGM = ContentsSerializer.StoryEventBGM;
+using StoryEventSE = ContentsSerializer.StoryEventSE;
+using StoryEventVoice = ContentsSerializer.StoryEventVoice;
+using Voice = ContentsSerializer.Voice;
+using WeaponoidBoost = ContentsSerializer.WeaponoidBoost;
+using WeaponoidVoiceAssign = ContentsSerializer.WeaponoidVoiceAssign;
 
 public sealed partial class ProtoBuffSerializer : TypeModel {
 
@@ -19,109 +25,109 @@ public sealed partial class ProtoBuffSerializer : TypeModel {
 
 		// Chip_Kind
 		if (info.Chip_Kind != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Chip_Kind, writer);
 		}
 
 		// Chip_Type
 		if (info.Chip_Type != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Chip_Type, writer);
 		}
 
 		// Chip_Sub
 		if (info.Chip_Sub != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Chip_Sub, writer);
 		}
 
 		// Chip_Index
 		if (info.Chip_Index != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Chip_Index, writer);
 		}
 
 		// Weapon_Kind
 		if (info.Weapon_Kind != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Weapon_Kind, writer);
 		}
 
 		// Weapon_Type
 		if (info.Weapon_Type != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Weapon_Type, writer);
 		}
 
 		// Weapon_Sub
 		if (info.Weapon_Sub != 0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Weapon_Sub, writer);
 		}
 
 		// Weapon_Index
 		if (info.Weapon_Index != 0) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Weapon_Index, writer);
 		}
 
 		// Strike
 		if (info.Strike != 0) {
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Strike, writer);
 		}
 
 		// FireArm
 		if (info.FireArm != 0) {
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.FireArm, writer);
 		}
 
 		// Technic
 		if (info.Technic != 0) {
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Technic, writer);
 		}
 
 		// Skill
 		if (info.Skill != 0) {
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Skill, writer);
 		}
 
 		// Defense
 		if (info.Defense != 0) {
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Defense, writer);
 		}
 
 		// Reflexes
 		if (info.Reflexes != 0) {
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Reflexes, writer);
 		}
 
 		// Mental
 		if (info.Mental != 0) {
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Mental, writer);
 		}
 
 		// HP
 		if (info.HP != 0) {
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.HP, writer);
 		}
 
 		// CP
 		if (info.CP != 0) {
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.CP, writer);
 		}
 
 		// AttributeValue
 		if (info.AttributeValue != 0) {
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.AttributeValue, writer);
 		}
 	}
@@ -418,19 +424,19 @@ public sealed partial class ProtoBuffSerializer : TypeModel {
 
 		// Category
 		if (info.Category != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Category, writer);
 		}
 
 		// VoiceCategory
 		if (info.VoiceCategory != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(info.VoiceCategory, writer);
 		}
 
 		// Number
 		if (info.Number != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(info.Number, writer);
 		}
 
@@ -442,7 +448,7 @@ public sealed partial class ProtoBuffSerializer : TypeModel {
 
 		// Version
 		if (info.Version != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Version, writer);
 		}
 	}
@@ -567,13 +573,13 @@ public sealed partial class ProtoBuffSerializer : TypeModel {
 
 		// VoiceID
 		if (info.VoiceID != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.VoiceID, writer);
 		}
 
 		// PlaySceneID
 		if (info.PlaySceneID != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.PlaySceneID, writer);
 		}
 
@@ -667,19 +673,19 @@ public sealed partial class ProtoBuffSerializer : TypeModel {
 
 		// Number
 		if (info.Number != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(info.Number, writer);
 		}
 
 		// Version
 		if (info.Version != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Version, writer);
 		}
 
 		// Category
 		if (info.Category != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Category, writer);
 		}
 	}
@@ -781,19 +787,19 @@ public sealed partial class ProtoBuffSerializer : TypeModel {
 
 		// Number
 		if (info.Number != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(info.Number, writer);
 		}
 
 		// Version
 		if (info.Version != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Version, writer);
 		}
 
 		// Category
 		if (info.Category != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Category, writer);
 		}
 	}
@@ -895,19 +901,19 @@ public sealed partial class ProtoBuffSerializer : TypeModel {
 
 		// Number
 		if (info.Number != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(info.Number, writer);
 		}
 
 		// Version
 		if (info.Version != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Version, writer);
 		}
 
 		// Category
 		if (info.Category != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(info.Category, writer);
 		}
 	}

@@ -853,4 +853,313 @@ public sealed partial class ProtoBuffSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteSingle(darkTe07, dest);
 		}
 	}
+
+	private static void Write(ContentsSerializer.FriendAssistSetting.Technique.JetBoots.Information value, ProtoBuf.ProtoWriter dest)
+	{
+		if (value.GetType() != typeof(ContentsSerializer.FriendAssistSetting.Technique.JetBoots.Information))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ContentsSerializer.FriendAssistSetting.Technique.JetBoots.Information), value.GetType());
+		}
+		int id = value.ID;
+		bool writeVal0 = id != ((int)0);
+		if (writeVal0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(id, dest);
+		}
+		float fireTe01 = value.Fire_TE01;
+		bool writeVal1 = fireTe01 != ((float)0);
+		if (writeVal1)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(fireTe01, dest);
+		}
+		float fireTe02 = value.Fire_TE02;
+		bool writeVal2 = fireTe02 != ((float)0);
+		if (writeVal2)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(fireTe02, dest);
+		}
+		float fireTe03 = value.Fire_TE03;
+		bool writeVal3 = fireTe03 != ((float)0);
+		if (writeVal3)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(fireTe03, dest);
+		}
+		float fireTe04 = value.Fire_TE04;
+		bool writeVal4 = fireTe04 != ((float)0);
+		if (writeVal4)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(fireTe04, dest);
+		}
+		float fireTe05 = value.Fire_TE05;
+		bool writeVal5 = fireTe05 != ((float)0);
+		if (writeVal5)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(fireTe05, dest);
+		}
+		float fireTe06 = value.Fire_TE06;
+		bool writeVal6 = fireTe06 != ((float)0);
+		if (writeVal6)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(fireTe06, dest);
+		}
+		float fireTe07 = value.Fire_TE07;
+		bool writeVal7 = fireTe07 != ((float)0);
+		if (writeVal7)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(fireTe07, dest);
+		}
+		float iceTe01 = value.Ice_TE01;
+		bool writeVal8 = iceTe01 != ((float)0);
+		if (writeVal8)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(iceTe01, dest);
+		}
+		float iceTe02 = value.Ice_TE02;
+		bool writeVal9 = iceTe02 != ((float)0);
+		if (writeVal9)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(iceTe02, dest);
+		}
+		float iceTe03 = value.Ice_TE03;
+		bool writeVal10 = iceTe03 != ((float)0);
+		if (writeVal10)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(iceTe03, dest);
+		}
+		float iceTe04 = value.Ice_TE04;
+		bool writeVal11 = iceTe04 != ((float)0);
+		if (writeVal11)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(iceTe04, dest);
+		}
+		float iceTe05 = value.Ice_TE05;
+		bool writeVal12 = iceTe05 != ((float)0);
+		if (writeVal12)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(iceTe05, dest);
+		}
+		float iceTe06 = value.Ice_TE06;
+		bool writeVal13 = iceTe06 != ((float)0);
+		if (writeVal13)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(iceTe06, dest);
+		}
+		float iceTe07 = value.Ice_TE07;
+		bool writeVal14 = iceTe07 != ((float)0);
+		if (writeVal14)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(iceTe07, dest);
+		}
+		float thunderTe01 = value.Thunder_TE01;
+		bool writeVal15 = thunderTe01 != ((float)0);
+		if (writeVal15)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(thunderTe01, dest);
+		}
+		float thunderTe02 = value.Thunder_TE02;
+		bool writeVal16 = thunderTe02 != ((float)0);
+		if (writeVal16)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(thunderTe02, dest);
+		}
+		float thunderTe03 = value.Thunder_TE03;
+		bool writeVal17 = thunderTe03 != ((float)0);
+		if (writeVal17)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(thunderTe03, dest);
+		}
+		float thunderTe04 = value.Thunder_TE04;
+		bool writeVal18 = thunderTe04 != ((float)0);
+		if (writeVal18)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(thunderTe04, dest);
+		}
+		float thunderTe05 = value.Thunder_TE05;
+		bool writeVal19 = thunderTe05 != ((float)0);
+		if (writeVal19)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(thunderTe05, dest);
+		}
+		float thunderTe06 = value.Thunder_TE06;
+		bool writeVal20 = thunderTe06 != ((float)0);
+		if (writeVal20)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(thunderTe06, dest);
+		}
+		float thunderTe07 = value.Thunder_TE07;
+		bool writeVal21 = thunderTe07 != ((float)0);
+		if (writeVal21)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(thunderTe07, dest);
+		}
+		float windTe01 = value.Wind_TE01;
+		bool writeVal22 = windTe01 != ((float)0);
+		if (writeVal22)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(windTe01, dest);
+		}
+		float windTe02 = value.Wind_TE02;
+		bool writeVal23 = windTe02 != ((float)0);
+		if (writeVal23)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(windTe02, dest);
+		}
+		float windTe03 = value.Wind_TE03;
+		bool writeVal24 = windTe03 != ((float)0);
+		if (writeVal24)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(windTe03, dest);
+		}
+		float windTe04 = value.Wind_TE04;
+		bool writeVal25 = windTe04 != ((float)0);
+		if (writeVal25)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(windTe04, dest);
+		}
+		float windTe05 = value.Wind_TE05;
+		bool writeVal26 = windTe05 != ((float)0);
+		if (writeVal26)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(windTe05, dest);
+		}
+		float windTe06 = value.Wind_TE06;
+		bool writeVal27 = windTe06 != ((float)0);
+		if (writeVal27)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(windTe06, dest);
+		}
+		float windTe07 = value.Wind_TE07;
+		bool writeVal28 = windTe07 != ((float)0);
+		if (writeVal28)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(windTe07, dest);
+		}
+		float lightTe01 = value.Light_TE01;
+		bool writeVal29 = lightTe01 != ((float)0);
+		if (writeVal29)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(lightTe01, dest);
+		}
+		float lightTe02 = value.Light_TE02;
+		bool writeVal30 = lightTe02 != ((float)0);
+		if (writeVal30)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(lightTe02, dest);
+		}
+		float lightTe03 = value.Light_TE03;
+		bool writeVal31 = lightTe03 != ((float)0);
+		if (writeVal31)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(lightTe03, dest);
+		}
+		float lightTe04 = value.Light_TE04;
+		bool writeVal32 = lightTe04 != ((float)0);
+		if (writeVal32)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(lightTe04, dest);
+		}
+		float lightTe05 = value.Light_TE05;
+		bool writeVal33 = lightTe05 != ((float)0);
+		if (writeVal33)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(lightTe05, dest);
+		}
+		float lightTe06 = value.Light_TE06;
+		bool writeVal34 = lightTe06 != ((float)0);
+		if (writeVal34)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(lightTe06, dest);
+		}
+		float lightTe07 = value.Light_TE07;
+		bool writeVal35 = lightTe07 != ((float)0);
+		if (writeVal35)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(lightTe07, dest);
+		}
+		float darkTe01 = value.Dark_TE01;
+		bool writeVal36 = darkTe01 != ((float)0);
+		if (writeVal36)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(darkTe01, dest);
+		}
+		float darkTe02 = value.Dark_TE02;
+		bool writeVal37 = darkTe02 != ((float)0);
+		if (writeVal37)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(darkTe02, dest);
+		}
+		float darkTe03 = value.Dark_TE03;
+		bool writeVal38 = darkTe03 != ((float)0);
+		if (writeVal38)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(darkTe03, dest);
+		}
+		float darkTe04 = value.Dark_TE04;
+		bool writeVal39 = darkTe04 != ((float)0);
+		if (writeVal39)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(darkTe04, dest);
+		}
+		float darkTe05 = value.Dark_TE05;
+		bool writeVal40 = darkTe05 != ((float)0);
+		if (writeVal40)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(darkTe05, dest);
+		}
+		float darkTe06 = value.Dark_TE06;
+		bool writeVal41 = darkTe06 != ((float)0);
+		if (writeVal41)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(darkTe06, dest);
+		}
+		float darkTe07 = value.Dark_TE07;
+		bool writeVal42 = darkTe07 != ((float)0);
+		if (writeVal42)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Fixed32, dest);
+			ProtoBuf.ProtoWriter.WriteSingle(darkTe07, dest);
+		}
+	}
 }

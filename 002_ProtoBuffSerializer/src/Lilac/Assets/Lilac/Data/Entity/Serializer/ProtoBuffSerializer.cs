@@ -251,7 +251,7 @@ using ProtoBuf.Meta;
                     int length = a.Param.Length;
                     while (index < length)
                     {
-                        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                         ProtoWriter.WriteInt32(a.Param[index], b);
                         ++index;
                     }
@@ -291,7 +291,7 @@ using ProtoBuf.Meta;
                         else
                         {
                             SubItemToken readToken = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(WireType.Varint, b))
+                            while (ProtoReader.HasSubValue(WireType.Variant, b))
                             {
                                 list.Add(b.ReadInt32());
                             }
@@ -339,7 +339,7 @@ using ProtoBuf.Meta;
                     int length = a.Param.Length;
                     while (index < length)
                     {
-                        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                         ProtoWriter.WriteInt32(a.Param[index], b);
                         ++index;
                     }
@@ -378,7 +378,7 @@ using ProtoBuf.Meta;
                         else
                         {
                             SubItemToken readToken = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(WireType.Varint, b))
+                            while (ProtoReader.HasSubValue(WireType.Variant, b))
                             {
                                 list.Add(b.ReadInt32());
                             }
@@ -422,7 +422,7 @@ using ProtoBuf.Meta;
             {
                 case 1:
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                     ProtoWriter.WriteInt32(a.Param, b);
                     break;
                 }
@@ -481,7 +481,7 @@ using ProtoBuf.Meta;
                     int length = a.Param.Length;
                     while (index < length)
                     {
-                        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                         ProtoWriter.WriteInt32(a.Param[index], b);
                         ++index;
                     }
@@ -523,7 +523,7 @@ using ProtoBuf.Meta;
                         else
                         {
                             SubItemToken readToken = ProtoReader.StartSubItem(b);
-                            while (ProtoReader.HasSubValue(WireType.Varint, b))
+                            while (ProtoReader.HasSubValue(WireType.Variant, b))
                             {
                                 list.Add(b.ReadInt32());
                             }
