@@ -1,4 +1,3 @@
-using taro.time;
 
 namespace Typedefine
 {

@@ -7,7 +7,7 @@ namespace Parameter.Item.Costume
 	public class Dynamic 
 	{
 		public bool IsLock = false;
-		public Player.ColorIndexer Indexer = null;
+		public Player.ColorIndexer Indexer;
         public byte IsPSO2Equip = 0;
         public bool IsFondness = false;
         public Int16 FondnessVal = 0;

@@ -60,7 +60,7 @@ namespace ItemSerializer.RaidInfoSerializer
 			{
 				Parameter.Item.MasterNO masterNo = Parameter.Item.MasterNO.LongToMasterNO( charaItemCommonList[i].masterno );
 				
-				if( Typedefine.SystemError.IsCheck( System.Enum.IsDefined( typeof( Definition.Item.KindID ), masterNo.Kind ), Typedefine.SystemErrorCode.UID.CODE_0488, "Kind:Definition of unexpected came.", false ) ) return ret;
+				if( SystemError.IsCheck( System.Enum.IsDefined( typeof( Definition.Item.KindID ), masterNo.Kind ), SystemErrorCode.UID.CODE_0488, "Kind:Definition of unexpected came.", false ) ) return ret;
 				
 				switch( masterNo.Kind )
 				{

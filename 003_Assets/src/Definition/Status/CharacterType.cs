@@ -1,0 +1,8 @@
+namespace Definition
+{
+    //キャラクター種別
+    public enum CharacterType
+    {
+        Player,         //プレイヤー
+    }
+}
