@@ -126,7 +126,7 @@ namespace Talreria.Common.O.User
         {
             get
             {
-                if (this.PlayerType == PlayerType.SEGAID)
+                if (this.PlayerType == PlayerType.DorbetorID)
                 {
                     return ImportingEsUserNo > 0
                         && ImportingDorbetorIdUserNo > 0

@@ -4,9 +4,7 @@ namespace Talreria.Common.O.Item {
     using System.Collections;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using Mnet;
     using MsgPack;
-    using MsgPack.Serialization;
     using UnityEngine;
 
     #endregion

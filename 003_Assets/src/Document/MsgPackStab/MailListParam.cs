@@ -5,9 +5,7 @@ namespace Talreria.Common.O.Mail {
     using System.Collections;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using Mnet;
     using MsgPack;
-    using MsgPack.Serialization;
     using UnityEngine;
 
     #endregion

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Talreria.Common.O.Mag;
-using Talreria.Common.O.Tag;
 
 namespace Talreria.Common.O.Response
 {

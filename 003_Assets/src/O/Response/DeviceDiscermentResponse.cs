@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Talreria.Common.O.Mag;
-using Talreria.Common.O.Tag;
 using Talreria.Common.O.User;
 
 namespace Talreria.Common.O.Response

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Talreria.Common.O.Mag;
-using Talreria.Common.O.Tag;
 using Talreria.Common.O.Item;
 
 namespace Talreria.Common.O.Response

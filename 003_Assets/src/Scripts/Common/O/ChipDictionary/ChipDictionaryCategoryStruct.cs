@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using MsgPack;
 using Talreria.Common;
 using Talreria.Common.O;
-using Talreria.Common.O.Types;
-using Talreria.Common.Mn.Character;
 
 namespace Talreria.Common.O.Response
 {

@@ -4,9 +4,6 @@ using Talreria.Common;
 using Talreria.Common.O;
 using Talreria.Common.O.Item;
 using Talreria.Common.O.Quest;
-using Talreria.Common.O.Mission;
-using Talreria.Common.O.Types;
-using Talreria.Common.Mn.Item;
 
 namespace Talreria.Common.O.Response
 {

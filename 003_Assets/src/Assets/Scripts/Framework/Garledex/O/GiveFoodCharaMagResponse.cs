@@ -2,28 +2,11 @@ using System.Collections;
 using System.Collections.Generic;
 using Talreria.Common.O;
 using Talreria.Common.O.Item;
-using Talreria.Common.O.Battle;
-using Talreria.Common.O.Map;
-using Talreria.Common.O.Npc;
-using Talreria.Common.O.Treasure;
-using Talreria.Common.O.Player;
-using Talreria.Common.O.Mission;
 using Talreria.Common.O.Mail;
-using Talreria.Common.O.Box;
 using Talreria.Common.O.Mag;
 using Talreria.Common.O.Pet;
 using Talreria.Common.O.Shop;
-using Talreria.Common.O.AC;
-using Talreria.Common.O.URL;
 using Talreria.Common.O.Grind;
-using Talreria.Common.O.Boost;
-using Talreria.Common.O.Photo;
-using Talreria.Common.O.Npmission;
-using Talreria.Common.O.LV;
-using Talreria.Common.O.LobbywarpMission;
-using Talreria.Common.O.Achievement;
-using Talreria.Common.O.Auth;
-using Talreria.Common.O.Chat;
 using UnityEngine;
 
 namespace Talreria.Common.O.Response {
@@ -312,7 +295,7 @@ namespace Talreria.Common.O.Response {
 			}
 			key = "a";
 			if (pack.ContainsKey (key) && pack [key] != null) {
-				o.chipresponse = Talreria.Common.O.Grind.GrindEvolChipResParam.FromObject(pack[key] as IDictionary<string,object>);
+				o.chipresponse = GrindEvolChipResParam.FromObject(pack[key] as IDictionary<string,object>);
 			}
 			key = "b";
 			if (pack.ContainsKey (key) && pack [key] != null) {

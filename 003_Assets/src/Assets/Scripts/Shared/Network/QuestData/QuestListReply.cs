@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using Talreria.Common.O.Item;
-using Talreria.Common.MsgPack;
+using MsgPack;
 namespace Talreria.Common.O.Quest
 {
 public class QuestSummary
@@ -297,7 +297,7 @@ public class QuestSummary
 		if (raidBossSummary != null) ret.Add("v", raidBossSummary.ToObject());
 		if (raidBossSummary != null) ret.Add("v0", raidBossSummary.GetType().Name);
 		// Set questResultRankThreshold.
-		ret.Add("w", questResultRankThreshold);
+		ret.Add("w", questResultRankThreshold == null ? null : new System.Collections.Generic.List<byte>(questResultRankThreshold));
 		// Set classlimit.
 		ret.Add("x", classlimit);
 		// Set pickUpItemMasterNo.

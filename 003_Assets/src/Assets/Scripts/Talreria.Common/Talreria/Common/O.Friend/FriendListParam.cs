@@ -896,7 +896,12 @@ namespace Talreria.Common.O.Friend
 
         public static FriendListParam FromObject(IDictionary<string, object> pack)
         {
-            FriendListParam ret = new FriendListParam();
+            return FromObject<FriendListParam>(pack);
+        }
+
+        protected static T FromObject<T>(IDictionary<string, object> pack) where T : FriendListParam, new()
+        {
+            T ret = new T();
             if (pack == null) return ret;
             string key = "a";
             if (pack.ContainsKey(key) && pack[key] != null)

@@ -52,6 +52,7 @@ namespace Talreria.Common.O.Response
     [System.Xml.Serialization.XmlInclude(typeof(SaleItemResponse))]
     [System.Xml.Serialization.XmlInclude(typeof(SearchArksResponse))]
     [System.Xml.Serialization.XmlInclude(typeof(PurchaseACShopItemResponse))]
+    [System.Xml.Serialization.XmlInclude(typeof(PurchaseItemResponse))]
     [System.Xml.Serialization.XmlInclude(typeof(SearchMyShopItemResponse))]
     [System.Xml.Serialization.XmlInclude(typeof(PurchaseMyShopItemResponse))]
     [System.Xml.Serialization.XmlInclude(typeof(PurchaseChargedItemResponse))]

@@ -4,15 +4,8 @@ using Talreria.Common;
 using Talreria.Common.O;
 using Talreria.Common.O.Character;
 using Talreria.Common.O.Friend;
-using Talreria.Common.O.Gacha;
 using Talreria.Common.O.Item;
-using Talreria.Common.O.Mall;
-using Talreria.Common.O.Mission;
 using Talreria.Common.O.Quest;
-using Talreria.Common.O.Reward;
-using Talreria.Common.O.Types;
-using Talreria.Common.Mn.Character;
-using Talreria.Config.Types;
 
 namespace Talreria.Common.O.Response
 {

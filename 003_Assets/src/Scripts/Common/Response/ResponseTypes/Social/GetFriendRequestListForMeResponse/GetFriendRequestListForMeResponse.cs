@@ -3,8 +3,6 @@ using MsgPack;
 using Talreria.Common;
 using Talreria.Common.O;
 using Talreria.Common.O.Friend;
-using Talreria.Common.O.Types;
-using Talreria.Common.Mn.Chara;
 
 namespace Talreria.Common.O.Response
 {

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+
+namespace Talreria.Common.O.Response
+{
+    public class GetCharaListResponse : Response
+    {
+        public GetCharaListResponse()
+        {
+        }
+
+        public static GetCharaListResponse FromObject(IDictionary<string, object> pack)
+        {
+            GetCharaListResponse result = new GetCharaListResponse();
+
+            if (pack == null) return result;
+
+            String key = "head";
+            if (pack.ContainsKey(key) && pack[key] != null) {
+                result.Header = ResponseHeader.FromObject(pack[key] as IDictionary<string, object>);
+            }
+
+            return result;
+        }
+
+        public override IDictionary<string, object> ToObject()
+        {
+            IDictionary<string, object> result = new Dictionary<string, object>();
+            result.Add("head", this.Header.ToObject());
+            return result;
+        }
+    }
+}
