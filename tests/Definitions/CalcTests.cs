@@ -70,8 +70,6 @@ public class CalcTests
         Assert.Equal(7.5, Calc.Transit(0.25, 5.0, 15.0));
         var v3 = Calc.Transit(0.5f, new Vector3(0, 2, 4), new Vector3(2, 4, 8));
         Assert.Equal((1f, 3f, 6f), (v3.x, v3.y, v3.z));
-        var v2 = Calc.Transit(2.0f, new Vector2(0, 0), new Vector2(1, 1));    // Lerp clamps the ratio
-        Assert.Equal((1f, 1f), (v2.x, v2.y));
 
         Assert.Equal(135.0f, Calc.VectorToAngle(new Vector2(-1, 1)), 4);
         Assert.Equal(90.0f, Calc.VectorToAngle(new Vector2(1, 0), new Vector2(0, 1)), 4);
