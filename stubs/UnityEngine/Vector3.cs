@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine assembly (UnityEngine.dll): Vector3, the members the project's files use.
+// Stand-in for Unity's engine assembly (UnityEngine.dll): Vector3, a 3D vector.
 namespace UnityEngine
 {
     public struct Vector3
@@ -7,14 +7,9 @@ namespace UnityEngine
         public float y;
         public float z;
 
-        public Vector3(float x, float y, float z)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-        }
+        public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 
-        // Clamps t to [0, 1].
+        // t is clamped to [0, 1], as in Unity.
         public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
         {
             t = t < 0f ? 0f : (t > 1f ? 1f : t);
