@@ -2,6 +2,11 @@ using UnityEngine;
 using System.Collections.Generic;
 using ContentsSerializer;
 using ContentsSerializer.Base;
+using Text = ContentsSerializer.Text;
+using FriendAssistSetting = ContentsSerializer.FriendAssistSetting;
+using WeaponoidBoost = ContentsSerializer.WeaponoidBoost;
+using WeaponoidVoiceAssign = ContentsSerializer.WeaponoidVoiceAssign;
+using WeaponoidIllustSize = ContentsSerializer.WeaponoidIllustSize;
 
 ///////////////////////////////////////////////////////////////////////////////////
 /// バージョン毎に可変のコンテンツ用データベース【ContentsDatabase】

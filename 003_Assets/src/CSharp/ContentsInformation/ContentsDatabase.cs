@@ -45,7 +45,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.Texture.Face.Format GetPlayerTextureFaceFormat()
     {
-        return (ContentsSerializer.Texture.Face.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.TEXTURE_FACE];
+        return (ContentsSerializer.Texture.Face.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PlayerTextureFace];
     }
 
     /// <summary>
@@ -94,7 +94,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.Texture.Eye.Format GetPlayerTextureEyeFormat()
     {
-        return (ContentsSerializer.Texture.Eye.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.TEXTURE_EYE];
+        return (ContentsSerializer.Texture.Eye.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PlayerTextureEye];
     }
 
     /// <summary>
@@ -143,7 +143,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.Texture.Hair.Format GetPlayerTextureHairFormat()
     {
-        return (ContentsSerializer.Texture.Hair.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.TEXTURE_HAIR];
+        return (ContentsSerializer.Texture.Hair.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PlayerTextureHair];
     }
 
     /// <summary>
@@ -186,7 +186,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.Texture.Accessory.Format GetPlayerTextureAccessoryFormat()
     {
-        return (ContentsSerializer.Texture.Accessory.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.TEXTURE_ACCESSORY];
+        return (ContentsSerializer.Texture.Accessory.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PlayerTextureAccessory];
     }
 
     /// <summary>
@@ -229,7 +229,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.Texture.Mag.Format GetPlayerTextureMagFormat()
     {
-        return (ContentsSerializer.Texture.Mag.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.TEXTURE_MAG];
+        return (ContentsSerializer.Texture.Mag.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PlayerTextureMag];
     }
 
     /// <summary>
@@ -272,7 +272,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.PlayerAction.Default.Format GetPlayerActionDefaultFormat()
     {
-        return (ContentsSerializer.PlayerAction.Default.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PLAYER_ACTION_DEFAULT];
+        return (ContentsSerializer.PlayerAction.Default.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PlayerAction_Default];
     }
 
     /// <summary>
@@ -280,7 +280,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.PlayerAction.ArksClass.Format GetPlayerActionArksClassFormat()
     {
-        return (ContentsSerializer.PlayerAction.ArksClass.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PLAYER_ACTION_ARKS_CLASS];
+        return (ContentsSerializer.PlayerAction.ArksClass.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PlayerAction_ArksClass];
     }
 
     /// <summary>
@@ -288,7 +288,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.PlayerAction.Weapon.Format GetPlayerActionWeaponFormat()
     {
-        return (ContentsSerializer.PlayerAction.Weapon.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PLAYER_ACTION_WEAPON];
+        return (ContentsSerializer.PlayerAction.Weapon.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PlayerAction_Weapon];
     }
 
     /// <summary>
@@ -460,7 +460,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.EnemyIcon.Format GetEnemyIconFormat()
     {
-        return (ContentsSerializer.EnemyIcon.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EnemyIcon];
+        return (ContentsSerializer.EnemyIcon.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EnemyIconSmall];
     }
 
     /// <summary>
@@ -501,7 +501,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.MagIcon.Format GetMagIconFormat()
     {
-        return (ContentsSerializer.MagIcon.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.MagIcon];
+        return (ContentsSerializer.MagIcon.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.MagIconSmall];
     }
 
     /// <summary>
@@ -697,7 +697,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.PetIcon.Format GetPetIconFormat()
     {
-        return (ContentsSerializer.PetIcon.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PetIcon];
+        return (ContentsSerializer.PetIcon.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.PetIconSmall];
     }
 
     /// <summary>
@@ -739,7 +739,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.Tutorial.Format GetTutorialFormat()
     {
-        return (ContentsSerializer.Tutorial.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.TUTORIAL];
+        return (ContentsSerializer.Tutorial.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.Tutorial];
     }
 
     /// <summary>
@@ -779,7 +779,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.WeaponSE.Format GetWeaponSEFormat()
     {
-        return (ContentsSerializer.WeaponSE.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.WEAPON_SE];
+        return (ContentsSerializer.WeaponSE.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.WeaponSE];
     }
 
     /// <summary>
@@ -829,7 +829,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.ParticleEffect.Format GetParticleEffectFormat()
     {
-        return (ContentsSerializer.ParticleEffect.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EFFECT];
+        return (ContentsSerializer.ParticleEffect.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.ParticleEffect];
     }
 
 
@@ -872,7 +872,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.StoryEventBG.Format GetStoryEventBGFormat()
     {
-        return (ContentsSerializer.StoryEventBG.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EVENT_BG];
+        return (ContentsSerializer.StoryEventBG.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.StoryEventBG];
     }
 
     /// <summary>
@@ -912,7 +912,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.StoryEventCharacter.Format GetStoryEventCharacterFormat()
     {
-        return (ContentsSerializer.StoryEventCharacter.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EVENT_CHARACTER];
+        return (ContentsSerializer.StoryEventCharacter.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.StoryEventCharacter];
     }
 
     /// <summary>
@@ -952,7 +952,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.StoryEventBGM.Format GetStoryEventBGMFormat()
     {
-        return (ContentsSerializer.StoryEventBGM.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EVENT_BGM];
+        return (ContentsSerializer.StoryEventBGM.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.StoryEventBGM];
     }
 
     /// <summary>
@@ -992,7 +992,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.StoryEventSE.Format GetStoryEventSEFormat()
     {
-        return (ContentsSerializer.StoryEventSE.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EVENT_SE];
+        return (ContentsSerializer.StoryEventSE.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.StoryEventSE];
     }
 
     /// <summary>
@@ -1032,7 +1032,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.StoryEventVoice.Format GetStoryEventVoiceFormat()
     {
-        return (ContentsSerializer.StoryEventVoice.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EVENT_VOICE];
+        return (ContentsSerializer.StoryEventVoice.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.StoryEventVoice];
     }
 
     /// <summary>
@@ -1072,7 +1072,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.StoryEventUI.Format GetStoryEventUIFormat()
     {
-        return (ContentsSerializer.StoryEventUI.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EVENT_UI];
+        return (ContentsSerializer.StoryEventUI.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.StoryEventUI];
     }
 
     /// <summary>
@@ -1112,7 +1112,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.StoryEventEffect.Format GetStoryEventEffectFormat()
     {
-        return (ContentsSerializer.StoryEventEffect.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.EVENT_EFFECT];
+        return (ContentsSerializer.StoryEventEffect.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.StoryEventEffect];
     }
 
     public static string GetStoryEventEffectRootPath(string _name)
@@ -1157,7 +1157,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.CharaMake.CharaImage.Format GetCharaMake_CharaImageFormat()
     {
-        return (ContentsSerializer.CharaMake.CharaImage.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.CHARAMAKE_CHARA_IMAGE];
+        return (ContentsSerializer.CharaMake.CharaImage.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.CharaMake_CharaImage];
     }
 
 
@@ -1201,7 +1201,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.CutinTexture.Weaponoid.Format GetCutinTexture_WeaponoidFormat()
     {
-        return (ContentsSerializer.CutinTexture.Weaponoid.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.CUTINTEXTURE_WEAPONOID];
+        return (ContentsSerializer.CutinTexture.Weaponoid.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.CutinTexture_Weaponoid];
     }
 
     /// <summary>
@@ -1243,7 +1243,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.LobbyIllust.Weaponoid.Format GetLobbyIllustFormat()
     {
-        return (ContentsSerializer.LobbyIllust.Weaponoid.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.LOBBYILLUST_WEAPONOID];
+        return (ContentsSerializer.LobbyIllust.Weaponoid.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.LobbyIllust_Weaponoid];
     }
 
     /// <summary>
@@ -1309,7 +1309,7 @@ public static partial class ContentsDatabase
     /// </summary>
     public static ContentsSerializer.Voice.Weaponoid.Format GetWeaponoidVoiceAssetBundleFormat()
     {
-        return (ContentsSerializer.Voice.Weaponoid.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.VOICE];
+        return (ContentsSerializer.Voice.Weaponoid.Format)ContentsDatabase.ContentsArray[(int)ContentsDatabase.Category.Voice_Weaponoid];
     }
 
     /// <summary>

@@ -3,8 +3,7 @@ using System;
 using System.Collections.Generic;
 
 using Definition;
-using ContentsSerializer.Node;
-using ContentsSerializer.Stream;
+using Item = Definition.Item;
 
 //＊－－－ GameContentsで使用したいデータベース群を配置することを想定したクラス ---－－－
 public static partial class ContentsDatabase
@@ -15,7 +14,7 @@ public static partial class ContentsDatabase
     // 属性値の取得
     public static ContentsSerializer.AttributeResonance.Format AttributeResonanceFormat()
     {
-        return (ContentsSerializer.AttributeResonance.Format)ContentsArray[(int)EContentsDatabase.AttributeResonance];
+        return (ContentsSerializer.AttributeResonance.Format)ContentsArray[(int)Category.AttributeResonance];
     }
 
     public static bool GetAttributeResonanceRate(Item.KindID _kind, Item.TypeID _type, Item.SubID _sub, int _index, out float fAttributeResonanceRate)
@@ -47,7 +46,7 @@ public static partial class ContentsDatabase
     // 属性値の取得
     public static ContentsSerializer.AllAttributeResonance.Format AllAttributeResonanceFormat()
     {
-        return (ContentsSerializer.AllAttributeResonance.Format)ContentsArray[(int)EContentsDatabase.AllAttributeResonance];
+        return (ContentsSerializer.AllAttributeResonance.Format)ContentsArray[(int)Category.AllAttributeResonance];
     }
 
     public static bool GetAllAttributeResonanceRate(Item.KindID _kind, Item.TypeID _type, Item.SubID _sub, int _index, out float fAllAttributeResonanceRate, out float fAllAttributeResonanceLimitRate)
@@ -80,7 +79,7 @@ public static partial class ContentsDatabase
     // 属性値の取得
     public static ContentsSerializer.LimitBreakUnit.Format AttributeLimitBreakFormat()
     {
-        return (ContentsSerializer.LimitBreakUnit.Format)ContentsArray[(int)EContentsDatabase.AttributeLimitBreak];
+        return (ContentsSerializer.LimitBreakUnit.Format)ContentsArray[(int)Category.LimitBreakUnit];
     }
 
     public static ContentsSerializer.LimitBreakUnit.Information GetAttributeLimitBreakInformation(Item.KindID _kind, Item.TypeID _type, Item.SubID _sub, int _index)
@@ -149,7 +148,7 @@ public static partial class ContentsDatabase
     // LauncherPA11属性値の取得
     public static ContentsSerializer.PAIndividualSetting.LauncherPA11.Format GetPAIndividualSettingFormat_LauncherPA11()
     {
-        return (ContentsSerializer.PAIndividualSetting.LauncherPA11.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_Launcher11];
+        return (ContentsSerializer.PAIndividualSetting.LauncherPA11.Format)ContentsArray[(int)Category.PAIndividualSetting_LauncharPA11];
     }
 
     public static ContentsSerializer.PAIndividualSetting.LauncherPA11.Information GetPAIndividualSettingInformation_LauncherPA11(byte _ID)
@@ -174,7 +173,7 @@ public static partial class ContentsDatabase
     // WiredLancePA09属性値の取得
     public static ContentsSerializer.PAIndividualSetting.WiredLancePA09.Format GetPAIndividualSettingFormat_WiredLancePA09()
     {
-        return (ContentsSerializer.PAIndividualSetting.WiredLancePA09.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_WiredLance09];
+        return (ContentsSerializer.PAIndividualSetting.WiredLancePA09.Format)ContentsArray[(int)Category.PAIndividualSetting_WiredLancePA09];
     }
 
     public static ContentsSerializer.PAIndividualSetting.WiredLancePA09.Information GetPAIndividualSettingInformation_WiredLancePA09(byte _ID)
@@ -199,7 +198,7 @@ public static partial class ContentsDatabase
     // WiredLancePA10属性値の取得
     public static ContentsSerializer.PAIndividualSetting.WiredLancePA10.Format GetPAIndividualSettingFormat_WiredLancePA10()
     {
-        return (ContentsSerializer.PAIndividualSetting.WiredLancePA10.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_WiredLance10];
+        return (ContentsSerializer.PAIndividualSetting.WiredLancePA10.Format)ContentsArray[(int)Category.PAIndividualSetting_WiredLancePA10];
     }
 
     public static ContentsSerializer.PAIndividualSetting.WiredLancePA10.Information GetPAIndividualSettingInformation_WiredLancePA10(byte _ID)
@@ -224,7 +223,7 @@ public static partial class ContentsDatabase
     // BulletBowPA07属性値の取得
     public static ContentsSerializer.PAIndividualSetting.BulletBowPA07.Format GetPAIndividualSettingFormat_BulletBowPA07()
     {
-        return (ContentsSerializer.PAIndividualSetting.BulletBowPA07.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_BulletBow07];
+        return (ContentsSerializer.PAIndividualSetting.BulletBowPA07.Format)ContentsArray[(int)Category.PAIndividualSetting_BulletBowPA07];
     }
 
     public static ContentsSerializer.PAIndividualSetting.BulletBowPA07.Information GetPAIndividualSettingInformation_BulletBowPA07(byte _ID)
@@ -249,7 +248,7 @@ public static partial class ContentsDatabase
     // BulletBowPA10属性値の取得
     public static ContentsSerializer.PAIndividualSetting.BulletBowPA10.Format GetPAIndividualSettingFormat_BulletBowPA10()
     {
-        return (ContentsSerializer.PAIndividualSetting.BulletBowPA10.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_BulletBow10];
+        return (ContentsSerializer.PAIndividualSetting.BulletBowPA10.Format)ContentsArray[(int)Category.PAIndividualSetting_BulletBowPA10];
     }
 
     public static ContentsSerializer.PAIndividualSetting.BulletBowPA10.Information GetPAIndividualSettingInformation_BulletBowPA10(byte _ID)
@@ -274,7 +273,7 @@ public static partial class ContentsDatabase
     // DoubleSaberPA04属性値の取得
     public static ContentsSerializer.PAIndividualSetting.DoubleSaberPA04.Format GetPAIndividualSettingFormat_DoubleSaberPA04()
     {
-        return (ContentsSerializer.PAIndividualSetting.DoubleSaberPA04.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_DoubleSaber04];
+        return (ContentsSerializer.PAIndividualSetting.DoubleSaberPA04.Format)ContentsArray[(int)Category.PAIndividualSetting_DoubleSaberPA04];
     }
 
     public static ContentsSerializer.PAIndividualSetting.DoubleSaberPA04.Information GetPAIndividualSettingInformation_DoubleSaberPA04(byte _ID)
@@ -299,7 +298,7 @@ public static partial class ContentsDatabase
     // GunSlashPA09属性値の取得
     public static ContentsSerializer.PAIndividualSetting.GunSlashPA09.Format GetPAIndividualSettingFormat_GunSlashPA09()
     {
-        return (ContentsSerializer.PAIndividualSetting.GunSlashPA09.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_GunSlash09];
+        return (ContentsSerializer.PAIndividualSetting.GunSlashPA09.Format)ContentsArray[(int)Category.PAIndividualSetting_GunSlashPA09];
     }
 
     public static ContentsSerializer.PAIndividualSetting.GunSlashPA09.Information GetPAIndividualSettingInformation_GunSlashPA09(byte _ID)
@@ -324,7 +323,7 @@ public static partial class ContentsDatabase
     // TwinDaggerPA08属性値の取得
     public static ContentsSerializer.PAIndividualSetting.TwinDaggerPA08.Format GetPAIndividualSettingFormat_TwinDaggerPA08()
     {
-        return (ContentsSerializer.PAIndividualSetting.TwinDaggerPA08.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_TwinDagger08];
+        return (ContentsSerializer.PAIndividualSetting.TwinDaggerPA08.Format)ContentsArray[(int)Category.PAIndividualSetting_TwinDaggerPA08];
     }
 
     public static ContentsSerializer.PAIndividualSetting.TwinDaggerPA08.Information GetPAIndividualSettingInformation_TwinDaggerPA08(byte _ID)
@@ -349,7 +348,7 @@ public static partial class ContentsDatabase
     // JetBootsPA04属性値の取得
     public static ContentsSerializer.PAIndividualSetting.JetBootsPA04.Format GetPAIndividualSettingFormat_JetBootsPA04()
     {
-        return (ContentsSerializer.PAIndividualSetting.JetBootsPA04.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_JetBoots04];
+        return (ContentsSerializer.PAIndividualSetting.JetBootsPA04.Format)ContentsArray[(int)Category.PAIndividualSetting_JetBootsPA04];
     }
 
     public static ContentsSerializer.PAIndividualSetting.JetBootsPA04.Information GetPAIndividualSettingInformation_JetBootsPA04(byte _ID)
@@ -374,7 +373,7 @@ public static partial class ContentsDatabase
     // SwordPA05属性値の取得
     public static ContentsSerializer.PAIndividualSetting.SwordPA05.Format GetPAIndividualSettingFormat_SwordPA05()
     {
-        return (ContentsSerializer.PAIndividualSetting.SwordPA05.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_Sword05];
+        return (ContentsSerializer.PAIndividualSetting.SwordPA05.Format)ContentsArray[(int)Category.PAIndividualSetting_SwordPA05];
     }
 
     public static ContentsSerializer.PAIndividualSetting.SwordPA05.Information GetPAIndividualSettingInformation_SwordPA05(byte _ID)
@@ -399,7 +398,7 @@ public static partial class ContentsDatabase
     // KatanaPA04属性値の取得
     public static ContentsSerializer.PAIndividualSetting.KatanaPA04.Format GetPAIndividualSettingFormat_KatanaPA04()
     {
-        return (ContentsSerializer.PAIndividualSetting.KatanaPA04.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_Katana04];
+        return (ContentsSerializer.PAIndividualSetting.KatanaPA04.Format)ContentsArray[(int)Category.PAIndividualSetting_KatanaPA04];
     }
 
     public static ContentsSerializer.PAIndividualSetting.KatanaPA04.Information GetPAIndividualSettingInformation_KatanaPA04(byte _ID)
@@ -424,7 +423,7 @@ public static partial class ContentsDatabase
     // KatanaPA11属性値の取得
     public static ContentsSerializer.PAIndividualSetting.KatanaPA11.Format GetPAIndividualSettingFormat_KatanaPA11()
     {
-        return (ContentsSerializer.PAIndividualSetting.KatanaPA11.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_Katana11];
+        return (ContentsSerializer.PAIndividualSetting.KatanaPA11.Format)ContentsArray[(int)Category.PAIndividualSetting_KatanaPA11];
     }
 
     public static ContentsSerializer.PAIndividualSetting.KatanaPA11.Information GetPAIndividualSettingInformation_KatanaPA11(byte _ID)
@@ -449,7 +448,7 @@ public static partial class ContentsDatabase
     // KnucklePA05属性値の取得
     public static ContentsSerializer.PAIndividualSetting.KnucklePA05.Format GetPAIndividualSettingFormat_KnucklePA05()
     {
-        return (ContentsSerializer.PAIndividualSetting.KnucklePA05.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_Knuckle05];
+        return (ContentsSerializer.PAIndividualSetting.KnucklePA05.Format)ContentsArray[(int)Category.PAIndividualSetting_KnucklePA05];
     }
 
     public static ContentsSerializer.PAIndividualSetting.KnucklePA05.Information GetPAIndividualSettingInformation_KnucklePA05(byte _ID)
@@ -474,7 +473,7 @@ public static partial class ContentsDatabase
     // TwinMachineGunPA07属性値の取得
     public static ContentsSerializer.PAIndividualSetting.TwinMachineGunPA07.Format GetPAIndividualSettingFormat_TwinMachineGunPA07()
     {
-        return (ContentsSerializer.PAIndividualSetting.TwinMachineGunPA07.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_TwinMachineGun07];
+        return (ContentsSerializer.PAIndividualSetting.TwinMachineGunPA07.Format)ContentsArray[(int)Category.PAIndividualSetting_TwinMachineGunPA07];
     }
 
     public static ContentsSerializer.PAIndividualSetting.TwinMachineGunPA07.Information GetPAIndividualSettingInformation_TwinMachineGunPA07(byte _ID)
@@ -499,7 +498,7 @@ public static partial class ContentsDatabase
     // AssaultRiflePA04属性値の取得
     public static ContentsSerializer.PAIndividualSetting.AssaultRiflePA04.Format GetPAIndividualSettingFormat_AssaultRiflePA04()
     {
-        return (ContentsSerializer.PAIndividualSetting.AssaultRiflePA04.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_AssaultRifle04];
+        return (ContentsSerializer.PAIndividualSetting.AssaultRiflePA04.Format)ContentsArray[(int)Category.PAIndividualSetting_AssaultRiflePA04];
     }
 
     public static ContentsSerializer.PAIndividualSetting.AssaultRiflePA04.Information GetPAIndividualSettingInformation_AssaultRiflePA04(byte _ID)
@@ -523,7 +522,7 @@ public static partial class ContentsDatabase
     // DualBladePA07属性値の取得
     public static ContentsSerializer.PAIndividualSetting.DualBladePA07.Format GetPAIndividualSettingFormat_DualBladePA07()
     {
-        return (ContentsSerializer.PAIndividualSetting.DualBladePA07.Format)ContentsArray[(int)EContentsDatabase.PAIndividual_DualBlade07];
+        return (ContentsSerializer.PAIndividualSetting.DualBladePA07.Format)ContentsArray[(int)Category.PAIndividualSetting_DualBladePA07];
     }
 
     public static ContentsSerializer.PAIndividualSetting.DualBladePA07.Information GetPAIndividualSettingInformation_DualBladePA07(byte _ID)
@@ -550,7 +549,7 @@ public static partial class ContentsDatabase
     // EnemyBattlePositionSetup属性値の取得
     public static ContentsSerializer.EnemyBattlePositionSetup.Format GetEnemyBattlePositionSetupFormat()
     {
-        return (ContentsSerializer.EnemyBattlePositionSetup.Format)ContentsArray[(int)EContentsDatabase.EnemyBattlePositionSetup];
+        return (ContentsSerializer.EnemyBattlePositionSetup.Format)ContentsArray[(int)Category.EnemyBattlePositionSetup];
     }
 
     public static float GetEnemyBattlePositionSetupInformation(uint _EnemyID)
@@ -579,7 +578,7 @@ public static partial class ContentsDatabase
     // TutorialSetting_BaseParameter属性値の取得
     public static ContentsSerializer.TutorialSetting.BaseParameter.Format GetContentsFormat_TutorialSetting_BaseParameter()
     {
-        return (ContentsSerializer.TutorialSetting.BaseParameter.Format)ContentsArray[(int)EContentsDatabase.TutorialSetting_BaseParameter];
+        return (ContentsSerializer.TutorialSetting.BaseParameter.Format)ContentsArray[(int)Category.TutorialSetting_BaseParameter];
     }
 
     //------------------------------------------------------------
@@ -609,7 +608,7 @@ public static partial class ContentsDatabase
     // TutorialSetting_EnemyPosition属性値の取得
     public static ContentsSerializer.TutorialSetting.EnemyPosition.Format GetContentsFormat_TutorialSetting_EnemyPosition()
     {
-        return (ContentsSerializer.TutorialSetting.EnemyPosition.Format)ContentsArray[(int)EContentsDatabase.TutorialSetting_EnemyPosition];
+        return (ContentsSerializer.TutorialSetting.EnemyPosition.Format)ContentsArray[(int)Category.TutorialSetting_EnemyPosition];
     }
 
     //------------------------------------------------------------
@@ -639,7 +638,7 @@ public static partial class ContentsDatabase
     // TutorialSetting_PlayerPosition属性値の取得
     public static ContentsSerializer.TutorialSetting.PlayerPosition.Format GetContentsFormat_TutorialSetting_PlayerPosition()
     {
-        return (ContentsSerializer.TutorialSetting.PlayerPosition.Format)ContentsArray[(int)EContentsDatabase.TutorialSetting_PlayerPosition];
+        return (ContentsSerializer.TutorialSetting.PlayerPosition.Format)ContentsArray[(int)Category.TutorialSetting_PlayerPosition];
     }
 
     //------------------------------------------------------------
@@ -671,7 +670,7 @@ public static partial class ContentsDatabase
     // ChargeTechnicParameter属性値の取得
     public static ContentsSerializer.ChargeTechnicParameter.Format GetChargeTechnicParameterFormat()
     {
-        return (ContentsSerializer.ChargeTechnicParameter.Format)ContentsArray[(int)EContentsDatabase.ChargeTechnicParameter];
+        return (ContentsSerializer.ChargeTechnicParameter.Format)ContentsArray[(int)Category.ChargeTechnicParameter];
     }
 
     //------------------------------------------------------------
@@ -703,7 +702,7 @@ public static partial class ContentsDatabase
     // Fire_TE06属性値の取得
     public static ContentsSerializer.TEIndividualSetting.Fire.TE06.Format GetTEIndividualSettingFormat_Fire_TE06()
     {
-        return (ContentsSerializer.TEIndividualSetting.Fire.TE06.Format)ContentsArray[(int)EContentsDatabase.TEIndividualSetting_Fire_TE06];
+        return (ContentsSerializer.TEIndividualSetting.Fire.TE06.Format)ContentsArray[(int)Category.TEIndividualSetting_Fire_TE06];
     }
 
     public static ContentsSerializer.TEIndividualSetting.Fire.TE06.Information GetTEIndividualSettingInformation_Fire_TE06(byte _ID)
@@ -729,7 +728,7 @@ public static partial class ContentsDatabase
     // Thunder_TE06属性値の取得
     public static ContentsSerializer.TEIndividualSetting.Thunder.TE06.Format GetTEIndividualSettingFormat_Thunder_TE06()
     {
-        return (ContentsSerializer.TEIndividualSetting.Thunder.TE06.Format)ContentsArray[(int)EContentsDatabase.TEIndividualSetting_Thunder_TE06];
+        return (ContentsSerializer.TEIndividualSetting.Thunder.TE06.Format)ContentsArray[(int)Category.TEIndividualSetting_Thunder_TE06];
     }
 
     public static ContentsSerializer.TEIndividualSetting.Thunder.TE06.Information GetTEIndividualSettingInformation_Thunder_TE06(byte _ID)
@@ -755,7 +754,7 @@ public static partial class ContentsDatabase
     // Wind_TE04属性値の取得
     public static ContentsSerializer.TEIndividualSetting.Wind.TE04.Format GetTEIndividualSettingFormat_Wind_TE04()
     {
-        return (ContentsSerializer.TEIndividualSetting.Wind.TE04.Format)ContentsArray[(int)EContentsDatabase.TEIndividualSetting_Wind_TE04];
+        return (ContentsSerializer.TEIndividualSetting.Wind.TE04.Format)ContentsArray[(int)Category.TEIndividualSetting_Wind_TE04];
     }
 
     public static ContentsSerializer.TEIndividualSetting.Wind.TE04.Information GetTEIndividualSettingInformation_Wind_TE04(byte _ID)
@@ -781,7 +780,7 @@ public static partial class ContentsDatabase
     // Light_TE02属性値の取得
     public static ContentsSerializer.TEIndividualSetting.Light.TE02.Format GetTEIndividualSettingFormat_Light_TE02()
     {
-        return (ContentsSerializer.TEIndividualSetting.Light.TE02.Format)ContentsArray[(int)EContentsDatabase.TEIndividualSetting_Light_TE02];
+        return (ContentsSerializer.TEIndividualSetting.Light.TE02.Format)ContentsArray[(int)Category.TEIndividualSetting_Light_TE02];
     }
 
     public static ContentsSerializer.TEIndividualSetting.Light.TE02.Information GetTEIndividualSettingInformation_Light_TE02(byte _ID)
@@ -807,7 +806,7 @@ public static partial class ContentsDatabase
     // Dark_TE02属性値の取得
     public static ContentsSerializer.TEIndividualSetting.Dark.TE02.Format GetTEIndividualSettingFormat_Dark_TE02()
     {
-        return (ContentsSerializer.TEIndividualSetting.Dark.TE02.Format)ContentsArray[(int)EContentsDatabase.TEIndividualSetting_Dark_TE02];
+        return (ContentsSerializer.TEIndividualSetting.Dark.TE02.Format)ContentsArray[(int)Category.TEIndividualSetting_Dark_TE02];
     }
 
     public static ContentsSerializer.TEIndividualSetting.Dark.TE02.Information GetTEIndividualSettingInformation_Dark_TE02(byte _ID)
@@ -835,7 +834,7 @@ public static partial class ContentsDatabase
     // EnemyAnotherTypeCategory属性値の取得
     public static ContentsSerializer.EnemyAnotherTypeCategory.Format GetEnemyAnotherTypeCategoryFormat()
     {
-        return (ContentsSerializer.EnemyAnotherTypeCategory.Format)ContentsArray[(int)EContentsDatabase.EnemyAnotherTypeCategory];
+        return (ContentsSerializer.EnemyAnotherTypeCategory.Format)ContentsArray[(int)Category.EnemyAnotherTypeCategory];
     }
 
     public static string GetEnemyAnotherTypeCategoryAtlasID(EnemyAnotherTypeCategory _AnotherTypeCategory)
@@ -861,7 +860,7 @@ public static partial class ContentsDatabase
     // RaidEnemyNameTextureAssign属性値の取得
     public static ContentsSerializer.RaidEnemyNameTextureAssign.Format GetRaidEnemyNameTextureAssignFormat()
     {
-        return (ContentsSerializer.RaidEnemyNameTextureAssign.Format)ContentsArray[(int)EContentsDatabase.RaidEnemyNameTextureAssign];
+        return (ContentsSerializer.RaidEnemyNameTextureAssign.Format)ContentsArray[(int)Category.RaidEnemyNameTextureAssign];
     }
 
     public static string GetRaidEnemyNameTextureAtlasID(uint _EnemyID)
@@ -887,7 +886,7 @@ public static partial class ContentsDatabase
     // ExtraRaidEnemyNameTextureAssign属性値の取得
     public static ContentsSerializer.ExtraRaidEnemyNameTextureAssign.Format GetExtraRaidEnemyNameTextureAssignFormat()
     {
-        return (ContentsSerializer.ExtraRaidEnemyNameTextureAssign.Format)ContentsArray[(int)EContentsDatabase.ExtraRaidEnemyNameTextureAssign];
+        return (ContentsSerializer.ExtraRaidEnemyNameTextureAssign.Format)ContentsArray[(int)Category.ExtraRaidEnemyNameTextureAssign];
     }
 
     public static string GetExtraRaidEnemyNameTextureAtlasID(uint _EnemyIDServer)

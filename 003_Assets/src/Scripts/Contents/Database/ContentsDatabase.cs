@@ -1,6 +1,8 @@
 using UnityEngine;
 using ContentsSerializer;
 using ContentsSerializer.Text;
+using SeraphyRoom = ContentsSerializer.Text.SeraphyRoom;
+using Charged = ContentsSerializer.Text.Charged;
 using System.Collections.Generic;
 using System;
 

@@ -175,22 +175,22 @@ public static partial class ContentsDatabase
     //技個別パラメータ
     public static ContentsSerializer.PABaseParameter.Information GetPABaseParameter(int _idx)
     {
-        return ((ContentsSerializer.PABaseParameter.Format)ContentsArray[(int)Category.COMMON_PA_BASE_PARAMETER]).Information[_idx];
+        return ((ContentsSerializer.PABaseParameter.Format)ContentsArray[(int)Category.PABaseParameter]).Information[_idx];
     }
 
     public static ContentsSerializer.PAIndividualParameter.Information GetPAIndividualParameter(int _idx)
     {
-        return ((ContentsSerializer.PAIndividualParameter.Format)ContentsArray[(int)Category.COMMON_PA_INDIVIDUAL_PARAMETER]).Information[_idx];
+        return ((ContentsSerializer.PAIndividualParameter.Format)ContentsArray[(int)Category.PAIndividualParameter]).Information[_idx];
     }
 
     public static ContentsSerializer.TechnicBaseParameter.Information GetTechnicBaseParameter(int _idx)
     {
-        return ((ContentsSerializer.TechnicBaseParameter.Format)ContentsArray[(int)Category.COMMON_TECHNIC_BASE_PARAMETER]).Information[_idx];
+        return ((ContentsSerializer.TechnicBaseParameter.Format)ContentsArray[(int)Category.TechnicBaseParameter]).Information[_idx];
     }
 
     public static ContentsSerializer.TechnicIndividualParameter.Information GetTechnicIndividualParameter(int _idx)
     {
-        return ((ContentsSerializer.TechnicIndividualParameter.Format)ContentsArray[(int)Category.COMMON_TECHNIC_INDIVIDUAL_PARAMETER]).Information[_idx];
+        return ((ContentsSerializer.TechnicIndividualParameter.Format)ContentsArray[(int)Category.TechnicIndividualParameter]).Information[_idx];
     }
 
     //チップ能力パラメータ_
@@ -399,7 +399,7 @@ public static partial class ContentsDatabase
     //アクセサリ変換対象アクセサリーテーブル
     public static ContentsSerializer.HairConversionTargetAccessory.Format GetHairConversionTargetAccessoryFormat()
     {
-        return (ContentsSerializer.HairConversionTargetAccessory.Format)ContentsArray[(int)Category.HAIR_CONVERSION_TARGET_ACCESSORY];
+        return (ContentsSerializer.HairConversionTargetAccessory.Format)ContentsArray[(int)Category.HairConversionTargetAccessory];
     }
 
     public static bool GetHairConversionTargetAccessoryInformation(uint _resourceAssign)
@@ -428,7 +428,7 @@ public static partial class ContentsDatabase
     //ヘア変換対象ヘアーテーブル
     public static ContentsSerializer.HairConversionTargetHair.Format GetHairConversionTargetHairFormat()
     {
-        return (ContentsSerializer.HairConversionTargetHair.Format)ContentsArray[(int)Category.HAIR_CONVERSION_TARGET_HAIR];
+        return (ContentsSerializer.HairConversionTargetHair.Format)ContentsArray[(int)Category.HairConversionTargetHair];
     }
 
     public static byte GetHairConversionTargetHairInformation(uint _resourceAssign)
@@ -457,7 +457,7 @@ public static partial class ContentsDatabase
     //ヘア変換へアー例外テーブル
     public static ContentsSerializer.HairConversionExceptionHair.Format GetHairConversionExceptionHairFormat()
     {
-        return (ContentsSerializer.HairConversionExceptionHair.Format)ContentsArray[(int)Category.HAIR_CONVERSION_EXCEPTION_HAIR];
+        return (ContentsSerializer.HairConversionExceptionHair.Format)ContentsArray[(int)Category.HairConversionExceptionHair];
     }
 
     public static int GetHairConversionExceptionHairInformation(int _accessoryNumber, int _hairNumber)
@@ -519,7 +519,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.ElementBooster.Format GetElementBoosterFormat()
     {
-        return (ContentsSerializer.ElementBooster.Format)ContentsArray[(int)Category.COMMON_ELEMENT_SEARCH_BOOSTER];
+        return (ContentsSerializer.ElementBooster.Format)ContentsArray[(int)Category.ElementBooster];
     }
 
     /////////////////////////////////////////////////////////////////
@@ -527,7 +527,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.ElementAbnormal.Format GetElementAbnormalFormat()
     {
-        return (ContentsSerializer.ElementAbnormal.Format)ContentsArray[(int)Category.COMMON_ELEMENT_ABNORMAL];
+        return (ContentsSerializer.ElementAbnormal.Format)ContentsArray[(int)Category.ElementAbnormal];
     }
 
     /////////////////////////////////////////////////////////////////
@@ -535,7 +535,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.ElementAbnormalEsCustom.Format GetElementAbnormalEsCustomFormat()
     {
-        return (ContentsSerializer.ElementAbnormalEsCustom.Format)ContentsArray[(int)Category.COMMON_ELEMENT_ABNORMAL_ES_CUSTOM];
+        return (ContentsSerializer.ElementAbnormalEsCustom.Format)ContentsArray[(int)Category.ElementAbnormalEsCustom];
     }
 
     /////////////////////////////////////////////////////////////////
@@ -543,7 +543,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.ElementResist.Format GetElementResistFormat()
     {
-        return (ContentsSerializer.ElementResist.Format)ContentsArray[(int)Category.COMMON_ELEMENT_RESIST];
+        return (ContentsSerializer.ElementResist.Format)ContentsArray[(int)Category.ElementResist];
     }
 
     /////////////////////////////////////////////////////////////////
@@ -551,7 +551,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.ElementSpecial.Format GetElementSpecialFormat()
     {
-        return (ContentsSerializer.ElementSpecial.Format)ContentsArray[(int)Category.COMMON_ELEMENT_SPECIAL];
+        return (ContentsSerializer.ElementSpecial.Format)ContentsArray[(int)Category.ElementSpecial];
     }
 
     /////////////////////////////////////////////////////////////////
@@ -694,7 +694,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.GrindMagnification.Format GetGrindMagnificationFormat()
     {
-        return (ContentsSerializer.GrindMagnification.Format)ContentsArray[(int)Category.COMMON_GRIND_MAGNIFICATION];
+        return (ContentsSerializer.GrindMagnification.Format)ContentsArray[(int)Category.GrindMagnification];
     }
 
     public static ContentsSerializer.GrindMagnification.Information GetGrindMagnification(string _assign)
@@ -782,7 +782,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.MagParameter.Format GetMagParameterFormat()
     {
-        return (ContentsSerializer.MagParameter.Format)ContentsArray[(int)Category.MAG_OPERATION_PARAMETER];
+        return (ContentsSerializer.MagParameter.Format)ContentsArray[(int)Category.MagParameter];
     }
 
     public static ContentsSerializer.MagParameter.Information GetMagParameter(int _type, int _index)
@@ -818,7 +818,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.MagFoodSetting.Format GetFoodSettingFormat()
     {
-        return (ContentsSerializer.MagFoodSetting.Format)ContentsArray[(int)Category.MAG_OPERATION_FOOD_SETTING];
+        return (ContentsSerializer.MagFoodSetting.Format)ContentsArray[(int)Category.MagFoodSetting];
     }
 
     public static ContentsSerializer.MagFoodSetting.Information GetMagFoodSetting(int _kind, int _type, uint _rarity)
@@ -868,7 +868,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.MagFoodAdjustSetting.Format GetMagFoodAdjustSettingFormat()
     {
-        return (ContentsSerializer.MagFoodAdjustSetting.Format)ContentsArray[(int)Category.MAG_OPERATION_FOOD_ADJUST_SETTING];
+        return (ContentsSerializer.MagFoodAdjustSetting.Format)ContentsArray[(int)Category.MagFoodAdjustSetting];
     }
 
     public static ContentsSerializer.MagFoodAdjustSetting.Information GetMagFoodAdjustSettingInformation(int _type, int _index)
@@ -907,7 +907,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.MagFoodDeviceSetting.Format GetMagFoodDeviceSettingFormat()
     {
-        return (ContentsSerializer.MagFoodDeviceSetting.Format)ContentsArray[(int)Category.MAG_OPERATION_FOOD_DEVICE_SETTING];
+        return (ContentsSerializer.MagFoodDeviceSetting.Format)ContentsArray[(int)Category.MagFoodDeviceSetting];
     }
 
     public static ContentsSerializer.MagFoodDeviceSetting.Information GetMagFoodDeviceSettingInformation(int _id)
@@ -938,7 +938,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.MagEnergyLevelSetting.Format GetMagEnergyLevelSettingFormat()
     {
-        return (ContentsSerializer.MagEnergyLevelSetting.Format)ContentsArray[(int)Category.MAG_OPERATION_ENERGY_LEVEL_SETTING];
+        return (ContentsSerializer.MagEnergyLevelSetting.Format)ContentsArray[(int)Category.MagEnergyLevelSetting];
     }
 
     public static ContentsSerializer.MagEnergyLevelSetting.Information GetMagEnergyLevelSettingInformation()
@@ -1002,7 +1002,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.QuestTips.Format GetQuestTipsFormat()
     {
-        return (ContentsSerializer.QuestTips.Format)ContentsArray[(int)Category.MAG_OPERATION_QUEST_TIPS_SETTING];
+        return (ContentsSerializer.QuestTips.Format)ContentsArray[(int)Category.QuestTips];
     }
 
     public static ContentsSerializer.QuestTips.Information GetQuestTipsInformation(int _id)
@@ -1054,7 +1054,7 @@ public static partial class ContentsDatabase
 
     public static ContentsSerializer.MagFoodExcludeRaritySetting.Format GetMagFoodExcludeRaritySettingFormat()
     {
-        return (ContentsSerializer.MagFoodExcludeRaritySetting.Format)ContentsArray[(int)Category.MAG_OPERATION_FOOD_EXCLUDE_RARITY_SETTING];
+        return (ContentsSerializer.MagFoodExcludeRaritySetting.Format)ContentsArray[(int)Category.MagFoodExcludeRaritySetting];
     }
 
     public static ContentsSerializer.MagFoodExcludeRaritySetting.Information GetMagFoodExcludeRaritySettingInformation()
@@ -1097,7 +1097,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.ChipAbilityLevelBonusParameter.Format ChipAbilityLevelBonusParameterFormat()
     {
-        return (ContentsSerializer.ChipAbilityLevelBonusParameter.Format)ContentsArray[(int)Category.CHIP_ABILITY_LEVEL_BONUS_PARAMETER];
+        return (ContentsSerializer.ChipAbilityLevelBonusParameter.Format)ContentsArray[(int)Category.ChipAbilityLevelBonusParameter];
     }
 
     public static ContentsSerializer.ChipAbilityLevelBonusParameter.Information GetChipAbilityLevelBonusParameterInformation()
@@ -1140,7 +1140,7 @@ public static partial class ContentsDatabase
     /////////////////////////////////////////////////////////////////
     public static ContentsSerializer.WeaponDefaultPATechnic.Format WeaponDefaultPATechnicFormat()
     {
-        return (ContentsSerializer.WeaponDefaultPATechnic.Format)ContentsArray[(int)Category.WEAPON_DEFAULT_PA_TECHNIC];
+        return (ContentsSerializer.WeaponDefaultPATechnic.Format)ContentsArray[(int)Category.WeaponDefaultPATechnic];
     }
 
     //武器タイプ別にスキル名を返す

@@ -1,4 +1,5 @@
 using ContentsSerializer;
+using FriendAssistSetting = ContentsSerializer.FriendAssistSetting;
 
 public static partial class ContentsDatabase
 {
@@ -865,5 +866,779 @@ public static partial class ContentsDatabase
 		return offset;
 	}
 
+
+	//  ファイル : FriendAssistPositionSetting
+	public static float GetFriendAssistPositionSetting_DualBlade_PA(Parameter.Chip.SpAttackInfo _SpAttackInfo , int _ParameterID )
+	{
+		float offset = 0.0f;
+		FriendAssistSetting.PhotonArts.DualBlade.Format format = null;
+		format = (FriendAssistSetting.PhotonArts.DualBlade.Format)ContentsArray[3070];
+		if (format == null)
+		{
+			return offset;
+		}
+		foreach (FriendAssistSetting.PhotonArts.DualBlade.Information information in format.Information)
+		{
+			if (information.ID == _ParameterID)
+			{
+				Definition.PhotonArtsIndexNo indexNo = Definition.Utility.GetPhotonArtsIndexNo(_SpAttackInfo.SpAttackID);
+				switch (indexNo)
+				{
+				case Definition.PhotonArtsIndexNo.PA01:
+					offset = information.PA01_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA02:
+					offset = information.PA02_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA03:
+					offset = information.PA03_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA04:
+					offset = information.PA04_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA05:
+					offset = information.PA05_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA06:
+					offset = information.PA06_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA07:
+					offset = information.PA07_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA08:
+					offset = information.PA08_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA09:
+					offset = information.PA09_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA10:
+					offset = information.PA10_Offset;
+					break;
+				case Definition.PhotonArtsIndexNo.PA11:
+					offset = information.PA11_Offset;
+					break;
+				default:
+					break;
+				}
+			}
+		}
+		return offset;
+	}
+
+	public static float GetFriendAssistPositionSetting_Rod_TE( Parameter.Chip.SpAttackInfo _SpAttackInfo, int _ParameterID )
+	{
+		float pos = 0f;
+
+		FriendAssistSetting.Technique.Rod.Format formatRod = null;
+		formatRod = (FriendAssistSetting.Technique.Rod.Format)ContentsArray[3071];
+		if( formatRod == null )
+		{
+			return pos;
+		}
+		foreach( FriendAssistSetting.Technique.Rod.Information informationRod in formatRod.Information )
+		{
+			if( informationRod.ID == _ParameterID )
+			{
+				switch( Definition.Utility.GetTechniqueAttribute( _SpAttackInfo.SpAttackID ) )
+				{
+				case Definition.MagicAttribute.Min:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationRod.Fire_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationRod.Fire_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationRod.Fire_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationRod.Fire_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationRod.Fire_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationRod.Fire_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationRod.Fire_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Ice:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationRod.Ice_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationRod.Ice_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationRod.Ice_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationRod.Ice_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationRod.Ice_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationRod.Ice_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationRod.Ice_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Thunder:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationRod.Thunder_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationRod.Thunder_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationRod.Thunder_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationRod.Thunder_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationRod.Thunder_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationRod.Thunder_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationRod.Thunder_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Wind:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationRod.Wind_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationRod.Wind_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationRod.Wind_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationRod.Wind_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationRod.Wind_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationRod.Wind_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationRod.Wind_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Light:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationRod.Light_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationRod.Light_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationRod.Light_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationRod.Light_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationRod.Light_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationRod.Light_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationRod.Light_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Dark:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationRod.Dark_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationRod.Dark_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationRod.Dark_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationRod.Dark_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationRod.Dark_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationRod.Dark_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationRod.Dark_TE07;
+						break;
+					}
+					break;
+				}
+			}
+		}
+
+		return pos;
+	}
+
+	public static float GetFriendAssistPositionSetting_Talis_TE( Parameter.Chip.SpAttackInfo _SpAttackInfo, int _ParameterID )
+	{
+		float pos = 0f;
+
+		FriendAssistSetting.Technique.Talis.Format formatTalis = null;
+		formatTalis = (FriendAssistSetting.Technique.Talis.Format)ContentsArray[3072];
+		if( formatTalis == null )
+		{
+			return pos;
+		}
+		foreach( FriendAssistSetting.Technique.Talis.Information informationTalis in formatTalis.Information )
+		{
+			if( informationTalis.ID == _ParameterID )
+			{
+				switch( Definition.Utility.GetTechniqueAttribute( _SpAttackInfo.SpAttackID ) )
+				{
+				case Definition.MagicAttribute.Min:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationTalis.Fire_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationTalis.Fire_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationTalis.Fire_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationTalis.Fire_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationTalis.Fire_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationTalis.Fire_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationTalis.Fire_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Ice:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationTalis.Ice_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationTalis.Ice_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationTalis.Ice_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationTalis.Ice_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationTalis.Ice_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationTalis.Ice_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationTalis.Ice_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Thunder:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationTalis.Thunder_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationTalis.Thunder_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationTalis.Thunder_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationTalis.Thunder_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationTalis.Thunder_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationTalis.Thunder_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationTalis.Thunder_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Wind:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationTalis.Wind_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationTalis.Wind_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationTalis.Wind_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationTalis.Wind_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationTalis.Wind_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationTalis.Wind_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationTalis.Wind_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Light:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationTalis.Light_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationTalis.Light_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationTalis.Light_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationTalis.Light_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationTalis.Light_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationTalis.Light_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationTalis.Light_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Dark:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationTalis.Dark_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationTalis.Dark_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationTalis.Dark_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationTalis.Dark_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationTalis.Dark_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationTalis.Dark_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationTalis.Dark_TE07;
+						break;
+					}
+					break;
+				}
+			}
+		}
+
+		return pos;
+	}
+
+	public static float GetFriendAssistPositionSetting_Wand_TE( Parameter.Chip.SpAttackInfo _SpAttackInfo, int _ParameterID )
+	{
+		float pos = 0f;
+
+		FriendAssistSetting.Technique.Wand.Format formatWand = null;
+		formatWand = (FriendAssistSetting.Technique.Wand.Format)ContentsArray[3073];
+		if( formatWand == null )
+		{
+			return pos;
+		}
+		foreach( FriendAssistSetting.Technique.Wand.Information informationWand in formatWand.Information )
+		{
+			if( informationWand.ID == _ParameterID )
+			{
+				switch( Definition.Utility.GetTechniqueAttribute( _SpAttackInfo.SpAttackID ) )
+				{
+				case Definition.MagicAttribute.Min:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationWand.Fire_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationWand.Fire_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationWand.Fire_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationWand.Fire_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationWand.Fire_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationWand.Fire_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationWand.Fire_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Ice:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationWand.Ice_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationWand.Ice_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationWand.Ice_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationWand.Ice_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationWand.Ice_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationWand.Ice_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationWand.Ice_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Thunder:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationWand.Thunder_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationWand.Thunder_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationWand.Thunder_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationWand.Thunder_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationWand.Thunder_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationWand.Thunder_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationWand.Thunder_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Wind:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationWand.Wind_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationWand.Wind_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationWand.Wind_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationWand.Wind_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationWand.Wind_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationWand.Wind_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationWand.Wind_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Light:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationWand.Light_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationWand.Light_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationWand.Light_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationWand.Light_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationWand.Light_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationWand.Light_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationWand.Light_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Dark:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationWand.Dark_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationWand.Dark_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationWand.Dark_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationWand.Dark_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationWand.Dark_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationWand.Dark_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationWand.Dark_TE07;
+						break;
+					}
+					break;
+				}
+			}
+		}
+
+		return pos;
+	}
+
+	public static float GetFriendAssistPositionSetting_JetBoots_TE( Parameter.Chip.SpAttackInfo _SpAttackInfo, int _ParameterID )
+	{
+		float pos = 0f;
+
+		FriendAssistSetting.Technique.JetBoots.Format formatJetBoots = null;
+		formatJetBoots = (FriendAssistSetting.Technique.JetBoots.Format)ContentsArray[3074];
+		if( formatJetBoots == null )
+		{
+			return pos;
+		}
+		foreach( FriendAssistSetting.Technique.JetBoots.Information informationJetBoots in formatJetBoots.Information )
+		{
+			if( informationJetBoots.ID == _ParameterID )
+			{
+				switch( Definition.Utility.GetTechniqueAttribute( _SpAttackInfo.SpAttackID ) )
+				{
+				case Definition.MagicAttribute.Min:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationJetBoots.Fire_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationJetBoots.Fire_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationJetBoots.Fire_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationJetBoots.Fire_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationJetBoots.Fire_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationJetBoots.Fire_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationJetBoots.Fire_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Ice:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationJetBoots.Ice_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationJetBoots.Ice_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationJetBoots.Ice_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationJetBoots.Ice_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationJetBoots.Ice_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationJetBoots.Ice_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationJetBoots.Ice_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Thunder:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationJetBoots.Thunder_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationJetBoots.Thunder_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationJetBoots.Thunder_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationJetBoots.Thunder_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationJetBoots.Thunder_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationJetBoots.Thunder_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationJetBoots.Thunder_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Wind:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationJetBoots.Wind_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationJetBoots.Wind_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationJetBoots.Wind_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationJetBoots.Wind_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationJetBoots.Wind_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationJetBoots.Wind_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationJetBoots.Wind_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Light:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationJetBoots.Light_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationJetBoots.Light_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationJetBoots.Light_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationJetBoots.Light_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationJetBoots.Light_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationJetBoots.Light_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationJetBoots.Light_TE07;
+						break;
+					}
+					break;
+				case Definition.MagicAttribute.Dark:
+					switch( Definition.Utility.GetTechniqueIndexNo( _SpAttackInfo.SpAttackID ) )
+					{
+					case Definition.TechniqueIndexNo.TE01:
+						pos = informationJetBoots.Dark_TE01;
+						break;
+					case Definition.TechniqueIndexNo.TE02:
+						pos = informationJetBoots.Dark_TE02;
+						break;
+					case Definition.TechniqueIndexNo.TE03:
+						pos = informationJetBoots.Dark_TE03;
+						break;
+					case Definition.TechniqueIndexNo.TE04:
+						pos = informationJetBoots.Dark_TE04;
+						break;
+					case Definition.TechniqueIndexNo.TE05:
+						pos = informationJetBoots.Dark_TE05;
+						break;
+					case Definition.TechniqueIndexNo.TE06:
+						pos = informationJetBoots.Dark_TE06;
+						break;
+					case Definition.TechniqueIndexNo.TE07:
+						pos = informationJetBoots.Dark_TE07;
+						break;
+					}
+					break;
+				}
+			}
+		}
+
+		return pos;
+	}
 
 }
