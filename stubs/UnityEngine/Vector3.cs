@@ -15,5 +15,9 @@ namespace UnityEngine
             t = t < 0f ? 0f : (t > 1f ? 1f : t);
             return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
         }
+
+        public static Vector3 zero { get { return new Vector3(0f, 0f, 0f); } }
+
+        public static Vector3 one { get { return new Vector3(1f, 1f, 1f); } }
     }
 }
