@@ -15,7 +15,7 @@ public static class ACiACCombineUtil
 	{
 		get
 		{
-			return (Account != null) ? Account.ACDisp : string.Format("{0:N0}", 0);
+			return (Account != null) ? Account.ACDisp : string.Empty;
 		}
 	}
 }
