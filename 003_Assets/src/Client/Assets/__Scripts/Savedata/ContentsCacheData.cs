@@ -23,7 +23,7 @@ namespace SaveData
 
         public void Delete()
         {
-            Filer.Delete(FILENAME, false, false);
+            Filer.Delete(FILENAME, true, false);
         }
 
         public void Load()

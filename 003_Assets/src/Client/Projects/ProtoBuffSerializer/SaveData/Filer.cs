@@ -62,6 +62,10 @@ namespace SaveData {
 			}
 		}
 
+		public	static	bool	boEncryption = true;
+		public	static	bool	boCompresion = true;
+		public	static	bool	boToken = true;
+
 		public	static	string	cryptoKey = string.Empty;
 		public	static	string	cryptoIv = string.Empty;
 		

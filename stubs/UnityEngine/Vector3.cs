@@ -1,0 +1,36 @@
+// Stand-in for Unity's engine assembly (UnityEngine.dll): Vector3, the members the project's files use.
+namespace UnityEngine
+{
+    public struct Vector3
+    {
+        public float x;
+        public float y;
+        public float z;
+
+        public Vector3(float x, float y, float z)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+        }
+
+        // Clamps t to [0, 1].
+        public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
+        {
+            t = t < 0f ? 0f : (t > 1f ? 1f : t);
+            return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
+        }
+
+        public static Vector3 forward { get { return new Vector3(0f, 0f, 1f); } }
+
+        public static Vector3 right { get { return new Vector3(1f, 0f, 0f); } }
+
+        public static Vector3 up { get { return new Vector3(0f, 1f, 0f); } }
+
+        public static Vector3 operator +(Vector3 a, Vector3 b) { return new Vector3(a.x + b.x, a.y + b.y, a.z + b.z); }
+
+        public static Vector3 operator -(Vector3 a, Vector3 b) { return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z); }
+
+        public static Vector3 operator *(Vector3 a, float d) { return new Vector3(a.x * d, a.y * d, a.z * d); }
+    }
+}
