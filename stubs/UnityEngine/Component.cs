@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine assembly (UnityEngine.dll): Component, which gives every behaviour its transform.
+// Stand-in for Unity's engine assembly (UnityEngine.dll): Component, the base of what a GameObject carries; it gives every behaviour its transform.
 namespace UnityEngine
 {
     public class Component

@@ -1,10 +1,12 @@
-// Stand-in for Unity's engine assembly (UnityEngine.dll): Transform with world position and rotation, the members the project's files use.
+// Stand-in for Unity's engine assembly (UnityEngine.dll): Transform with world position, rotation and scale, the members the project's files use.
 using System;
 
 namespace UnityEngine
 {
     public class Transform : Component
     {
+        public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
+
         public Vector3 position { get; set; }
 
         public Quaternion rotation { get; set; } = Quaternion.identity;
