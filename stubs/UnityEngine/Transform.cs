@@ -11,8 +11,6 @@ namespace UnityEngine
 
         public Quaternion rotation { get; set; } = Quaternion.identity;
 
-        public Vector3 forward { get { return rotation * Vector3.forward; } }
-
         // Points forward at worldPosition with world up as up (yaw about y, then pitch about x).
         public void LookAt(Vector3 worldPosition)
         {
