@@ -162,6 +162,12 @@ namespace Parameter.Account
 		public string title;					//タイトル
 		public byte rule;						//表示条件, 1:常時, 2:菜単unlock, 3:ガチャbanner切り替え, 4:マイショブルmail, 5:フレンドリクエスト, 6:ci当選, 7:ci落選, 8:ci参加状態
 		public List<PopPage> pages;			//本文とURL
+
+		public enum enRule						//表示条件 (rule)
+		{
+			PopShow = 1,
+			Review = 2,
+		}
 	}
 	/// <summary>
 	/// Account Info.

@@ -7,7 +7,6 @@ using UnityEngine;
 
 using Definition;
 
-using ContentsDatabase = ContentsSerializer.ContentsDatabase;
 using ContentsGrindMagType = ContentsSerializer.GrindMagnification.Type;
 
 namespace ItemSerializer
@@ -22,7 +21,7 @@ namespace ItemSerializer
 				Debug.LogWarning("charaItemCommon = null");
 				flag = true;
 			} else {
-				Parameter.Item.MasterNO masterNO = ItemSerializer.Parameter.Item.MasterNO.LongToMasterNO(charaItemCommon.masterno);
+				Parameter.Item.MasterNO masterNO = ItemSerializer.MasterNO.LongToMasterNO(charaItemCommon.masterno);
 				switch(masterNO.Kind)
 				{
 				case Definition.Item.KindID.Weapon:
@@ -149,7 +148,7 @@ namespace ItemSerializer
 
 				case Definition.Item.KindID.Meseta:
 				{
-					data = new ItemSerializer.Parameter.Item.CommonData();
+					data = new Parameter.Item.CommonData();
 					data.Kind	= masterNO.Kind;
 					data.Type	= masterNO.Type;
 					data.Sub	= masterNO.Sub;
@@ -159,7 +158,7 @@ namespace ItemSerializer
 				}
 				case Definition.Item.KindID.Charges:
 				{
-					data = new ItemSerializer.Parameter.Item.CommonData();
+					data = new Parameter.Item.CommonData();
 					data.Kind	= masterNO.Kind;
 					data.Type	= masterNO.Type;
 					data.Sub	= masterNO.Sub;
@@ -186,7 +185,7 @@ namespace ItemSerializer
 		public static Parameter.Item.CommonData SetupParameter(Talreria.Common.O.Item.CharaItemCommon common, Boolean _NoInventory = false)
 		{
 			Parameter.Item.CommonData param = new Parameter.Item.CommonData();
-			Parameter.Item.MasterNO masterNO = ItemSerializer.Parameter.Item.MasterNO.LongToMasterNO(common.masterno);
+			Parameter.Item.MasterNO masterNO = ItemSerializer.MasterNO.LongToMasterNO(common.masterno);
 			if(SystemError.IsCheck(Enum.IsDefined(typeof(Definition.Item.KindID), masterNO.Kind), SystemErrorCode.UID.CODE_0577, "ItemNO[" + common.itemno + "]:Definition of unexpected came.")) {
 				return null;
 			}			
@@ -220,7 +219,7 @@ namespace ItemSerializer
 		
 		public static Parameter.Item.CommonData SetupCommonParameter(Talreria.Common.O.Item.CharaItemCommon common)
 		{
-			Parameter.Item.MasterNO masterNO = Parameter.Item.MasterNO.LongToMasterNO(common.masterno);
+			Parameter.Item.MasterNO masterNO = ItemSerializer.MasterNO.LongToMasterNO(common.masterno);
 			
 			Parameter.Item.CommonData param = null;
 			switch(masterNO.Kind)
@@ -339,7 +338,7 @@ namespace ItemSerializer
 					Boolean isSpWeapon = (_masterNO.Index == 65534);
 					if(isSpWeapon)
 					{
-						inforInfo = ContentsDatabase.GetTextInformationInformation_String(ContentsSerializer.ContentsDatabase.Category.InforTextItemSystem, "SP_WEAPON");
+						inforInfo = ContentsDatabase.GetTextInformationInformation_String(ContentsDatabase.Category.InforTextItemSystem, "SP_WEAPON");
 					}
 					else
 					{
@@ -380,7 +379,7 @@ namespace ItemSerializer
 					Boolean isSpEgg = (_masterNO.Index == 65534);
 					if(isSpEgg)
 					{				
-						inforInfo = ContentsDatabase.GetTextInformationInformation_String(ContentsSerializer.ContentsDatabase.Category.InforTextItemSystem, "SP_EGG");
+						inforInfo = ContentsDatabase.GetTextInformationInformation_String(ContentsDatabase.Category.InforTextItemSystem, "SP_EGG");
 					}
 					else
 					{

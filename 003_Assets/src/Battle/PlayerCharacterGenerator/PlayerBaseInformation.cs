@@ -1,4 +1,3 @@
-using EnumDefinition;
 using ItemSerializer;
 using Talreria.Common.O.Character;
 using Talreria.Common.O.Item;

@@ -1,32 +1,13 @@
 using Talreria.Common;
-using Arks;
-using CoreLibrary;
-using Network.Weaponoid;
-using Talreria.Common.Net;
-using Talreria.Common.Net.Protocol.NetResponce.Weaponoid;
-using Talreria.Common.O.CharaEffect;
-using Talreria.Common.O.Common;
-using Talreria.Common.O.Enemy;
 using Talreria.Common.O.Quest;
 using Talreria.Common.O.Response;
-using Talreria.Common.O.System;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
 using ContentsSerializer;
-using ContentsSerializer.Quest.Preferences;
-using ContentsSerializer.Battle.OptionType;
 using Parameter.Quest;
-using Parameter.System;
-using Parameter.UserWeaponoid;
 using Parameter.Player;
-using Parameter.Battle;
-using Parameter.CharaEffect;
-using Parameter.UserChara;
-using Parameter.Resource;
-using Parameter.Camp;
 using Typedefine;
-using UtilityFunction;
 
 namespace QuestSerializer
 {
@@ -459,7 +440,7 @@ namespace QuestSerializer
 
 							//	レイドバトル情報
 							if( questSummary.raidBossSummary != null ) {
-								quest.RaidQeustSummary		= new RaidBossSummary();
+								quest.RaidQeustSummary		= new Parameter.Quest.RaidBossSummary();
 
 								quest.RaidQeustSummary.RaidBossMaxHp		= questSummary.raidBossSummary.RaidBossMaxHp;
 								quest.RaidQeustSummary.RaidBossCurrentHp	= questSummary.raidBossSummary.RaidBossCurrentHp;

@@ -108,24 +108,24 @@ namespace ItemSerializer.WeaponCamouflage
 			Definition.Item.WeaponIconIDCheckSum iconIDCheckSum = (Definition.Item.WeaponIconIDCheckSum)(result.IconID / 10000);
 			switch (iconIDCheckSum)
 			{
-				case Definition.Item.WeaponIconIDCheckSum.Sword          :
-				case Definition.Item.WeaponIconIDCheckSum.WiredLance     :
-				case Definition.Item.WeaponIconIDCheckSum.Partizan       :
-				case Definition.Item.WeaponIconIDCheckSum.TwinDagger     :
-				case Definition.Item.WeaponIconIDCheckSum.DoubleSaber    :
-				case Definition.Item.WeaponIconIDCheckSum.Knuckle        :
-				case Definition.Item.WeaponIconIDCheckSum.GunSlash       :
-				case Definition.Item.WeaponIconIDCheckSum.AssaultRifle   :
-				case Definition.Item.WeaponIconIDCheckSum.Launcher       :
-				case Definition.Item.WeaponIconIDCheckSum.TwinMachineGun :
-				case Definition.Item.WeaponIconIDCheckSum.Rod            :
-				case Definition.Item.WeaponIconIDCheckSum.Talis          :
-				case Definition.Item.WeaponIconIDCheckSum.Wand           :
-				case Definition.Item.WeaponIconIDCheckSum.Katana         :
-				case Definition.Item.WeaponIconIDCheckSum.BulletBow      :
-				case Definition.Item.WeaponIconIDCheckSum.JetBoots       :
-				case Definition.Item.WeaponIconIDCheckSum.DualBlade      :
-				case Definition.Item.WeaponIconIDCheckSum.Tact           :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponSword          :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponWiredLance     :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponPartizan       :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponTwinDagger     :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponDoubleSaber    :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponKnuckle        :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponGunSlash       :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponAssaultRifle   :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponLauncher       :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponTwinMachineGun :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponRod            :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponTalis          :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponWand           :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponKatana         :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponBulletBow      :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponJetBoots       :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponDualBlade      :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponTact           :
 					break;
 				default:
 					if (SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0431, "ItemNO[" + common.itemno + "]:Illegal iconID.", true))
@@ -242,24 +242,24 @@ namespace ItemSerializer.WeaponCamouflage
 			Definition.Item.WeaponIconIDCheckSum iconIDCheckSum = (Definition.Item.WeaponIconIDCheckSum)(result.IconID / 10000);
 			switch (iconIDCheckSum)
 			{
-				case Definition.Item.WeaponIconIDCheckSum.Sword          :
-				case Definition.Item.WeaponIconIDCheckSum.WiredLance     :
-				case Definition.Item.WeaponIconIDCheckSum.Partizan       :
-				case Definition.Item.WeaponIconIDCheckSum.TwinDagger     :
-				case Definition.Item.WeaponIconIDCheckSum.DoubleSaber    :
-				case Definition.Item.WeaponIconIDCheckSum.Knuckle        :
-				case Definition.Item.WeaponIconIDCheckSum.GunSlash       :
-				case Definition.Item.WeaponIconIDCheckSum.AssaultRifle   :
-				case Definition.Item.WeaponIconIDCheckSum.Launcher       :
-				case Definition.Item.WeaponIconIDCheckSum.TwinMachineGun :
-				case Definition.Item.WeaponIconIDCheckSum.Rod            :
-				case Definition.Item.WeaponIconIDCheckSum.Talis          :
-				case Definition.Item.WeaponIconIDCheckSum.Wand           :
-				case Definition.Item.WeaponIconIDCheckSum.Katana         :
-				case Definition.Item.WeaponIconIDCheckSum.BulletBow      :
-				case Definition.Item.WeaponIconIDCheckSum.JetBoots       :
-				case Definition.Item.WeaponIconIDCheckSum.DualBlade      :
-				case Definition.Item.WeaponIconIDCheckSum.Tact           :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponSword          :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponWiredLance     :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponPartizan       :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponTwinDagger     :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponDoubleSaber    :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponKnuckle        :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponGunSlash       :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponAssaultRifle   :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponLauncher       :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponTwinMachineGun :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponRod            :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponTalis          :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponWand           :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponKatana         :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponBulletBow      :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponJetBoots       :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponDualBlade      :
+				case Definition.Item.WeaponIconIDCheckSum.WeaponTact           :
 					break;
 				default:
 					if (SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0468, "ItemNO[" + common.itemno + "]:Illegal iconID. result.IconID=" + result.IconID, true))

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using UnityEngine;
 
 using Definition;
-using ItemParameter = ItemSerializer.Parameter.Item;
+using ItemParameter = Parameter.Item;
 
 namespace ItemSerializer.Addon
 {
@@ -53,7 +53,7 @@ namespace ItemSerializer.Addon
 		{
 			ItemParameter.Addon.BaseData data = new ItemParameter.Addon.BaseData();
 
-			ItemParameter.MasterNO masterNO = ItemParameter.MasterNO.LongToMasterNO(common.masterno);
+			ItemParameter.MasterNO masterNO = MasterNO.LongToMasterNO(common.masterno);
 
 			// Common.
 			if(SystemError.IsCheck(Enum.IsDefined(typeof(Definition.Item.KindID), masterNO.Kind), SystemErrorCode.UID.CODE_0262, "ItemNO[" + common.itemno + "]:Definition of unexpected came.")) {
@@ -246,7 +246,7 @@ namespace ItemSerializer.Addon
 			data.Reflexes				= param.reflexes;
 			data.Mental					= param.mental;
 
-			Int32 value = ItemSerializer.ContentsDatabase.GetGrindMagnificationValue(ContentsSerializer.GrindMagnification.Type.TypeAddon, rarity, grind);
+			Int32 value = ContentsDatabase.GetGrindMagnificationValue(ContentsSerializer.GrindMagnification.Type.AddOn, rarity, grind);
 			float magValue = (float)value / 100;
 			data.GrindDefense = 1 + magValue;
 			data.GrindReflexes = 1 + magValue;

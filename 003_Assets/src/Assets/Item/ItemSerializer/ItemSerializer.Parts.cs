@@ -1,12 +1,8 @@
 using System;
 using Definition;
 using Talreria.Common.O;
-using Talreria.Common.O.Emblem;
 using Talreria.Common.O.Item;
 using Parameter;
-using ProtoBuffSerializer;
-using Protocol;
-using Serializer;
 using UnityEngine;
 
 namespace ItemSerializer.Parts
@@ -43,7 +39,7 @@ namespace ItemSerializer.Parts
             parameters.IsPaidScratch = false;
             parameters.Static = ItemSerializer.Parts.Static.InitializeParameter(parameters.Type);
             parameters.Dynamic = ItemSerializer.Parts.Dynamic.InitializeParameter();
-            parameters.EquipInformation = ItemSerializer.Parts.EquipInformation.InitializeParameter();
+            parameters.EquipInformation = ItemSerializer.EquipInformation.InitializeParameter();
             parameters.Spec = ItemSerializer.Parts.Spec.InitializeParameter();
 
             return parameters;
@@ -53,19 +49,19 @@ namespace ItemSerializer.Parts
         {
             Parameter.Item.Parts.BaseData parameters = new Parameter.Item.Parts.BaseData();
 
-            MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
+            Parameter.Item.MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
 
             // Kind.
-            if (ErrorSys.SystemError.IsCheck(
+            if (SystemError.IsCheck(
                     System.Enum.IsDefined(typeof(Definition.Item.KindID), masterNomasterNO.Kind),
-                    ErrorSys.SystemErrorCode.UID.CODE_0381, "ItemNO[" + common.itemno + "]:Definition of unexpected came.",
+                    SystemErrorCode.UID.CODE_0381, "ItemNO[" + common.itemno + "]:Definition of unexpected came.",
                     false))
             {
                 return null;
             }
 
-            if (ErrorSys.SystemError.IsCheck(masterNomasterNO.Kind == Definition.Item.KindID.Parts,
-                    ErrorSys.SystemErrorCode.UID.CODE_0382, "ItemNO[" + common.itemno + "]:Not parts items.", false))
+            if (SystemError.IsCheck(masterNomasterNO.Kind == Definition.Item.KindID.Parts,
+                    SystemErrorCode.UID.CODE_0382, "ItemNO[" + common.itemno + "]:Not parts items.", false))
             {
                 return null;
             }
@@ -81,7 +77,7 @@ namespace ItemSerializer.Parts
                 case Definition.Item.TypeID.WeaponKnuckle:
                     break;
                 default:
-                    ErrorSys.SystemError.IsCheck(false, ErrorSys.SystemErrorCode.UID.CODE_0383,
+                    SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0383,
                         "ItemNO[" + common.itemno + "]:Not parts items.", false);
                     return null;
             }
@@ -97,29 +93,29 @@ namespace ItemSerializer.Parts
             // Name for tempalte.
             if (String.IsNullOrEmpty(parameters.Name))
             {
-                ErrorSys.SystemError.IsCheck(false, ErrorSys.SystemErrorCode.UID.CODE_0384,
+                SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0384,
                     "ItemNO[" + common.itemno + "]:Not parts items.", true);
                 parameters.IsPCOnly = true;
                 return parameters;
             }
             
             // ItemID.
-            if (ErrorSys.SystemError.IsCheck(parameters.ItemID == Definition.Item.ItemID.Parts,
-                    ErrorSys.SystemErrorCode.UID.CODE_0385, "ItemNO[" + common.itemno + "]:Illegal itemID.", true))
+            if (SystemError.IsCheck(parameters.ItemID == Definition.Item.ItemID.Parts,
+                    SystemErrorCode.UID.CODE_0385, "ItemNO[" + common.itemno + "]:Illegal itemID.", true))
             {
                 return null;
             }
 
             // ItemNO.
-            if (ErrorSys.SystemError.IsCheck(parameters.ItemNO != 0 || _NoInventory,
-                    ErrorSys.SystemErrorCode.UID.CODE_0386, "ItemNO[" + common.itemno + "]:Illegal itemNO.", true))
+            if (SystemError.IsCheck(parameters.ItemNO != 0 || _NoInventory,
+                    SystemErrorCode.UID.CODE_0386, "ItemNO[" + common.itemno + "]:Illegal itemNO.", true))
             {
                 return null;
             }
 
             // Rarity.
-            if (ErrorSys.SystemError.IsCheck((parameters.Rarity > 0),
-                    ErrorSys.SystemErrorCode.UID.CODE_0387, "ItemNO[" + common.itemno + "]:Illegal rarity.", true))
+            if (SystemError.IsCheck((parameters.Rarity > 0),
+                    SystemErrorCode.UID.CODE_0387, "ItemNO[" + common.itemno + "]:Illegal rarity.", true))
             {
                 return null;
             }
@@ -127,8 +123,8 @@ namespace ItemSerializer.Parts
             // Static.
             parameters.Static = ItemSerializer.Parts.Static.InitializeParameter(parameters.Type);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Static != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0389, "ItemNO[" + common.itemno + "]:Parts static parameter is null.",
+            if (SystemError.IsCheck(parameters.Static != null,
+                    SystemErrorCode.UID.CODE_0389, "ItemNO[" + common.itemno + "]:Parts static parameter is null.",
                     false))
             {
                 return null;
@@ -137,18 +133,18 @@ namespace ItemSerializer.Parts
             // Dynamic.
             parameters.Dynamic = ItemSerializer.Parts.Dynamic.SetupParameter(common);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Dynamic != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0390, "ItemNO[" + common.itemno + "]:Parts dynamic parameter is null.",
+            if (SystemError.IsCheck(parameters.Dynamic != null,
+                    SystemErrorCode.UID.CODE_0390, "ItemNO[" + common.itemno + "]:Parts dynamic parameter is null.",
                     false))
             {
                 return null;
             }
 
             // Equip.
-            parameters.EquipInformation = ItemSerializer.Parts.EquipInformation.SetupParameter(common);
+            parameters.EquipInformation = ItemSerializer.EquipInformation.SetupParameter(common);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.EquipInformation != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0391, "ItemNO[" + common.itemno + "]:Parts equip parameter is null.",
+            if (SystemError.IsCheck(parameters.EquipInformation != null,
+                    SystemErrorCode.UID.CODE_0391, "ItemNO[" + common.itemno + "]:Parts equip parameter is null.",
                     false))
             {
                 return null;
@@ -157,8 +153,8 @@ namespace ItemSerializer.Parts
             // Spec.
             parameters.Spec = ItemSerializer.Parts.Spec.SetupParameter(common, param);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Spec != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0392, "ItemNO[" + common.itemno + "]:Parts spec parameter is null.",
+            if (SystemError.IsCheck(parameters.Spec != null,
+                    SystemErrorCode.UID.CODE_0392, "ItemNO[" + common.itemno + "]:Parts spec parameter is null.",
                     false))
             {
                 return null;
@@ -173,22 +169,22 @@ namespace ItemSerializer.Parts
             Parameter.Item.Parts.BaseData parameters = new Parameter.Item.Parts.BaseData();
             parameters.Static = ItemSerializer.Parts.Static.InitializeParameter(parameters.Type);
             parameters.Dynamic = ItemSerializer.Parts.Dynamic.InitializeParameter();
-            parameters.EquipInformation = ItemSerializer.Parts.EquipInformation.InitializeParameter();
+            parameters.EquipInformation = ItemSerializer.EquipInformation.InitializeParameter();
             parameters.Spec = ItemSerializer.Parts.Spec.InitializeParameter();
 
-            MasterNO masterNomasterNO = MasterNO.LongToMasterNO(_masterNO);
+            Parameter.Item.MasterNO masterNomasterNO = MasterNO.LongToMasterNO(_masterNO);
             
             // Kind.
-            if (ErrorSys.SystemError.IsCheck(
+            if (SystemError.IsCheck(
                     System.Enum.IsDefined(typeof(Definition.Item.KindID), masterNomasterNO.Kind),
-                    ErrorSys.SystemErrorCode.UID.CODE_0393, "ItemNO[" + _itemNO + "]:Definition of unexpected came.",
+                    SystemErrorCode.UID.CODE_0393, "ItemNO[" + _itemNO + "]:Definition of unexpected came.",
                     false))
             {
                 return null;
             }
 
-            if (ErrorSys.SystemError.IsCheck(masterNomasterNO.Kind == Definition.Item.KindID.Parts,
-                    ErrorSys.SystemErrorCode.UID.CODE_0394, "ItemNO[" + _itemNO + "]:Not parts items.", false))
+            if (SystemError.IsCheck(masterNomasterNO.Kind == Definition.Item.KindID.Parts,
+                    SystemErrorCode.UID.CODE_0394, "ItemNO[" + _itemNO + "]:Not parts items.", false))
             {
                 return null;
             }
@@ -204,7 +200,7 @@ namespace ItemSerializer.Parts
                 case Definition.Item.TypeID.WeaponKnuckle:
                     break;
                 default:
-                    ErrorSys.SystemError.IsCheck(false, ErrorSys.SystemErrorCode.UID.CODE_0395,
+                    SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0395,
                         "ItemNO[" + _itemNO + "]:Not parts items.", false);
                     return null;
             }
@@ -219,8 +215,8 @@ namespace ItemSerializer.Parts
             // ItemID.
             parameters.ItemID = ItemSerializer.Inventory.CalcItemId(masterNomasterNO);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.ItemID == Definition.Item.ItemID.Parts,
-                    ErrorSys.SystemErrorCode.UID.CODE_0396, "ItemNO[" + _itemNO + "]:Illegal itemID.", true))
+            if (SystemError.IsCheck(parameters.ItemID == Definition.Item.ItemID.Parts,
+                    SystemErrorCode.UID.CODE_0396, "ItemNO[" + _itemNO + "]:Illegal itemID.", true))
             {
                 return null;
             }
@@ -228,8 +224,8 @@ namespace ItemSerializer.Parts
             // ItemNO.
             parameters.ItemNO = _itemNO;
 
-            if (ErrorSys.SystemError.IsCheck(parameters.ItemNO != 0,
-                    ErrorSys.SystemErrorCode.UID.CODE_0397, "ItemNO[" + _itemNO + "]:Illegal itemNO.", true))
+            if (SystemError.IsCheck(parameters.ItemNO != 0,
+                    SystemErrorCode.UID.CODE_0397, "ItemNO[" + _itemNO + "]:Illegal itemNO.", true))
             {
                 return null;
             }
@@ -237,8 +233,8 @@ namespace ItemSerializer.Parts
             // Static.
             parameters.Static = ItemSerializer.Parts.Static.InitializeParameter(parameters.Type);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Static != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0398,
+            if (SystemError.IsCheck(parameters.Static != null,
+                    SystemErrorCode.UID.CODE_0398,
                     "ItemNO[" + _itemNO + "]:Parts static parameter is null.", false))
             {
                 return null;
@@ -247,18 +243,18 @@ namespace ItemSerializer.Parts
             // Dynamic.
             parameters.Dynamic = ItemSerializer.Parts.Dynamic.SetupParameter();
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Dynamic != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0399,
+            if (SystemError.IsCheck(parameters.Dynamic != null,
+                    SystemErrorCode.UID.CODE_0399,
                     "ItemNO[" + _itemNO + "]:Parts dynamic parameter is null.", false))
             {
                 return null;
             }
 
             // Equip.
-            parameters.EquipInformation = ItemSerializer.Parts.EquipInformation.SetupParameter();
+            parameters.EquipInformation = ItemSerializer.EquipInformation.SetupParameter();
 
-            if (ErrorSys.SystemError.IsCheck(parameters.EquipInformation != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0400,
+            if (SystemError.IsCheck(parameters.EquipInformation != null,
+                    SystemErrorCode.UID.CODE_0400,
                     "ItemNO[" + _itemNO + "]:Parts equip parameter is null.", false))
             {
                 return null;
@@ -267,7 +263,7 @@ namespace ItemSerializer.Parts
             // Spec.
             parameters.Spec = ItemSerializer.Parts.Spec.SetupParameter(_itemNO, _resoruceAssign);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Spec != null, ErrorSys.SystemErrorCode.UID.CODE_0401,
+            if (SystemError.IsCheck(parameters.Spec != null, SystemErrorCode.UID.CODE_0401,
                     "ItemNO[" + _itemNO + "]:Parts spec parameter is null.", false))
             {
                 return null;
@@ -360,8 +356,8 @@ namespace ItemSerializer.Parts
 
             int tag = parameters.ResourceAssign / 10000;
 
-            if (ErrorSys.SystemError.IsCheck(tag == 4 || tag == 5,
-                    ErrorSys.SystemErrorCode.UID.CODE_0402,
+            if (SystemError.IsCheck(tag == 4 || tag == 5,
+                    SystemErrorCode.UID.CODE_0402,
                     "ItemNO[" + common.itemno + "]:Bad parts assign. [" + parameters.ResourceAssign + "]", true))
             {
                 return null;
@@ -378,8 +374,8 @@ namespace ItemSerializer.Parts
 
             int tag = parameters.ResourceAssign / 10000;
 
-            if (ErrorSys.SystemError.IsCheck(tag == 4 || tag == 5,
-                    ErrorSys.SystemErrorCode.UID.CODE_0403,
+            if (SystemError.IsCheck(tag == 4 || tag == 5,
+                    SystemErrorCode.UID.CODE_0403,
                     "ItemNO[" + _itemNO + "]:Bad parts assign. [" + parameters.ResourceAssign + "]", true))
             {
                 return null;

@@ -1,16 +1,9 @@
-using System.BitUtility;
 using System.Linq;
 using Definition;
 using System.Collections.Generic;
 using Talreria.Common.O.Item;
-using Talreria.Common.O.PetEgg;
-using Talreria.Common.O.T.PetEgg;
 using Parameter.Item.PetEgg;
-using Protocol;
 using UnityEngine;
-using ProtoBuffSerializer;
-using ProtoBuffSerializer.Helper;
-using Serializer;
 using System.Text;
 using System;
 
@@ -22,19 +15,19 @@ namespace ItemSerializer.PetEgg
         {
             Parameter.Item.PetEgg.BaseData parameters = new Parameter.Item.PetEgg.BaseData();
 
-            MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
+            Parameter.Item.MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
 
             // Kind.
-            if (ErrorSys.SystemError.IsCheck(
+            if (SystemError.IsCheck(
                     System.Enum.IsDefined(typeof(Definition.Item.KindID), masterNomasterNO.Kind),
-                    ErrorSys.SystemErrorCode.UID.CODE_0424, "ItemNO[" + common.itemno + "]:Definition of unexpected came.",
+                    SystemErrorCode.UID.CODE_0424, "ItemNO[" + common.itemno + "]:Definition of unexpected came.",
                     false))
             {
                 return null;
             }
 
-            if (ErrorSys.SystemError.IsCheck(masterNomasterNO.Kind == Definition.Item.KindID.PetEgg,
-                    ErrorSys.SystemErrorCode.UID.CODE_0425, "ItemNO[" + common.itemno + "]:Not petegg items.", false))
+            if (SystemError.IsCheck(masterNomasterNO.Kind == Definition.Item.KindID.PetEgg,
+                    SystemErrorCode.UID.CODE_0425, "ItemNO[" + common.itemno + "]:Not petegg items.", false))
             {
                 return null;
             }
@@ -50,7 +43,7 @@ namespace ItemSerializer.PetEgg
             // 参照するテンプレートがないとき
             if (String.IsNullOrEmpty(parameters.Name))
             {
-                ErrorSys.SystemError.IsCheck(false, ErrorSys.SystemErrorCode.UID.CODE_0339,
+                SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0339,
                     "ItemNO[" + common.itemno + "]:Not weapon items. Kynd[" + parameters.Kind +
                     "]:Type[" + parameters.Type + "]:Sub[" + parameters.Sub +
                     "]:Index[" + parameters.Index + "]", true);
@@ -62,22 +55,22 @@ namespace ItemSerializer.PetEgg
 
             
             // ItemID.
-            if (ErrorSys.SystemError.IsCheck(parameters.ItemID == Definition.Item.ItemID.PetEgg,
-                    ErrorSys.SystemErrorCode.UID.CODE_0428, "ItemNO[" + common.itemno + "]:Illegal itemID.", true))
+            if (SystemError.IsCheck(parameters.ItemID == Definition.Item.ItemID.PetEgg,
+                    SystemErrorCode.UID.CODE_0428, "ItemNO[" + common.itemno + "]:Illegal itemID.", true))
             {
                 return null;
             }
 
             // ItemNO.
-            if (ErrorSys.SystemError.IsCheck(parameters.ItemNO != 0 || _NoInventory,
-                    ErrorSys.SystemErrorCode.UID.CODE_0429, "ItemNO[" + common.itemno + "]:Illegal itemNO.", true))
+            if (SystemError.IsCheck(parameters.ItemNO != 0 || _NoInventory,
+                    SystemErrorCode.UID.CODE_0429, "ItemNO[" + common.itemno + "]:Illegal itemNO.", true))
             {
                 return null;
             }
 
             // Rarity.
-            if (ErrorSys.SystemError.IsCheck((parameters.Rarity > 0 && !check) || check,
-                    ErrorSys.SystemErrorCode.UID.CODE_0430, "ItemNO[" + common.itemno + "]:Illegal rarity.", true))
+            if (SystemError.IsCheck((parameters.Rarity > 0 && !check) || check,
+                    SystemErrorCode.UID.CODE_0430, "ItemNO[" + common.itemno + "]:Illegal rarity.", true))
             {
                 return null;
             }
@@ -85,8 +78,8 @@ namespace ItemSerializer.PetEgg
             // Static.
             parameters.Static = ItemSerializer.PetEgg.Static.SetupParameter(common, parameters.Type);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Static != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0432, "ItemNO[" + common.itemno + "]:Weapon static parameter is null.",
+            if (SystemError.IsCheck(parameters.Static != null,
+                    SystemErrorCode.UID.CODE_0432, "ItemNO[" + common.itemno + "]:Weapon static parameter is null.",
                     false))
             {
                 return null;
@@ -95,8 +88,8 @@ namespace ItemSerializer.PetEgg
             // Dynamic.
             parameters.Dynamic = ItemSerializer.PetEgg.Dynamic.SetupParameter(common, param);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Dynamic != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0433, "ItemNO[" + common.itemno + "]:Weapon dynamic parameter is null.",
+            if (SystemError.IsCheck(parameters.Dynamic != null,
+                    SystemErrorCode.UID.CODE_0433, "ItemNO[" + common.itemno + "]:Weapon dynamic parameter is null.",
                     false))
             {
                 return null;
@@ -105,8 +98,8 @@ namespace ItemSerializer.PetEgg
             // Spec.
             parameters.Spec = ItemSerializer.PetEgg.Spec.SetupParameter(param);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Spec != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0435, "ItemNO[" + common.itemno + "]:Weapon spec parameter is null.",
+            if (SystemError.IsCheck(parameters.Spec != null,
+                    SystemErrorCode.UID.CODE_0435, "ItemNO[" + common.itemno + "]:Weapon spec parameter is null.",
                     false))
             {
                 return null;

@@ -1,17 +1,11 @@
 using System;
-using System.BitUtility;
 using System.Runtime.Remoting;
 using Definition;
 using ItemSerializer.PetEgg;
 using Talreria.Common.O.Item;
-using Talreria.Common.O.T.PetEgg;
 using Parameter.Item.PetEgg;
 using Parameter.Item.QuestKey;
-using Protocol;
 using UnityEngine;
-using ProtoBuffSerializer;
-using ProtoBuffSerializer.Helper;
-using Serializer;
 
 namespace ItemSerializer.QuestKey
 {
@@ -21,19 +15,19 @@ namespace ItemSerializer.QuestKey
         {
             Parameter.Item.QuestKey.BaseData parameters = new Parameter.Item.QuestKey.BaseData();
 
-            MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
+            Parameter.Item.MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
 
             // Kind.
-            if (ErrorSys.SystemError.IsCheck(
+            if (SystemError.IsCheck(
                     System.Enum.IsDefined(typeof(Definition.Item.KindID), masterNomasterNO.Kind),
-                    ErrorSys.SystemErrorCode.UID.CODE_0424, "ItemNO[" + common.itemno + "]:Definition of unexpected came.",
+                    SystemErrorCode.UID.CODE_0424, "ItemNO[" + common.itemno + "]:Definition of unexpected came.",
                     false))
             {
                 return null;
             }
 
-            if (ErrorSys.SystemError.IsCheck(masterNomasterNO.Kind == Definition.Item.KindID.LimitQuestKey,
-                    ErrorSys.SystemErrorCode.UID.CODE_0425, "ItemNO[" + common.itemno + "]:Not petegg items.", false))
+            if (SystemError.IsCheck(masterNomasterNO.Kind == Definition.Item.KindID.LimitQuestKey,
+                    SystemErrorCode.UID.CODE_0425, "ItemNO[" + common.itemno + "]:Not petegg items.", false))
             {
                 return null;
             }
@@ -49,7 +43,7 @@ namespace ItemSerializer.QuestKey
             // 参照するテンプレートがないとき
             if (String.IsNullOrEmpty(parameters.Name))
             {
-                ErrorSys.SystemError.IsCheck(false, ErrorSys.SystemErrorCode.UID.CODE_0339,
+                SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0339,
                     "ItemNO[" + common.itemno + "]:Not weapon items. Kynd[" + parameters.Kind +
                     "]:Type[" + parameters.Type + "]:Sub[" + parameters.Sub +
                     "]:Index[" + parameters.Index + "]", true);
@@ -58,22 +52,22 @@ namespace ItemSerializer.QuestKey
             }
             
             // ItemID.
-            if (ErrorSys.SystemError.IsCheck(parameters.ItemID == Definition.Item.ItemID.LimitQuestKey,
-                    ErrorSys.SystemErrorCode.UID.CODE_0428, "ItemNO[" + common.itemno + "]:Illegal itemID.", true))
+            if (SystemError.IsCheck(parameters.ItemID == Definition.Item.ItemID.LimitQuestKey,
+                    SystemErrorCode.UID.CODE_0428, "ItemNO[" + common.itemno + "]:Illegal itemID.", true))
             {
                 return null;
             }
 
             // ItemNO.
-            if (ErrorSys.SystemError.IsCheck(parameters.ItemNO != 0 || _NoInventory,
-                    ErrorSys.SystemErrorCode.UID.CODE_0429, "ItemNO[" + common.itemno + "]:Illegal itemNO.", true))
+            if (SystemError.IsCheck(parameters.ItemNO != 0 || _NoInventory,
+                    SystemErrorCode.UID.CODE_0429, "ItemNO[" + common.itemno + "]:Illegal itemNO.", true))
             {
                 return null;
             }
 
             // Rarity.
-            if (ErrorSys.SystemError.IsCheck((parameters.Rarity > 0),
-                    ErrorSys.SystemErrorCode.UID.CODE_0430, "ItemNO[" + common.itemno + "]:Illegal rarity.", true))
+            if (SystemError.IsCheck((parameters.Rarity > 0),
+                    SystemErrorCode.UID.CODE_0430, "ItemNO[" + common.itemno + "]:Illegal rarity.", true))
             {
                 return null;
             }
@@ -81,8 +75,8 @@ namespace ItemSerializer.QuestKey
             // Static.
             parameters.Static = ItemSerializer.QuestKey.Static.SetupParameter(common, parameters.Type);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Static != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0432, "ItemNO[" + common.itemno + "]:Weapon static parameter is null.",
+            if (SystemError.IsCheck(parameters.Static != null,
+                    SystemErrorCode.UID.CODE_0432, "ItemNO[" + common.itemno + "]:Weapon static parameter is null.",
                     false))
             {
                 return null;
@@ -91,8 +85,8 @@ namespace ItemSerializer.QuestKey
             // Dynamic.
             parameters.Dynamic = ItemSerializer.QuestKey.Dynamic.SetupParameter(common);
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Dynamic != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0433, "ItemNO[" + common.itemno + "]:Weapon dynamic parameter is null.",
+            if (SystemError.IsCheck(parameters.Dynamic != null,
+                    SystemErrorCode.UID.CODE_0433, "ItemNO[" + common.itemno + "]:Weapon dynamic parameter is null.",
                     false))
             {
                 return null;
@@ -101,8 +95,8 @@ namespace ItemSerializer.QuestKey
             // Spec.
             parameters.Spec = ItemSerializer.QuestKey.Spec.SetupParameter();
 
-            if (ErrorSys.SystemError.IsCheck(parameters.Spec != null,
-                    ErrorSys.SystemErrorCode.UID.CODE_0435, "ItemNO[" + common.itemno + "]:Weapon spec parameter is null.",
+            if (SystemError.IsCheck(parameters.Spec != null,
+                    SystemErrorCode.UID.CODE_0435, "ItemNO[" + common.itemno + "]:Weapon spec parameter is null.",
                     false))
             {
                 return null;

@@ -34,7 +34,7 @@ namespace AccountSerializer
 			page12.image = "iamge12";
 			
 			PopInfo pop1 = new PopInfo();
-			pop1.rule = (ushort)PopInfo.enRule.PopShow;
+			pop1.rule = (byte)PopInfo.enRule.PopShow;
 			pop1.title = "title1";
 			pop1.pages = new List<PopPage>();
 			pop1.pages.Add( page11 );
@@ -49,7 +49,7 @@ namespace AccountSerializer
 			page22.image = "iamge22";
 			
 			PopInfo pop2 = new PopInfo();
-			pop2.rule = (ushort)PopInfo.enRule.Review;
+			pop2.rule = (byte)PopInfo.enRule.Review;
 			pop2.title = "title2";
 			pop2.pages = new List<PopPage>();
 			pop2.pages.Add( page21 );

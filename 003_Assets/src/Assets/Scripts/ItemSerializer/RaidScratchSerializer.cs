@@ -3,17 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using Talreria.Common.O.Item;
-using Talreria.Common.O.Request;
 using Talreria.Common.O.Response;
 using ItemSerializer.Chip;
 using ItemSerializer.Weapon;
 using ItemSerializer.Costume;
-using ItemSerializer.WeaponExpAdjustment;
-using ItemSerializer.GachaSkillExp;
 using ItemSerializer.Disc;
 using ItemSerializer.Stack;
 using ItemSerializer.Addon;
-using ItemSerializer.Charges;
 using ItemSerializer.Parts;
 
 namespace ItemSerializer.RaidScratchSerializer
@@ -74,7 +70,7 @@ namespace ItemSerializer.RaidScratchSerializer
 		public static Parameter.Item.Chip.BaseData GetChipBase(CharaItemCommon response)
 		{
 			Parameter.Item.Chip.BaseData result = null;
-			Parameter.Item.MasterNO nomasterData = Parameter.Item.MasterNO.LongToMasterNO(response.masterno);
+			Parameter.Item.MasterNO nomasterData = ItemSerializer.MasterNO.LongToMasterNO(response.masterno);
 
 			if (SystemError.IsCheck(Enum.IsDefined(typeof(Definition.Item.KindID), nomasterData.Kind), SystemErrorCode.UID.CODE_0486, "Kind:Definition of unexpected came.", false))
 			{
@@ -119,7 +115,7 @@ namespace ItemSerializer.RaidScratchSerializer
 
 			for (int i = 0; i < charaItemCommonList.Count; i++)
 			{
-				Parameter.Item.MasterNO masterNo = Parameter.Item.MasterNO.LongToMasterNO(charaItemCommonList[i].masterno);
+				Parameter.Item.MasterNO masterNo = ItemSerializer.MasterNO.LongToMasterNO(charaItemCommonList[i].masterno);
 
 				Debug.Log("masterNo.Kind" + (ushort)masterNo.Kind);
 				Debug.Log("masterNo.Type" + (ushort)masterNo.Type);

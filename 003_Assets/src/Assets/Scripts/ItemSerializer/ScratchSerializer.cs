@@ -4,17 +4,13 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Talreria.Common.O.Item;
-using Talreria.Common.O.Request;
 using Talreria.Common.O.Response;
 using ItemSerializer.Chip;
 using ItemSerializer.Weapon;
 using ItemSerializer.Costume;
-using ItemSerializer.WeaponExpAdjustment;
-using ItemSerializer.GachaSkillExp;
 using ItemSerializer.Disc;
 using ItemSerializer.Stack;
 using ItemSerializer.Addon;
-using ItemSerializer.Charges;
 using ItemSerializer.Parts;
 
 namespace ItemSerializer.ScratchSerializer
@@ -213,7 +209,7 @@ namespace ItemSerializer.ScratchSerializer
 
 			for (int i = 0; i < charaItemCommonList.Count; i++)
 			{
-				Parameter.Item.MasterNO masterNo = Parameter.Item.MasterNO.LongToMasterNO(charaItemCommonList[i].masterno);
+				Parameter.Item.MasterNO masterNo = ItemSerializer.MasterNO.LongToMasterNO(charaItemCommonList[i].masterno);
 
 				if (SystemError.IsCheck(Enum.IsDefined(typeof(Definition.Item.KindID), masterNo.Kind),SystemErrorCode.UID.CODE_0488,"Kind:Definition of unexpected came."))
 				{

@@ -111,24 +111,24 @@ namespace ItemSerializer.Weapon
 			Definition.Item.WeaponIconIDCheckSum iconCheckSum = (Definition.Item.WeaponIconIDCheckSum)(target.IconID / (ulong)10000);
 			switch(iconCheckSum)
 			{
-			case Definition.Item.WeaponIconIDCheckSum.SWORD:
-			case Definition.Item.WeaponIconIDCheckSum.WIRED_LANCE:
-			case Definition.Item.WeaponIconIDCheckSum.PARTIZAN:
-			case Definition.Item.WeaponIconIDCheckSum.TWIN_DAGGER:
-			case Definition.Item.WeaponIconIDCheckSum.DOUBLE_SABER:
-			case Definition.Item.WeaponIconIDCheckSum.KNUCKLE:
-			case Definition.Item.WeaponIconIDCheckSum.GUN_SLASH:
-			case Definition.Item.WeaponIconIDCheckSum.ASSAULT_RIFLE:
-			case Definition.Item.WeaponIconIDCheckSum.LAUNCHER:
-			case Definition.Item.WeaponIconIDCheckSum.TWIN_MACHINE_GUN:
-			case Definition.Item.WeaponIconIDCheckSum.ROD:
-			case Definition.Item.WeaponIconIDCheckSum.TALIS:
-			case Definition.Item.WeaponIconIDCheckSum.WAND:
-			case Definition.Item.WeaponIconIDCheckSum.KATANA:
-			case Definition.Item.WeaponIconIDCheckSum.BULLET_BOW:
-			case Definition.Item.WeaponIconIDCheckSum.JET_BOOTS:
-			case Definition.Item.WeaponIconIDCheckSum.DUAL_BLADE:
-			case Definition.Item.WeaponIconIDCheckSum.TACT:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponSword:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponWiredLance:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponPartizan:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponTwinDagger:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponDoubleSaber:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponKnuckle:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponGunSlash:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponAssaultRifle:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponLauncher:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponTwinMachineGun:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponRod:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponTalis:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponWand:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponKatana:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponBulletBow:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponJetBoots:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponDualBlade:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponTact:
 				break;
 			default:
 				if(SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0431, "ItemNO[" + common.itemno + "]:Illegal iconID.", true)){
@@ -252,23 +252,23 @@ namespace ItemSerializer.Weapon
 			Definition.Item.WeaponIconIDCheckSum iconCheckSum = (Definition.Item.WeaponIconIDCheckSum)(target.IconID / (ulong)10000);
 			switch(iconCheckSum)
 			{
-			case Definition.Item.WeaponIconIDCheckSum.SWORD:
-			case Definition.Item.WeaponIconIDCheckSum.WIRED_LANCE:
-			case Definition.Item.WeaponIconIDCheckSum.PARTIZAN:
-			case Definition.Item.WeaponIconIDCheckSum.TWIN_DAGGER:
-			case Definition.Item.WeaponIconIDCheckSum.DOUBLE_SABER:
-			case Definition.Item.WeaponIconIDCheckSum.KNUCKLE:
-			case Definition.Item.WeaponIconIDCheckSum.GUN_SLASH:
-			case Definition.Item.WeaponIconIDCheckSum.ASSAULT_RIFLE:
-			case Definition.Item.WeaponIconIDCheckSum.LAUNCHER:
-			case Definition.Item.WeaponIconIDCheckSum.TWIN_MACHINE_GUN:
-			case Definition.Item.WeaponIconIDCheckSum.ROD:
-			case Definition.Item.WeaponIconIDCheckSum.TALIS:
-			case Definition.Item.WeaponIconIDCheckSum.WAND:
-			case Definition.Item.WeaponIconIDCheckSum.KATANA:
-			case Definition.Item.WeaponIconIDCheckSum.BULLET_BOW:
-			case Definition.Item.WeaponIconIDCheckSum.JET_BOOTS:
-			case Definition.Item.WeaponIconIDCheckSum.DUAL_BLADE:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponSword:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponWiredLance:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponPartizan:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponTwinDagger:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponDoubleSaber:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponKnuckle:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponGunSlash:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponAssaultRifle:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponLauncher:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponTwinMachineGun:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponRod:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponTalis:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponWand:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponKatana:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponBulletBow:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponJetBoots:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponDualBlade:
 				break;
 			default:
 				if(SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0431, "ItemNO[" + common.itemno + "]:Illegal iconID.", true)){

@@ -1,19 +1,11 @@
 using System;
 using System.Collections.Generic;
 using ContentsSerializer.Text.Information;
-using ContentsSerializer.Text.PSO2Text;
-using ContentsSerializer.Text.UIText;
 using Definition;
-using Definition.Generate;
-using Definition.Game.Map;
 using Talreria.Common.O.Item;
 using Parameter;
-using Parameter.Base;
-using Parameter.Detail;
 using Parameter.Item;
 using Parameter.Item.Stack;
-using Table;
-using TableEnum;
 using ContentsSerializer;
 using TypeID = Definition.Item.TypeID;
 
@@ -119,7 +111,7 @@ namespace ItemSerializer.Stack
 		{
 			Parameter.Item.Stack.BaseData parameter = new Parameter.Item.Stack.BaseData();
 
-			MasterNO masterNO = MasterNO.LongToMasterNO(common.masterno);
+			Parameter.Item.MasterNO masterNO = MasterNO.LongToMasterNO(common.masterno);
 
 			if (SystemError.IsCheck(Enum.IsDefined(typeof(Definition.Item.KindID), masterNO.Kind), SystemErrorCode.UID.CODE_0405, ("ItemNO[" + common.itemno + "]:Definition of unexpected came.")))
 			{
@@ -284,7 +276,7 @@ namespace ItemSerializer.Stack
 		{
 			Parameter.Item.Stack.BaseData parameter = new Parameter.Item.Stack.BaseData();
 
-			MasterNO masterNO = MasterNO.LongToMasterNO(common.masterno);
+			Parameter.Item.MasterNO masterNO = MasterNO.LongToMasterNO(common.masterno);
 
 			if (SystemError.IsCheck(Enum.IsDefined(typeof(Definition.Item.KindID), masterNO.Kind), SystemErrorCode.UID.CODE_0414, ("ItemNO[" + common.itemno + "]:Definition of unexpected came.")))
 			{
@@ -512,8 +504,8 @@ namespace ItemSerializer.Stack
 			Parameter.Item.Stack.Dynamic parameter = new Parameter.Item.Stack.Dynamic();
 
 			int index = 0;
-			ulong countbin = ItemSerializer.Calc.GetBitSumMask((ulong)common.param0, 16, ref index);
-			ulong lockbin = ItemSerializer.Calc.GetBitSumMask((ulong)common.param0, 1, ref index);
+			ulong countbin = Calc.GetBitSumMask((ulong)common.param0, 16, ref index);
+			ulong lockbin = Calc.GetBitSumMask((ulong)common.param0, 1, ref index);
 
 			parameter.IsLock = (0 != lockbin) ? true : false;
 			parameter.Count = (short)countbin;

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-using Talreria.Common.O.Const;
 using Talreria.Common.O.Item;
 using Talreria.Common.O.Quest;
 using Talreria.Common.O.Response;
 
 using Parameter.Item;
-using Parameter.Item.BaseData;
 
 using Definition.Item;
-using Definition.Item.BaseData;
 
 
 /**
@@ -58,9 +55,9 @@ namespace ItemSerializer.RaidInfoSerializer
 			
 			for( int i = 0; i < charaItemCommonList.Count; i++ )
 			{
-				Parameter.Item.MasterNO masterNo = Parameter.Item.MasterNO.LongToMasterNO( charaItemCommonList[i].masterno );
+				Parameter.Item.MasterNO masterNo = ItemSerializer.MasterNO.LongToMasterNO( charaItemCommonList[i].masterno );
 				
-				if( Typedefine.SystemError.IsCheck( System.Enum.IsDefined( typeof( Definition.Item.KindID ), masterNo.Kind ), Typedefine.SystemErrorCode.UID.CODE_0488, "Kind:Definition of unexpected came.", false ) ) return ret;
+				if( SystemError.IsCheck( System.Enum.IsDefined( typeof( Definition.Item.KindID ), masterNo.Kind ), SystemErrorCode.UID.CODE_0488, "Kind:Definition of unexpected came.", false ) ) return ret;
 				
 				switch( masterNo.Kind )
 				{

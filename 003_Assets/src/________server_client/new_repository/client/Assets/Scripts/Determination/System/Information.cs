@@ -61,7 +61,7 @@ namespace QuestSerializer
 				info.BossIncident.EnemyNum4      = 0;
 				info.BossIncident.EnemyNum5      = 0;
 
-				if( quest.bossIncidentGen != IncidentGen.NotGenerated )
+				if( quest.bossIncidentGen != IncidentGen.None )
 				{
 					int i = 0;
 					foreach( Enemy enemy in quest.bossIncidentEnemys )
@@ -134,7 +134,7 @@ namespace QuestSerializer
 					}
 
 					grid.DropItemMasterNO						= ( field.dropItem != null ) ? field.dropItem.masterNo							: 0;
-					grid.DropItemRare							= ( field.dropItem != null ) ? ( (field.dropItem.dropType == DropType.Common) ? (byte)0 : (byte)1 ) : (byte)0;
+					grid.DropItemRare							= ( field.dropItem != null ) ? ( (field.dropItem.dropType == DropType.Normal) ? (byte)0 : (byte)1 ) : (byte)0;
 					grid.DropItemParam0							= ( field.dropItem != null ) ? field.dropItem.param0							: 0;
 					grid.DropItemParam1							= ( field.dropItem != null ) ? field.dropItem.param1							: 0;
 					grid.DropItemParam2							= ( field.dropItem != null ) ? field.dropItem.param2							: 0;
@@ -249,7 +249,7 @@ namespace QuestSerializer
 					}
 
 					grid.DropItemMasterNO               = ( field.dropItem != null ) ? field.dropItem.masterNo                 : 0;
-					grid.DropItemRare                   = ( field.dropItem != null ) ? ( (field.dropItem.dropType == DropType.Common) ? (byte)0 : (byte)1 ) : (byte)0;
+					grid.DropItemRare                   = ( field.dropItem != null ) ? ( (field.dropItem.dropType == DropType.Normal) ? (byte)0 : (byte)1 ) : (byte)0;
 					grid.DropItemParam0                 = ( field.dropItem != null ) ? field.dropItem.param0                   : 0;
 					grid.DropItemParam1                 = ( field.dropItem != null ) ? field.dropItem.param1                   : 0;
 					grid.DropItemParam2                 = ( field.dropItem != null ) ? field.dropItem.param2                   : 0;
