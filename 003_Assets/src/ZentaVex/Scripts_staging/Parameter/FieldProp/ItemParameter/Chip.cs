@@ -86,7 +86,7 @@ namespace ItemSerializer.Chip
 			
 			ulong isEventGet       = Calc.GetBitSumMask( (ulong)common.param0 ,  1 , ref pt );
 			ulong friendShip       = Calc.GetBitSumMask( (ulong)common.param0 ,  4 , ref pt );
-
+			pt = 0;
 			ulong memorialLevel    = Calc.GetBitSumMask( (ulong)common.param1 ,  8 , ref pt );
 			ulong memorialExp      = Calc.GetBitSumMask( (ulong)common.param1 , 32 , ref pt );
 			
@@ -200,7 +200,7 @@ namespace ItemSerializer.Chip
 			
 			ulong isEventGet       = Calc.GetBitSumMask( (ulong)common.param0 ,  1 , ref pt );
 			ulong friendShip       = Calc.GetBitSumMask( (ulong)common.param0 ,  4 , ref pt );
-
+			pt = 0;
 			ulong memorialLevel    = Calc.GetBitSumMask( (ulong)common.param1 ,  8 , ref pt );
 			ulong memorialExp      = Calc.GetBitSumMask( (ulong)common.param1 , 32 , ref pt );
 			
