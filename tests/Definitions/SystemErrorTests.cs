@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Xunit;
 using UID = SystemErrorCode.UID;
 
+[Collection("ContentsDatabase")]    // SystemError is static: kept apart from the other tests that read it
 public class SystemErrorTests
 {
     readonly List<string> logged = new List<string>();
