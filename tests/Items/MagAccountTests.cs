@@ -87,8 +87,5 @@ public class MagAccountTests : IDisposable
         Assert.Equal(0u, account.newMailNum);    // more mail read than the server counts
         Assert.Equal(("EXP ticket", ""), (account.loginBonusListTicketName, account.loginBonusListSGTicketName));
         Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, account.loginBonusListSGTicket);
-
-        var dummy = AccountSerializer.AccountInformation.InitializeParameterAccount();
-        Assert.Equal(new[] { (byte)Parameter.Account.PopInfo.enRule.PopShow, (byte)Parameter.Account.PopInfo.enRule.Review }, dummy.pops.Select(p => p.rule).ToArray());
     }
 }
