@@ -1,12 +1,8 @@
 using System;
 using Definition;
 using Talreria.Common.O;
-using Talreria.Common.O.Emblem;
 using Talreria.Common.O.Item;
 using Parameter;
-using ProtoBuffSerializer;
-using Protocol;
-using Serializer;
 using UnityEngine;
 
 namespace ItemSerializer.Parts
@@ -43,7 +39,7 @@ namespace ItemSerializer.Parts
             parameters.IsPaidScratch = false;
             parameters.Static = ItemSerializer.Parts.Static.InitializeParameter(parameters.Type);
             parameters.Dynamic = ItemSerializer.Parts.Dynamic.InitializeParameter();
-            parameters.EquipInformation = ItemSerializer.Parts.EquipInformation.InitializeParameter();
+            parameters.EquipInformation = ItemSerializer.EquipInformation.InitializeParameter();
             parameters.Spec = ItemSerializer.Parts.Spec.InitializeParameter();
 
             return parameters;
@@ -53,7 +49,7 @@ namespace ItemSerializer.Parts
         {
             Parameter.Item.Parts.BaseData parameters = new Parameter.Item.Parts.BaseData();
 
-            MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
+            Parameter.Item.MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
 
             // Kind.
             if (SystemError.IsCheck(
@@ -145,7 +141,7 @@ namespace ItemSerializer.Parts
             }
 
             // Equip.
-            parameters.EquipInformation = ItemSerializer.Parts.EquipInformation.SetupParameter(common);
+            parameters.EquipInformation = ItemSerializer.EquipInformation.SetupParameter(common);
 
             if (SystemError.IsCheck(parameters.EquipInformation != null,
                     SystemErrorCode.UID.CODE_0391, "ItemNO[" + common.itemno + "]:Parts equip parameter is null.",
@@ -173,10 +169,10 @@ namespace ItemSerializer.Parts
             Parameter.Item.Parts.BaseData parameters = new Parameter.Item.Parts.BaseData();
             parameters.Static = ItemSerializer.Parts.Static.InitializeParameter(parameters.Type);
             parameters.Dynamic = ItemSerializer.Parts.Dynamic.InitializeParameter();
-            parameters.EquipInformation = ItemSerializer.Parts.EquipInformation.InitializeParameter();
+            parameters.EquipInformation = ItemSerializer.EquipInformation.InitializeParameter();
             parameters.Spec = ItemSerializer.Parts.Spec.InitializeParameter();
 
-            MasterNO masterNomasterNO = MasterNO.LongToMasterNO(_masterNO);
+            Parameter.Item.MasterNO masterNomasterNO = MasterNO.LongToMasterNO(_masterNO);
             
             // Kind.
             if (SystemError.IsCheck(
@@ -255,7 +251,7 @@ namespace ItemSerializer.Parts
             }
 
             // Equip.
-            parameters.EquipInformation = ItemSerializer.Parts.EquipInformation.SetupParameter();
+            parameters.EquipInformation = ItemSerializer.EquipInformation.SetupParameter();
 
             if (SystemError.IsCheck(parameters.EquipInformation != null,
                     SystemErrorCode.UID.CODE_0400,

@@ -1,16 +1,9 @@
-using System.BitUtility;
 using System.Linq;
 using Definition;
 using System.Collections.Generic;
 using Talreria.Common.O.Item;
-using Talreria.Common.O.PetEgg;
-using Talreria.Common.O.T.PetEgg;
 using Parameter.Item.PetEgg;
-using Protocol;
 using UnityEngine;
-using ProtoBuffSerializer;
-using ProtoBuffSerializer.Helper;
-using Serializer;
 using System.Text;
 using System;
 
@@ -22,7 +15,7 @@ namespace ItemSerializer.PetEgg
         {
             Parameter.Item.PetEgg.BaseData parameters = new Parameter.Item.PetEgg.BaseData();
 
-            MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
+            Parameter.Item.MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
 
             // Kind.
             if (SystemError.IsCheck(

@@ -1,17 +1,11 @@
 using System;
-using System.BitUtility;
 using System.Runtime.Remoting;
 using Definition;
 using ItemSerializer.PetEgg;
 using Talreria.Common.O.Item;
-using Talreria.Common.O.T.PetEgg;
 using Parameter.Item.PetEgg;
 using Parameter.Item.QuestKey;
-using Protocol;
 using UnityEngine;
-using ProtoBuffSerializer;
-using ProtoBuffSerializer.Helper;
-using Serializer;
 
 namespace ItemSerializer.QuestKey
 {
@@ -21,7 +15,7 @@ namespace ItemSerializer.QuestKey
         {
             Parameter.Item.QuestKey.BaseData parameters = new Parameter.Item.QuestKey.BaseData();
 
-            MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
+            Parameter.Item.MasterNO masterNomasterNO = MasterNO.LongToMasterNO(common.masterno);
 
             // Kind.
             if (SystemError.IsCheck(

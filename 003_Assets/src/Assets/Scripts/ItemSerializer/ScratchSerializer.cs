@@ -4,23 +4,19 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Talreria.Common.O.Item;
-using Talreria.Common.O.Request;
 using Talreria.Common.O.Response;
 using ItemSerializer.Chip;
 using ItemSerializer.Weapon;
 using ItemSerializer.Costume;
-using ItemSerializer.WeaponExpAdjustment;
-using ItemSerializer.GachaSkillExp;
 using ItemSerializer.Disc;
 using ItemSerializer.Stack;
 using ItemSerializer.Addon;
-using ItemSerializer.Charges;
 using ItemSerializer.Parts;
 
 namespace ItemSerializer.ScratchSerializer
 {
 	// スクラッチのシリアライズを行う
-	public static partial class Scratch
+	public static class Scratch
 	{
 		// スクラッチ情報のシリアライズ
 		public static List<Parameter.Scrach.ScrachList> GetScrachListResponse(List<GachaCategory> response, bool isAppleReview, bool isDorbetorID ,ref List<Parameter.Bunner> bannerList)
@@ -213,7 +209,7 @@ namespace ItemSerializer.ScratchSerializer
 
 			for (int i = 0; i < charaItemCommonList.Count; i++)
 			{
-				Parameter.Item.MasterNO masterNo = Parameter.Item.MasterNO.LongToMasterNO(charaItemCommonList[i].masterno);
+				Parameter.Item.MasterNO masterNo = ItemSerializer.MasterNO.LongToMasterNO(charaItemCommonList[i].masterno);
 
 				if (SystemError.IsCheck(Enum.IsDefined(typeof(Definition.Item.KindID), masterNo.Kind),SystemErrorCode.UID.CODE_0488,"Kind:Definition of unexpected came."))
 				{
@@ -412,6 +408,24 @@ namespace ItemSerializer.ScratchSerializer
 			}
 
 			return baseData;
+		}
+		// ボーナスしきい値を達成するまでに必要なガチャ回数を計算する
+		// 一巡：    現在の挑戦回数が(3)なら、(2)を返す
+		// 実績中：  現在の挑戦回数が(4)なら、(4)を返す
+		// 二巡以上：現在の挑戦回数が(4)なら、(2)を返す
+		public static int CalcBonusCount(int totalCount, int targetCount, int loopCount)
+		{
+			if (targetCount >= totalCount)
+			{
+				return targetCount - totalCount;
+			}
+			// ループボーナスのみの場合は回数上限に達した時点でガチャが終了するはず
+			// そうでない場合は不整合なので終了する
+			if (loopCount <= 0)
+			{
+				return 0;
+			}
+			return loopCount - (totalCount - targetCount) % loopCount;
 		}
 	}
 }
