@@ -1,6 +1,5 @@
 // Writes the small contents package LocalServer/XML/contents.xml (a protobuf ContentsSerializer.Contents.Format, despite
 // the name) with the project's own ContentsSerializer.Serializer. Run it from example/ after building (see README, Start).
-using System.IO;
 using CS = ContentsSerializer;
 
 Func<ContentsDatabase.Category, CS.Base.Format, CS.Contents.Information> Pack = (category, format) => new CS.Contents.Information {
@@ -23,6 +22,4 @@ var map = new CS.Map.Format { FileCount = 2, RootPath = "map/", Information = ne
 var package = new CS.Contents.Format { Version = "1.0.0", Information = new[] {
     Pack(ContentsDatabase.Category.UIText, ui), Pack(ContentsDatabase.Category.Enemy, enemy), Pack(ContentsDatabase.Category.Map, map) } };
 
-// File.OpenWrite does not truncate: remove the old package first.
-File.Delete("../LocalServer/XML/contents.xml");
 CS.Serializer.SerializeAndWrite("XML", "contents.xml", (object)package);

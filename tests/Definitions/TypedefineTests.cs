@@ -59,6 +59,7 @@ public class TypedefineTests
         Assert.All(Enumerable.Range(0, 20), _ => Assert.Equal(1, onlySecond.GetLots(rand)));
         var neverMiddle = new lots(new uint[] { 3, 0, 1 });
         Assert.DoesNotContain(1, Enumerable.Range(0, 50).Select(_ => neverMiddle.GetLots(rand)));
+        Assert.Equal(-1, new lots().GetLots(rand));    // nothing set
     }
 
     [Fact]

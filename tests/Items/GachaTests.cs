@@ -24,6 +24,7 @@ public class GachaTests : IDisposable
 
     static CharaItemCommon Mate(long itemno, int count) { var i = Item(Kind.Stack, 1, 2, itemno, "3010002", 1, new StackHealExParams { carryable = 10 }); i.param0 = count; return i; }
     static CharaItemCommon Suit(long itemno) { return Item(Kind.Costume, 1, 4, itemno, "2010004", 2, new CostumeExParams()); }
+    static CharaItemCommon Of(Kind kind) { return Item(kind, 1, 1, 90, "0", 1); }    // a kind these results take nothing from
 
     static List<GachaCategory> Categories()
     {
@@ -81,7 +82,7 @@ public class GachaTests : IDisposable
         var inventory = ItemSerializer.Inventory.InitializeParameter();
         ItemSerializer.Inventory.AddParameter(ref inventory, Mate(10, 2));
         var newItems = new List<long>();
-        var response = new DoGachaResponse { gachaItemList = new List<CharaItemCommon> { Suit(20), Mate(10, 5), Mate(11, 1) } };
+        var response = new DoGachaResponse { gachaItemList = new List<CharaItemCommon> { Suit(20), Of(Kind.Weapon), Mate(10, 5), Mate(11, 1) } };
         var won = ItemSerializer.ScratchSerializer.Scratch.DoGachaSerializer(response, ref inventory, newItems);
 
         Assert.Equal(new[] { "Suit", "Monomate", "Monomate" }, won.Select(i => i.Name));
@@ -112,10 +113,10 @@ public class GachaTests : IDisposable
         var newItems = new List<long>();
         var counts = new List<int>();
         var music = Item(Kind.Charges, (int)Definition.Item.TypeID.StackMusicDisk, 1, 0, "0", 3);
-        var response = new DoBoxGachaResponse { boxGachaItemList = new List<CharaItemCommon> { Mate(10, 3), Suit(20), music } };
+        var response = new DoBoxGachaResponse { boxGachaItemList = new List<CharaItemCommon> { Mate(10, 3), Suit(20), Of(Kind.Disc), music } };
         var won = ItemSerializer.RaidScratchSerializer.RaidScratchSerializer.DoGachaSerializer(response, ref inventory, ref counts, newItems);
 
-        Assert.Equal(new[] { 3, 0, 0 }, counts);
+        Assert.Equal(new[] { 3, 0, 0, 0 }, counts);
         Assert.Equal(new[] { "Monomate", "Suit", "server name" }, won.Select(i => i.Name));
         Assert.Equal(5, ((Parameter.Item.Stack.BaseData)inventory.Item[10]).Dynamic.Count);    // a box adds to the stack
         Assert.Equal(new long[] { 20 }, newItems);
@@ -127,7 +128,7 @@ public class GachaTests : IDisposable
         var inventory = ItemSerializer.Inventory.InitializeParameter();
         ItemSerializer.Inventory.AddParameter(ref inventory, Mate(10, 8));
         var newItems = new List<long>();
-        var rewards = new GetAchievementRewardResponse { rewardItems = new List<CharaItemCommon> { Suit(20), Mate(10, 3), Item(Kind.Meseta, 0, 0, 0, "0", 0), Mate(11, 1) } };
+        var rewards = new GetAchievementRewardResponse { rewardItems = new List<CharaItemCommon> { Suit(20), Of(Kind.Disc), Mate(10, 3), Item(Kind.Meseta, 0, 0, 0, "0", 0), Mate(11, 1) } };
         var got = ItemSerializer.RaidInfoSerializer.RaidInfoSerializer.GetItem(rewards, ref inventory, newItems);
 
         Assert.Equal(new[] { "Suit", "server name", "Monomate" }, got.Select(i => i.Name));    // 8 + 3 is over the carryable 10

@@ -14,6 +14,7 @@ static class ItemData
     {
         ContentsDatabase.ContentsArray.Clear();
         ContentsDatabase.UiTextList.Clear();
+        ACiACCombineUtil.Account = null;
         SystemError.IsSystemError = false;
         SystemError.SettingForceError = false;
         SystemError.ErrorCode = 0;

@@ -7,7 +7,7 @@ using Talreria.Common.O.Mag;
 using Talreria.Common.O.Response;
 using static ItemData;
 
-// Job 6: the mag model from MagParam. Job 7: the account from the lobby response.
+// Job 6: the mag model from MagParam. Job 7: the account from the lobby response, shown in UI texts.
 [Collection("ContentsDatabase")]
 public class MagAccountTests : IDisposable
 {
@@ -82,10 +82,14 @@ public class MagAccountTests : IDisposable
         Assert.Null(AccountSerializer.AccountInformation.SetupPopInfo(null));
 
         var lobby = Lobby();
+        lobby.ac = 1234567;
         lobby.dorbetorIdLoginBonusInfo.RemoveAt(1);
         account = AccountSerializer.AccountInformation.SetupParameterAccount(lobby, 9);
         Assert.Equal(0u, account.newMailNum);    // more mail read than the server counts
         Assert.Equal(("EXP ticket", ""), (account.loginBonusListTicketName, account.loginBonusListSGTicketName));
         Assert.Equal(new[] { 0, 0, 0, 0, 0, 0 }, account.loginBonusListSGTicket);
+
+        ContentsDatabase.UiTextList.Add("shop_ac", "Costs <%AC> AC");
+        Assert.Equal("Costs 1,234,567 AC", ContentsDatabase.GetTextUIString("shop_ac"));    // the last lobby reply's account is shown
     }
 }

@@ -72,19 +72,15 @@ sealed class StartFolder : IDisposable
                 Pack(Cat.Map, new CS.Map.Format { RootPath = "map/", Information = new[] { new CS.Map.Information { Number = 101, Filename = "map_101" } } }),
             },
         };
-        InWork(() =>
-        {
-            File.Delete(Package);
-            CS.Serializer.SerializeAndWrite("XML", "contents.xml", (object)package);
-        });
+        InWork(() => CS.Serializer.SerializeAndWrite("XML", "contents.xml", (object)package));
     }
 
     // Does the host's part for the start: the two paths, the key and IV from the scene, Awake. Returns what it logged.
-    public string Start()
+    public string Start(string key = Key)
     {
         Application.persistentDataPath = Persistent;
         Application.temporaryCachePath = Cache;
-        var start = new GameStart { cryptoKey = Key, cryptoIv = Iv };
+        var start = new GameStart { cryptoKey = key, cryptoIv = Iv };
 
         var log = new StringWriter();
         TextWriter console = Console.Out;

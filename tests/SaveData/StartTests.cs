@@ -26,4 +26,29 @@ public class StartTests
             Assert.Equal("Contents version 1.0.0: 3 categories" + Environment.NewLine, log);
         }
     }
+
+    [Fact]
+    public void ASaveThatFailsIsLoggedAsAnError()
+    {
+        using (var folder = new StartFolder())
+        {
+            folder.WritePackage("1.0", "OK");
+            folder.Start("a key of 20 chars....");    // no Rijndael key size
+
+            var errors = new StringWriter();
+            TextWriter console = Console.Error;
+            Console.SetError(errors);
+            try
+            {
+                new SaveData.AccountData { storage = new SaveData.AccountStorage { DorbetorID = "D-1234" } }.Save();
+            }
+            finally
+            {
+                Console.SetError(console);
+            }
+
+            Assert.False(File.Exists(Path.Combine(folder.Persistent, "sd", "FileAc.dat")));
+            Assert.StartsWith("Error: System.Security.Cryptography.CryptographicException", errors.ToString());
+        }
+    }
 }

@@ -20,6 +20,13 @@ public class ContentsSerializerTests
         };
     }
 
+    static Enemy.Format Shorter()
+    {
+        var format = Sample();
+        format.Information = new[] { format.Information[0] };
+        return format;
+    }
+
     [Fact]
     public void RuntimeAndPrecompiledModelsAgree()
     {
@@ -33,7 +40,7 @@ public class ContentsSerializerTests
     }
 
     [Fact]
-    public void SerializeAndWriteWritesTheSameBytesToBuildAndLocalServer()
+    public void SerializeAndWriteReplacesTheFilesInBuildAndLocalServer()
     {
         string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
         string work = Path.Combine(root, "work");
@@ -44,13 +51,15 @@ public class ContentsSerializerTests
             Environment.CurrentDirectory = work;
             CS.Serializer.SerializeAndWrite("contents/enemy", "precompiled.bin", (object)Sample());
             CS.Serializer.SerializeAndWrite<CS.Base.Format>("contents/enemy", "runtime.bin", Sample());
+            CS.Serializer.SerializeAndWrite("contents/enemy", "precompiled.bin", (object)Shorter());
+            CS.Serializer.SerializeAndWrite<CS.Base.Format>("contents/enemy", "runtime.bin", Shorter());
         }
         finally
         {
             Environment.CurrentDirectory = saved;
         }
 
-        byte[] expected = CS.Serializer.Serialize<CS.Base.Format>(null, null, Sample());
+        byte[] expected = CS.Serializer.Serialize<CS.Base.Format>(null, null, Shorter());
         foreach (string dir in new[] { Path.Combine(work, "Build", "contents", "enemy"), Path.Combine(root, "LocalServer", "contents", "enemy") })
         {
             Assert.Equal(expected, File.ReadAllBytes(Path.Combine(dir, "precompiled.bin")));

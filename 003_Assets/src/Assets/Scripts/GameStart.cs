@@ -23,6 +23,7 @@ public class GameStart : MonoBehaviour {
 		SaveData.Filer.cryptoIv = this.cryptoIv;
 		SaveData.Filer.SetEncrypt = ( _ ) => SaveData.Filer.encrypt = Crypto.AESEncrypt( SaveData.Filer.memStream.ToArray(), SaveData.Filer.cryptoKey, SaveData.Filer.cryptoIv );
 		SaveData.Filer.SetDecrypt = ( _ ) => SaveData.Filer.decrypt = Crypto.AESDecrypt( SaveData.Filer.decrypt, SaveData.Filer.cryptoKey, SaveData.Filer.cryptoIv );
+		SaveData.Filer.callback = ( _ex ) => Debug.LogError( _ex );
 
 		ContentsDatabase.LoadCache();
 		ContentsSerializer.Contents.Format package = ContentsDatabase.DeserializeContents( File.ReadAllBytes( PathLocalServerContents ) );

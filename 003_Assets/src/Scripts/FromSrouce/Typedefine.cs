@@ -175,7 +175,7 @@ namespace Typedefine {
 		/// <returns>当選結果</returns>
 		public int GetLots(randomize rand, bool remove=false) {
 			// セットされていないので -1 を返す
-			if (numerator == null) {
+			if (numerator.param == null) {
 				return -1;
 			}
 			uint sigma = 0;

@@ -166,6 +166,7 @@ namespace AccountSerializer
 			account.MyShopTicket = _lobbyInfo.myshopTicket;
 			account.passedNewTutorial = _lobbyInfo.passedNewTutorial;
 			account.newSideStory = _lobbyInfo.isWeaponoidNewStory;
+			ACiACCombineUtil.Account = account;
 
 			return account;
 		}

@@ -115,6 +115,7 @@ namespace ItemSerializer.RaidScratchSerializer
 
 			for (int i = 0; i < charaItemCommonList.Count; i++)
 			{
+				data = null;
 				Parameter.Item.MasterNO masterNo = ItemSerializer.MasterNO.LongToMasterNO(charaItemCommonList[i].masterno);
 
 				Debug.Log("masterNo.Kind" + (ushort)masterNo.Kind);

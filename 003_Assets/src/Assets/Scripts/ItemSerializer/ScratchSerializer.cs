@@ -209,6 +209,7 @@ namespace ItemSerializer.ScratchSerializer
 
 			for (int i = 0; i < charaItemCommonList.Count; i++)
 			{
+				data = null;
 				Parameter.Item.MasterNO masterNo = ItemSerializer.MasterNO.LongToMasterNO(charaItemCommonList[i].masterno);
 
 				if (SystemError.IsCheck(Enum.IsDefined(typeof(Definition.Item.KindID), masterNo.Kind),SystemErrorCode.UID.CODE_0488,"Kind:Definition of unexpected came."))

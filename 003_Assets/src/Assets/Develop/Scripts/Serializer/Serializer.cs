@@ -42,12 +42,12 @@ namespace ContentsSerializer
                 Directory.CreateDirectory(localServerPath);
             }
 
-            using (BinaryWriter writer = new BinaryWriter(File.OpenWrite(buildPath + "/" + filename)))
+            using (BinaryWriter writer = new BinaryWriter(File.Create(buildPath + "/" + filename)))
             {
                 ProtoBuf.Serializer.Serialize<T>(writer.BaseStream, data);
             }
 
-            using (BinaryWriter writer = new BinaryWriter(File.OpenWrite(localServerPath + "/" + filename)))
+            using (BinaryWriter writer = new BinaryWriter(File.Create(localServerPath + "/" + filename)))
             {
                 ProtoBuf.Serializer.Serialize<T>(writer.BaseStream, data);
             }
@@ -68,7 +68,7 @@ namespace ContentsSerializer
                 Directory.CreateDirectory(localServerPath);
             }
 
-            using (BinaryWriter writer = new BinaryWriter(File.OpenWrite(buildPath + "/" + filename)))
+            using (BinaryWriter writer = new BinaryWriter(File.Create(buildPath + "/" + filename)))
             {
                 ProtoBuffSerializer protoBuf = new ProtoBuffSerializer();
                 if (protoBuf != null)
@@ -77,7 +77,7 @@ namespace ContentsSerializer
                 }
             }
 
-            using (BinaryWriter writer = new BinaryWriter(File.OpenWrite(localServerPath + "/" + filename)))
+            using (BinaryWriter writer = new BinaryWriter(File.Create(localServerPath + "/" + filename)))
             {
                 ProtoBuffSerializer protoBuf = new ProtoBuffSerializer();
                 if (protoBuf != null)

@@ -55,6 +55,7 @@ namespace ItemSerializer.RaidInfoSerializer
 			
 			for( int i = 0; i < charaItemCommonList.Count; i++ )
 			{
+				item = null;
 				Parameter.Item.MasterNO masterNo = ItemSerializer.MasterNO.LongToMasterNO( charaItemCommonList[i].masterno );
 				
 				if( SystemError.IsCheck( System.Enum.IsDefined( typeof( Definition.Item.KindID ), masterNo.Kind ), SystemErrorCode.UID.CODE_0488, "Kind:Definition of unexpected came.", false ) ) return ret;
