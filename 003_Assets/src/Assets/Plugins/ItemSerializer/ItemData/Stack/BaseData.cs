@@ -431,6 +431,7 @@ namespace ItemSerializer.Stack
 				case Definition.Item.ItemID.StackAddMagSupport:
 				case Definition.Item.ItemID.StackRoomGoods:
 				case Definition.Item.ItemID.StackOther:
+				case Definition.Item.ItemID.PetCandy:
 					break;
 				default:
 					if (SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0419, ("ItemNO[" + common.itemno + "]:Illegal itemID."), true))
