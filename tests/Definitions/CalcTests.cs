@@ -46,6 +46,7 @@ public class CalcTests
         Assert.Equal(4, Calc.Surplus(-1, 5));
         Assert.Equal(2, Calc.Surplus(7, 5));
         Assert.Equal(0, Calc.Surplus(-5, 5));
+        Assert.Equal(3, Calc.Surplus(-7, 5));
         Assert.Equal(350.0f, Calc.Surplus(-10.0f, 360.0f));
         Assert.Equal(10.0, Calc.Surplus(730.0, 360.0));
         Assert.Equal(-170.0f, Calc.DiffAngle(170.0f, 360.0f));
@@ -75,6 +76,7 @@ public class CalcTests
         Assert.Equal(90.0f, Calc.VectorToAngle(new Vector2(1, 0), new Vector2(0, 1)), 4);
         Assert.Equal(-90.0f, Calc.VectorToAngle(new Vector2(0, 1), new Vector2(1, 0)), 4);
         Assert.Equal(90.0f, Calc.VectorToAngle(new Vector3(1, 0, 0), new Vector3(0, 0, 1)), 4);
+        Assert.Equal(0.0f, Calc.VectorToAngle(new Vector3(0.1f, 0.1f, 0.1f), new Vector3(0.1f, 0.1f, 0.1f)));    // rounding puts the cosine past 1
 
         var r = Calc.VectorRotate(new Vector2(1, 0), 90.0f);
         Assert.Equal(0.0f, r.x, 5);

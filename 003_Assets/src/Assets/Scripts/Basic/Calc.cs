@@ -145,7 +145,7 @@ public static class Calc
 	/// <param name="max"></param>
 	/// <returns></returns>
 	public static int Surplus(int sur,int max) {
-		return sur < 0 ? (max - -sur) % max : sur % max;
+		return sur < 0 ? (max - -sur % max) % max : sur % max;
 	}
 
 	/// <summary>
@@ -315,18 +315,18 @@ public static class Calc
 	/// <param name="vector1">ベクトル</param>
 	/// <param name="vector2">ベクトル</param>
 	public static Single VectorToAngle(Vector3 vector1,Vector3 vector2) {
-		return (Single)(Math.Acos(
-			((vector1.x * vector2.x) + (vector1.y * vector2.y) + (vector1.z * vector2.z)) /
+		return (Single)(Math.Acos(Math.Max(-1.0,Math.Min(1.0,Ratio(
+			((vector1.x * vector2.x) + (vector1.y * vector2.y) + (vector1.z * vector2.z)),
 			(Math.Sqrt(((vector1.x * vector1.x) + (vector1.y * vector1.y) + (vector1.z * vector1.z)) *
-			((vector2.x * vector2.x) + (vector2.y * vector2.y) + (vector2.z * vector2.z))))))
+			((vector2.x * vector2.x) + (vector2.y * vector2.y) + (vector2.z * vector2.z)))))))))
 			* Calc.Rad2Deg;
 	}
 
 	public static Single VectorToAngle(Single x1,Single y1,Single z1,Single x2,Single y2,Single z2) {
-		return (Single)(Math.Acos(
-			((x1 * x2) + (y1 * y2) + (z1 * z2)) /
+		return (Single)(Math.Acos(Math.Max(-1.0,Math.Min(1.0,Ratio(
+			((x1 * x2) + (y1 * y2) + (z1 * z2)),
 			(Math.Sqrt(((x1 * x1) + (y1 * y1) + (z1 * z1)) *
-			((x2 * x2) + (y2 * y2) + (z2 * z2)))))) * Calc.Rad2Deg;
+			((x2 * x2) + (y2 * y2) + (z2 * z2))))))))) * Calc.Rad2Deg;
 	}
 
 	/// <summary>
@@ -336,10 +336,10 @@ public static class Calc
 	/// <param name="vector1">ベクトル</param>
 	/// <param name="vector2">ベクトル</param>
 	public static Single VectorToAngleR(Vector3 vector1,Vector3 vector2) {
-		return (Single)(Math.Acos(
-			((vector1.x * vector2.x) + (vector1.y * vector2.y) + (vector1.z * vector2.z)) /
+		return (Single)(Math.Acos(Math.Max(-1.0,Math.Min(1.0,Ratio(
+			((vector1.x * vector2.x) + (vector1.y * vector2.y) + (vector1.z * vector2.z)),
 			(Math.Sqrt(((vector1.x * vector1.x) + (vector1.y * vector1.y) + (vector1.z * vector1.z)) *
-			((vector2.x * vector2.x) + (vector2.y * vector2.y) + (vector2.z * vector2.z))))));
+			((vector2.x * vector2.x) + (vector2.y * vector2.y) + (vector2.z * vector2.z)))))))));
 	}
 
 	/// <summary>
@@ -349,10 +349,10 @@ public static class Calc
 	/// <param name="vector1">ベクトル</param>
 	/// <param name="vector2">ベクトル</param>
 	public static Single VectorToAngleR(Single x1,Single y1,Single z1,Single x2,Single y2,Single z2) {
-		return (Single)(Math.Acos(
-			((x1 * x2) + (y1 * y2) + (z1 * z2)) /
+		return (Single)(Math.Acos(Math.Max(-1.0,Math.Min(1.0,Ratio(
+			((x1 * x2) + (y1 * y2) + (z1 * z2)),
 			(Math.Sqrt(((x1 * x1) + (y1 * y1) + (z1 * z1)) *
-			((x2 * x2) + (y2 * y2) + (z2 * z2))))));
+			((x2 * x2) + (y2 * y2) + (z2 * z2)))))))));
 	}
 
 	/// <summary>
