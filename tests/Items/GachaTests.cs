@@ -93,6 +93,8 @@ public class GachaTests : IDisposable
         var overflow = new DoGachaResponse { systemMail = 1, gachaItemList = new List<CharaItemCommon> { Suit(30) }, gachaItemOverStackList = new List<CharaItemCommon> { Suit(31) } };
         Assert.Equal(31, ItemSerializer.ScratchSerializer.Scratch.DoGachaSerializer(overflow, ref inventory, newItems).Single().ItemNO);
         Assert.Equal(3, inventory.Item.Count);    // sent by mail, not to the pack
+        ItemSerializer.ScratchSerializer.Scratch.DoGachaSerializer(new DoGachaResponse { systemMail = 1, gachaItemOverStackList = new List<CharaItemCommon> { Mate(10, 7) } }, ref inventory, newItems);
+        Assert.Equal(5, ((Parameter.Item.Stack.BaseData)inventory.Item[10]).Dynamic.Count);    // a mailed stack leaves the pack's count
     }
 
     [Fact]
@@ -120,6 +122,10 @@ public class GachaTests : IDisposable
         Assert.Equal(new[] { "Monomate", "Suit", "server name" }, won.Select(i => i.Name));
         Assert.Equal(5, ((Parameter.Item.Stack.BaseData)inventory.Item[10]).Dynamic.Count);    // a box adds to the stack
         Assert.Equal(new long[] { 20 }, newItems);
+
+        var mailed = new DoBoxGachaResponse { systemMail = 1, boxGachaItemOverStackList = new List<CharaItemCommon> { Mate(10, 9) } };
+        Assert.Equal("Monomate", ItemSerializer.RaidScratchSerializer.RaidScratchSerializer.DoGachaSerializer(mailed, ref inventory, ref counts, newItems).Single().Name);
+        Assert.Equal(5, ((Parameter.Item.Stack.BaseData)inventory.Item[10]).Dynamic.Count);    // sent by mail, not added to the stack
     }
 
     [Fact]

@@ -306,7 +306,7 @@ namespace ItemSerializer.RaidScratchSerializer
 
 			baseData = ItemSerializer.Stack.BaseData.ScratchSetUpParameter(_item);
 			
-			if (_inventory.Item.ContainsKey(_item.itemno))
+			if (inventoryFlg && _inventory.Item.ContainsKey(_item.itemno))
 			{
 				Parameter.Item.Stack.BaseData itemBaseData = (Parameter.Item.Stack.BaseData)_inventory.Item[_item.itemno];
 				short itemCount = itemBaseData.Dynamic.Count;

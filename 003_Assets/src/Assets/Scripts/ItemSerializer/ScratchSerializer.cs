@@ -361,7 +361,7 @@ namespace ItemSerializer.ScratchSerializer
 				return baseData;
 			}
 
-			if (_inventory.Item.ContainsKey(_item.itemno))
+			if (inventoryFlg && _inventory.Item.ContainsKey(_item.itemno))
 			{
 				Parameter.Item.Stack.BaseData itemBaseData = (Parameter.Item.Stack.BaseData)_inventory.Item[_item.itemno];
 
