@@ -27,7 +27,7 @@ public class MagAccountTests : IDisposable
         });
         var mag = new MagParam { itemNo = 55, masterNo = 3 << 16 | 0x12, equipFlag = 1, colorPickerX = 7, colorFlag = 1, energy = -5, paramLevel0 = 20, paramLevel6 = 4, paramExp3 = 900 };
         mag.photonblast = 0x35; mag.autoAction = 0xAD; mag.superAutoActionID = 6;
-        mag.actionSlot0 = 2 << 16 | 4 << 8 | 7; mag.actionSlot7 = 10 << 16 | 1 << 8 | 0x2A;
+        mag.actionSlot0 = 2 << 16 | 4 << 8 | 7; mag.actionSlot1 = 3 << 16 | 0x80 << 8 | 0xFF; mag.actionSlot7 = 10 << 16 | 1 << 8 | 0x2A;
 
         var personal = MagSerializer.MagInformation.SetupParameterPersonal(mag);
         Assert.Equal((55L, 3, 0x12, "Varuna", true, 7, true), (personal.ItemNo, personal.Type, personal.ID, personal.Name, personal.IsEquipment, personal.ColorPickerX, personal.IsColorFlg));
@@ -38,6 +38,7 @@ public class MagAccountTests : IDisposable
         var action = MagSerializer.MagInformation.SetupParameterAction(mag);
         Assert.Equal((3, 5, 5, 13, 6), (action.PhotonBlastType, action.PhotonBlastIndex, action.AoutActionCategory, action.AoutActionIndex, action.SuperAoutActionIndex));
         Assert.Equal((2, 4, 7), (action.TriggerLevel[0], action.TriggerRule[0], action.TriggerAction[0]));
+        Assert.Equal((3, 0x80, 0xFF), (action.TriggerLevel[1], action.TriggerRule[1], action.TriggerAction[1]));    // bytes, not sign-extended
         Assert.Equal((10, 1, 0x2A), (action.TriggerLevel[7], action.TriggerRule[7], action.TriggerAction[7]));
         mag.photonblast = 0xFF;    // no photon blast
         Assert.Equal((-1, -1), (MagSerializer.MagInformation.SetupParameterAction(mag).PhotonBlastType, MagSerializer.MagInformation.SetupParameterAction(mag).PhotonBlastIndex));

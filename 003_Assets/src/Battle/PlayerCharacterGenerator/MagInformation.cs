@@ -223,10 +223,10 @@ public static class MagInformation
             _active.TriggerLevel.Add(_data[i] >> 16);	// レベル条件
 
             _data[i] = _data[i] << 16;
-            _active.TriggerRule.Add(_data[i] >> 24);	// 発動条件
+            _active.TriggerRule.Add((_data[i] >> 24) & 0xFF);	// 発動条件
 
             _data[i] = _data[i] << 8;
-            _active.TriggerAction.Add(_data[i] >> 24);	// 発動アクション
+            _active.TriggerAction.Add((_data[i] >> 24) & 0xFF);	// 発動アクション
         }
 
         _active.SuperAoutActionIndex = parm.superAutoActionID;
