@@ -419,6 +419,7 @@ public class ContentsDatabaseTests : IDisposable
         Load(Cat.RingLevelExpSetting, new CS.RingLevelExpSetting.Format { Information = new[] { new CS.RingLevelExpSetting.Information { RingLevel = 0, AccumulationExp = 0 }, new CS.RingLevelExpSetting.Information { RingLevel = 1, AccumulationExp = 100 }, new CS.RingLevelExpSetting.Information { RingLevel = 2, AccumulationExp = 250 } } });
         Load(Cat.RingMaxGrindSetting, new CS.RingMaxGrindSetting.Format { Information = new[] { new CS.RingMaxGrindSetting.Information { ID = 1, Value = 99 }, new CS.RingMaxGrindSetting.Information { ID = 0, Value = 20 } } });
         Assert.Equal(1, ContentsDatabase.GetRingLevelSettingByRingExp(249).RingLevel);
+        Assert.Equal(2, ContentsDatabase.GetRingLevelSettingByRingExp(300).RingLevel);    // past the last threshold: the highest grade
         Assert.Equal(250u, ContentsDatabase.GetRingLevelSettingByRingLv(2).AccumulationExp);
         Assert.Null(ContentsDatabase.GetRingLevelSettingByRingLv(3));
         Assert.Equal(20, ContentsDatabase.GetRingMaxGrindCount());

@@ -29,7 +29,7 @@ public static partial class ContentsDatabase
 			}
 			result = setting;
 		}
-		return null;
+		return result;
 	}
 
 
