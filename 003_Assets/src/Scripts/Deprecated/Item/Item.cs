@@ -34,9 +34,9 @@ namespace Parameter.Item
 		public Boolean	IsPCOnly			= false;//PC専用装備フラグ
 		public Boolean	IsPaidScratch	= false;//課金くじ景品フラグ
 
-        public Action Clone()
+        public CommonData Clone()
         {
-            return (Action)this.MemberwiseClone();
+            return (CommonData)this.MemberwiseClone();
         }
     }
 }
