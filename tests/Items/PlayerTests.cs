@@ -118,6 +118,10 @@ public class PlayerTests : IDisposable
         Assert.Equal((true, 1000L, false), (equipment.Palette[0].Weapon.Enable, equipment.Palette[0].Weapon.ItemNO, equipment.Palette[0].Chip[0].Enable));
         Assert.Equal((true, 1002L), (equipment.Costume.Enable, equipment.Costume.ItemNO));
 
+        Texts(Cat.InforTextItemWeaponTact, Info(Kind.Weapon, (int)Definition.Item.TypeID.WeaponTact, 0, 1, "Tact"));
+        var tact = new FriendItemCommon { masterno = MasterNo(Kind.Weapon, (int)Definition.Item.TypeID.WeaponTact, 0, 1), itemno = 6, icon = "1180001", rarity = 2, exparams = new FriendWeaponExParams() };
+        Assert.Equal("Tact", FriendGuestSerializer.FriendGuestInformation.SetupParameterEquipment(info, Definition.Race.Min, tact, null).Inventory.Item[1000].Name);
+
         info.selecttype_mainparts = 20000;    // layered wear: no costume
         Assert.False(FriendGuestSerializer.FriendGuestInformation.SetupParameterEquipment(info, Definition.Race.Min, null, null).Costume.Enable);
 

@@ -202,6 +202,7 @@ namespace ItemSerializer.Weapon
 			case Definition.Item.TypeID.WeaponBulletBow:
 			case Definition.Item.TypeID.WeaponJetBoots:
 			case Definition.Item.TypeID.WeaponDualBlade:
+			case Definition.Item.TypeID.WeaponTact:
 				break;
 			default:
 				SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0438, "ItemNO[" + common.itemno + "]:Not weapon items.(" + ((ushort)masterNO.Type).ToString() + ")", false);
@@ -269,6 +270,7 @@ namespace ItemSerializer.Weapon
 			case Definition.Item.WeaponIconIDCheckSum.WeaponBulletBow:
 			case Definition.Item.WeaponIconIDCheckSum.WeaponJetBoots:
 			case Definition.Item.WeaponIconIDCheckSum.WeaponDualBlade:
+			case Definition.Item.WeaponIconIDCheckSum.WeaponTact:
 				break;
 			default:
 				if(SystemError.IsCheck(false, SystemErrorCode.UID.CODE_0431, "ItemNO[" + common.itemno + "]:Illegal iconID.", true)){
