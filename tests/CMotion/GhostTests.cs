@@ -122,6 +122,18 @@ public class GhostTests
     }
 
     [Fact]
+    public void RarityStarBlinksOnceEveryFourAndAHalfSeconds()
+    {
+        var star = new GhostRarityStar();
+        star.LockMotion(0);
+        star.Play();
+        star.Update(1.125f);
+        Assert.Equal(1f, star.ResultValue.color.a, 3);
+        star.Update(3.375f);
+        Assert.Equal(0f, star.ResultValue.color.a, 3);
+    }
+
+    [Fact]
     public void UnknownIdRegistersNothingAndIsFinishedAtOnce()
     {
         var ghost = new GhostBattleItemDrop();

@@ -17,7 +17,7 @@ namespace CMotion
             //点滅
             PatternSignColor _blinkPattern = new PatternSignColor();
             _blinkPattern.SetBeginEnd( new MotionValue.Color( 1f, 1f, 1f, 0f ), new MotionValue.Color( 1f, 1f, 1f, 1f ), 1f);
-            _blinkPattern.Player.SetTime(8000f);
+            _blinkPattern.Player.SetTime(8f);
             _blinkPattern.Player.SetRepeat(true, 0.0f, 0 );
 
             this.AddPattern(_blinkPattern);
