@@ -1,7 +1,7 @@
 using CMotion;
 using Xunit;
 
-// Job 1: Ghost UI motions played frame by frame through LockMotion, Play and Update.
+// Ghost UI motions played frame by frame through LockMotion, Play and Update.
 public class GhostTests
 {
     const float Frame = 1f / 60f;

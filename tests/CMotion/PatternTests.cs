@@ -3,7 +3,7 @@ using Xunit;
 using V = CMotion.MotionValue.Vector3;
 using C = CMotion.MotionValue.Color;
 
-// Job 2: the pattern engine and its Player timeline.
+// The pattern engine and its Player timeline.
 public class PatternTests
 {
     [Fact]

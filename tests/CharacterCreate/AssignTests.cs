@@ -1,7 +1,7 @@
 using Definition;
 using Xunit;
 
-// Job 3: the assign codes offered at character creation, per gender and race.
+// The assign codes offered at character creation, per gender and race.
 public class AssignTests
 {
     [Fact]

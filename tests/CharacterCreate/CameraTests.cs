@@ -3,7 +3,7 @@ using System.Reflection;
 using UnityEngine;
 using Xunit;
 
-// Job 6: the creation camera, driven per frame as the player loop drives it.
+// The creation camera, driven per frame as the player loop drives it.
 public class CameraTests
 {
     const BindingFlags Instance = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;

@@ -5,7 +5,7 @@ using Talreria.Common.O.Character;
 using Xunit;
 using CharacterType = CharacterCreateInformation.CharacterType;
 
-// Job 5: the character being built, its default rows and the wire payload it sends.
+// The character being built, its default rows and the wire payload it sends.
 public class CreationPayloadTests
 {
     static readonly Race[] Races = { Race.Human, Race.Newman, Race.Cast, Race.Dewman };

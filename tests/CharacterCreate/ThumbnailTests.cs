@@ -6,7 +6,7 @@ using Parts = CharacterCreateThumbnail.PartsType;
 using Text = ContentsSerializer.Text;
 using Thumb = CharacterCreateThumbnail;
 
-// Job 4: the thumbnail catalogue of the creation screen.
+// The thumbnail catalogue of the creation screen.
 [Collection("ContentsDatabase")]
 public class ThumbnailTests
 {

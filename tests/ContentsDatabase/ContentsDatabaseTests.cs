@@ -44,7 +44,7 @@ public class ContentsDatabaseTests : IDisposable
     static Text.Assign4Param A4(int a, int b, int c, int d) { return new Text.Assign4Param { Param = new[] { a, b, c, d } }; }
 
     [Fact]
-    public void Job01_LoadsAPackageIntoItsCategoriesAndTheUiTextList()
+    public void LoadsAPackageIntoItsCategoriesAndTheUiTextList()
     {
         Load(Cat.BGMField, new CS.BGM.Format { RootPath = "stale/" });
         var package = new CS.Contents.Format
@@ -73,7 +73,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job01_ABrokenBufferIsNotStored()
+    public void ABrokenBufferIsNotStored()
     {
         // The serializer never returns null, so ConstructContents' SystemError branch (CODE_0624) is not reached:
         // a buffer that does not deserialize throws out of ConstructContents and nothing is stored.
@@ -84,7 +84,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job02_AssetRootPathsAndInformation()
+    public void AssetRootPathsAndInformation()
     {
         Load(Cat.PlayerWeapon, new CS.Weapon.Format
         {
@@ -144,7 +144,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job03_Icons()
+    public void Icons()
     {
         Load(Cat.WeaponIconSmall, new CS.ItemIcon.Format { RootPath = "icon/wp/", Information = new[] { new CS.ItemIcon.Information { Number = 10, Filename = "w10" }, new CS.ItemIcon.Information { Number = 11, Filename = "w11" } } });
         Load(Cat.StackIconSmall, new CS.ItemIcon.Format { RootPath = "icon/st/", Information = new[] { new CS.ItemIcon.Information { Number = 11, Filename = "s11" } } });
@@ -169,7 +169,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job04_Sounds()
+    public void Sounds()
     {
         Load(Cat.BGMField, new CS.BGM.Format { RootPath = "bgm/field/", Information = new[] { new CS.BGM.Information { Filename = "forest", Number = 1 } } });
         Load(Cat.BGMBattle, new CS.BGM.Format { RootPath = "bgm/battle/", Information = new[] { new CS.BGM.Information { Filename = "forest", Number = 2 } } });
@@ -198,7 +198,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job05_StoryEventAssetsAndTexts()
+    public void StoryEventAssetsAndTexts()
     {
         Load(Cat.StoryEventText, new Text.StoryEventText.Format { Information = new[] { new Text.StoryEventText.Information { playSceneNo = "s01", uniqueNo = 1 }, new Text.StoryEventText.Information { playSceneNo = "s02", uniqueNo = 2 } } });
         Load(Cat.SideStoryEventText, new Text.StoryEventText.Format { Information = new[] { new Text.StoryEventText.Information { playSceneNo = "s02", uniqueNo = 22 } } });
@@ -237,7 +237,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job06_EnemyParameters()
+    public void EnemyParameters()
     {
         Load(Cat.EnemyIndividualParameter, new CS.EnemyIndividualParameter.Format { Information = new[] { Individual(10, 10, "L10"), Individual(11, 20, "other"), Individual(10, 20, "L20"), Individual(10, 30, "L30") } });
         var cat = Cat.EnemyIndividualParameter;
@@ -277,7 +277,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job07_PhotonArtAndTechniqueParameters()
+    public void PhotonArtAndTechniqueParameters()
     {
         Load(Cat.PABaseParameter, new CS.PABaseParameter.Format { Information = new[] { new CS.PABaseParameter.Information { Power = 1f }, new CS.PABaseParameter.Information { Power = 2f } } });
         Load(Cat.PAIndividualParameter, new CS.PAIndividualParameter.Format { Information = new[] { new CS.PAIndividualParameter.Information { Power = 3f }, new CS.PAIndividualParameter.Information { Power = 4f } } });
@@ -341,7 +341,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job08_ChipAbilityAndGrowth()
+    public void ChipAbilityAndGrowth()
     {
         Load(Cat.ChipAbilityActiveParameter, new CS.ChipAbilityParameter.Format { Information = new[] { new CS.ChipAbilityParameter.Information { ID = 5, CostCP = 10 } } });
         Load(Cat.ChipAbilitySupportParameter, new CS.ChipAbilityParameter.Format { Information = new[] { new CS.ChipAbilityParameter.Information { ID = 5, CostCP = 20 }, new CS.ChipAbilityParameter.Information { ID = 6, CostCP = 30 } } });
@@ -367,7 +367,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job09_ElementAndPSETables()
+    public void ElementAndPSETables()
     {
         Load(Cat.ElementBooster, new CS.ElementBooster.Format { Information = new[] { new CS.ElementBooster.Information { ID = 1, Strike = 10 }, new CS.ElementBooster.Information { ID = 2, Strike = 20 } } });
         Load(Cat.ElementAbnormal, new CS.ElementAbnormal.Format { Information = new[] { new CS.ElementAbnormal.Information { ID = 2, ElLevel = 3 } } });
@@ -385,7 +385,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job10_GrindGammaAndRing()
+    public void GrindGammaAndRing()
     {
         Load(Cat.GrindMagnification, new CS.GrindMagnification.Format
         {
@@ -426,7 +426,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job11_MagOperationSettings()
+    public void MagOperationSettings()
     {
         Load(Cat.MagParameter, new CS.MagParameter.Format { Information = new[] { new CS.MagParameter.Information { Type = 1, Index = 2, Icon = "a" }, new CS.MagParameter.Information { Type = 2, Index = 2, Icon = "b" } } });
         Load(Cat.MagFoodSetting, new CS.MagFoodSetting.Format { Information = new[] { new CS.MagFoodSetting.Information { Kind = 3, Type = 6, Rarity = 1, AddExpSkill = 6 }, new CS.MagFoodSetting.Information { Kind = 3, Type = 5, Rarity = 1, AddExpSkill = 5 } } });
@@ -448,7 +448,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job12_ResonanceLimitBreakMasteryAndWeaponoidBoost()
+    public void ResonanceLimitBreakMasteryAndWeaponoidBoost()
     {
         Load(Cat.AttributeResonance, new CS.AttributeResonance.Format { Information = new[] { new CS.AttributeResonance.Information { Kind = 1, Type = 2, Sub = 0, Index = 5, AttributeResonanceRate = 0.5f }, new CS.AttributeResonance.Information { Kind = 1, Type = 2, Sub = 0, Index = 6, AttributeResonanceRate = 0.6f } } });
         Load(Cat.AllAttributeResonance, new CS.AllAttributeResonance.Format { Information = new[] { new CS.AllAttributeResonance.Information { Kind = 1, Type = 2, Sub = 0, Index = 6, AllAttributeResonanceRate = 0.7f, AllAttributeResonanceLimitRate = 0.8f } } });
@@ -491,7 +491,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job13_CharacterMakeAssignTablesAndHairConversion()
+    public void CharacterMakeAssignTablesAndHairConversion()
     {
         Load(Cat.AssignTableHair, new CS.Program.AssignTable.Format { Information = new[] { Assign(1, new[] { 10 }, new[] { 11 }), Assign(2, new[] { 20 }, new[] { 21 }) } });
         Assert.True(ContentsDatabase.GetAssignTableHair(2, out int model, out int texture));
@@ -530,7 +530,7 @@ public class ContentsDatabaseTests : IDisposable
     static Parameter.Chip.SpAttackInfo Technic(SpAttackID id) { var info = new Parameter.Chip.SpAttackInfo(); info.SetTechnicID(id); return info; }
 
     [Fact]
-    public void Job14_FriendAssistPositionSettings()
+    public void FriendAssistPositionSettings()
     {
         Load(Cat.FriendAssistSetting_BaseParameter, new FA.BaseParameter.Format
         {
@@ -578,7 +578,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job15_Texts()
+    public void Texts()
     {
         Load(Cat.InforTextItemWeaponKatana, new Text.Information.Format
         {
@@ -651,7 +651,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job16_ItemToTextCategory()
+    public void ItemToTextCategory()
     {
         Assert.Equal(Cat.InforTextItemWeaponCompoundbow, ContentsDatabase.GetCategory(Kind.Weapon, Type.WeaponBulletBow, 0));
         Assert.Equal(Cat.InforTextItemOuterMale, ContentsDatabase.GetCategory(Kind.Costume, Type.Outer1, 0));
@@ -676,7 +676,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job17_ProgramSettings()
+    public void ProgramSettings()
     {
         Load(Cat.MapID, new CS.Program.MapID.Format { Information = new[] { new CS.Program.MapID.Information { Assign = "forest_01", Number = 101 }, new CS.Program.MapID.Information { Assign = "cave_01", Number = 201 } } });
         Assert.Equal(201, ContentsDatabase.GetMapID("cave_01"));
@@ -713,7 +713,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job18_TutorialSettings()
+    public void TutorialSettings()
     {
         Load(Cat.Tutorial, new CS.Tutorial.Format { RootPath = "tutorial/", Information = new[] { new CS.Tutorial.Information { Filename = "t1", Number = 1 }, new CS.Tutorial.Information { Filename = "t2", Number = 2 } } });
         Assert.Equal("tutorial/", ContentsDatabase.GetTutorialRootPath());
@@ -730,7 +730,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job19_PetTables()
+    public void PetTables()
     {
         Load(Cat.PetAbilityList, new CS.PetAbilityList.Format { Information = new[] { new CS.PetAbilityList.Information { abilityID = 1, assign = "a1" }, new CS.PetAbilityList.Information { abilityID = 2, assign = "a2" } } });
         Load(Cat.PetFoodParameter, new CS.PetFoodParameter.Format { Information = new[] { new CS.PetFoodParameter.Information { id = 3, maxLevel = 30 } } });
@@ -747,7 +747,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job20_WeaponoidPresentation()
+    public void WeaponoidPresentation()
     {
         Load(Cat.WeaponoidVoiceAssign, new CS.WeaponoidVoiceAssign.Format
         {
@@ -782,7 +782,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job21_BattleBotSettings()
+    public void BattleBotSettings()
     {
         Assert.Null(ContentsDatabase.GetPlayerBattleBotSetting());
         Load(Cat.BattleBotSetting_PlayerBattleBot, new CS.BattleBotSetting.PlayerBattleBot.Format { Information = new[] { new CS.BattleBotSetting.PlayerBattleBot.Information { AttackWaitTime = 1.5f }, new CS.BattleBotSetting.PlayerBattleBot.Information { AttackWaitTime = 3f } } });
@@ -790,7 +790,7 @@ public class ContentsDatabaseTests : IDisposable
     }
 
     [Fact]
-    public void Job22_ArksClassNamesAndIcons()
+    public void ArksClassNamesAndIcons()
     {
         Load(Cat.UIText, new Text.UI.Format { Information = new[] { UI("hunter", "Hunter"), UI("techter", "Techter"), UI("bouncer", "Bouncer") } });
         Assert.Equal("Techter", ContentsDatabase.GetArksClassName(ArksClass.Techter));

@@ -8,7 +8,7 @@ using Talreria.Common.O.Item;
 using Talreria.Common.O.Response;
 using static ItemData;
 
-// Job 4: scratch (gacha) lists and results, raid box gacha, raid rewards.
+// Scratch (gacha) lists and results, raid box gacha, raid rewards.
 [Collection("ContentsDatabase")]
 public class GachaTests : IDisposable
 {

@@ -9,7 +9,7 @@ using ItemID = Definition.Item.ItemID;
 using Talreria.Common.O.Item;
 using static ItemData;
 
-// Job 3: the inventory built from the character's pack, stacks merged by item number, and the ItemID of a MasterNO.
+// The inventory built from the character's pack, stacks merged by item number, and the ItemID of a MasterNO.
 [Collection("ContentsDatabase")]
 public class InventoryTests : IDisposable
 {

@@ -8,7 +8,7 @@ using Type = Definition.Item.TypeID;
 using Talreria.Common.O.Item;
 using static ItemData;
 
-// Jobs 1 and 2: the MasterNO codec, and server items (CharaItemCommon) turned into the client's typed items by
+// The MasterNO codec, and server items (CharaItemCommon) turned into the client's typed items by
 // ItemSerializer.CommonData.CommonDataConverter, with the bit fields of param0..param3 unpacked and names from master data.
 [Collection("ContentsDatabase")]
 public class ItemConverterTests : IDisposable

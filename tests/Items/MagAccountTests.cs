@@ -7,7 +7,7 @@ using Talreria.Common.O.Mag;
 using Talreria.Common.O.Response;
 using static ItemData;
 
-// Job 6: the mag model from MagParam. Job 7: the account from the lobby response, shown in UI texts.
+// The mag model from MagParam, and the account from the lobby response, shown in UI texts.
 [Collection("ContentsDatabase")]
 public class MagAccountTests : IDisposable
 {

@@ -8,7 +8,7 @@ using Talreria.Common.O.Character;
 using Talreria.Common.O.Item;
 using static ItemData;
 
-// Job 5: the player model from the server's character data, and its friend-guest variant.
+// The player model from the server's character data, and its friend-guest variant.
 [Collection("ContentsDatabase")]
 public class PlayerTests : IDisposable
 {

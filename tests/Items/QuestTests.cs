@@ -7,7 +7,7 @@ using GridEvent = Definition.GridEvent;
 using Talreria.Common.O.Quest;
 using static ItemData;
 
-// Job 8: the quest map, received quests, raid bosses and the encounters built from a grid.
+// The quest map, received quests, raid bosses and the encounters built from a grid.
 [Collection("ContentsDatabase")]
 public class QuestTests : IDisposable
 {
