@@ -158,7 +158,7 @@ public static partial class ContentsDatabase
     public static ContentsSerializer.Text.EvolutionMaterial.Information GetEvolutionMaterialInfomation(int idx)
     {
         ContentsSerializer.Text.EvolutionMaterial.Information retData = null;
-        ContentsSerializer.Text.EvolutionMaterial.Format format = (ContentsSerializer.Text.EvolutionMaterial.Format)ContentsArray[5009];
+        ContentsSerializer.Text.EvolutionMaterial.Format format = (ContentsSerializer.Text.EvolutionMaterial.Format)ContentsArray[(int)Category.SeraphyRoomEvolutionMaterial];
 
         if (format == null)
         {
@@ -186,9 +186,9 @@ public static partial class ContentsDatabase
         ContentsSerializer.Text.Illustrator.Information retData = null;
         ContentsSerializer.Text.Illustrator.Format format = null;
 
-        if (ContentsArray.ContainsKey(5100))
+        if (ContentsArray.ContainsKey((int)Category.Illustrator))
         {
-            format = (ContentsSerializer.Text.Illustrator.Format)ContentsArray[5100];
+            format = (ContentsSerializer.Text.Illustrator.Format)ContentsArray[(int)Category.Illustrator];
         }
 
         if (format == null || format.Information == null)
@@ -214,9 +214,9 @@ public static partial class ContentsDatabase
     {
         ContentsSerializer.Text.StoryEventText.Format format = null;
 
-        if (ContentsArray.ContainsKey(7000))
+        if (ContentsArray.ContainsKey((int)Category.StoryEventText))
         {
-            format = (ContentsSerializer.Text.StoryEventText.Format)ContentsArray[7000];
+            format = (ContentsSerializer.Text.StoryEventText.Format)ContentsArray[(int)Category.StoryEventText];
         }
 
 
@@ -256,9 +256,9 @@ public static partial class ContentsDatabase
         Charged.Format format = null;
 
         //取得できれば、フォーマットデータへキャストする
-        if (ContentsArray.ContainsKey(1030))
+        if (ContentsArray.ContainsKey((int)Category.NameTextChargedItem))
         {
-            format = (Charged.Format)ContentsArray[1030];
+            format = (Charged.Format)ContentsArray[(int)Category.NameTextChargedItem];
         }
 
         if (format == null || format.Information == null)
@@ -296,7 +296,7 @@ public static partial class ContentsDatabase
     /// <returns></returns>
     public static global::ContentsSerializer.Program.MapID.Format GetMapIDFormat()
     {
-        return (ContentsSerializer.Program.MapID.Format)ContentsArray[3000];
+        return (ContentsSerializer.Program.MapID.Format)ContentsArray[(int)Category.MapID];
     }
 
     /// <summary>
@@ -403,7 +403,7 @@ public static partial class ContentsDatabase
     /// <returns>ボス戦のBGMパラメータフォーマット。</returns>
     public static global::ContentsSerializer.Program.BGMBoss.Format GetBGMBossParameterFormat()
     {
-        return (ContentsSerializer.Program.BGMBoss.Format)ContentsArray[3003];
+        return (ContentsSerializer.Program.BGMBoss.Format)ContentsArray[(int)Category.BGMBossParameter];
     }
 
     /// <summary>
@@ -439,7 +439,7 @@ public static partial class ContentsDatabase
     /// <returns></returns>
     public static global::ContentsSerializer.Program.AssignTable.Format GetAssignTableAccessoryFormat()
     {
-        return (ContentsSerializer.Program.AssignTable.Format)ContentsArray[3004];
+        return (ContentsSerializer.Program.AssignTable.Format)ContentsArray[(int)Category.AssignTableAccessory];
     }
     /// <summary>
     /// 装飾品アサインテーブル情報を取得
@@ -543,7 +543,7 @@ public static partial class ContentsDatabase
     /// <returns></returns>
     public static global::ContentsSerializer.Program.AssignTable.Format GetAssignTableFaceFormat()
     {
-        return (ContentsSerializer.Program.AssignTable.Format)ContentsArray[3011];
+        return (ContentsSerializer.Program.AssignTable.Format)ContentsArray[(int)Category.AssignTableFace];
     }
     /// <summary>
     /// 顔アサインテーブル情報を取得
@@ -671,7 +671,7 @@ public static partial class ContentsDatabase
     /// <returns></returns>
     public static global::ContentsSerializer.Program.AssignTable.Format GetAssignTableEyeFormat()
     {
-        return (ContentsSerializer.Program.AssignTable.Format)ContentsArray[3012];
+        return (ContentsSerializer.Program.AssignTable.Format)ContentsArray[(int)Category.AssignTableEye];
     }
     /// <summary>
     /// 目アサインテーブル情報を取得
@@ -792,7 +792,7 @@ public static partial class ContentsDatabase
     /// <returns></returns>
     public static global::ContentsSerializer.Program.AssignTable.Format GetAssignTableHairFormat()
     {
-        return (ContentsSerializer.Program.AssignTable.Format)ContentsArray[3013];
+        return (ContentsSerializer.Program.AssignTable.Format)ContentsArray[(int)Category.AssignTableHair];
     }
     /// <summary>
     /// 髪アサインテーブル情報を取得
@@ -1054,7 +1054,7 @@ public static partial class ContentsDatabase
     /// <returns></returns>
     public static global::ContentsSerializer.Program.FriendAssistWeaponCorrect.Format GetFriendAssistWeaponCorrectFormat()
     {
-        return (ContentsSerializer.Program.FriendAssistWeaponCorrect.Format)ContentsArray[3017];
+        return (ContentsSerializer.Program.FriendAssistWeaponCorrect.Format)ContentsArray[(int)Category.FriendAssistWeaponCorrect];
     }
     /// <summary>
     /// アサインによる武器パラメータ補正情報を取得
@@ -1225,7 +1225,7 @@ public static partial class ContentsDatabase
     /// <returns></returns>
     public static global::ContentsSerializer.Program.Fog.Format GetFogFormat()
     {
-        return (ContentsSerializer.Program.Fog.Format)ContentsArray[3054];
+        return (ContentsSerializer.Program.Fog.Format)ContentsArray[(int)Category.Fog];
     }
 
     /// <summary>
@@ -1263,9 +1263,9 @@ public static partial class ContentsDatabase
     {
         ContentsSerializer.PetAbilityList.Format format = null;
 
-        if (ContentsArray.ContainsKey(11000))
+        if (ContentsArray.ContainsKey((int)Category.PetAbilityList))
         {
-            format = (ContentsSerializer.PetAbilityList.Format)ContentsArray[11000];
+            format = (ContentsSerializer.PetAbilityList.Format)ContentsArray[(int)Category.PetAbilityList];
         }
 
         if (format == null || format.Information == null)
@@ -1293,9 +1293,9 @@ public static partial class ContentsDatabase
     {
         ContentsSerializer.PetFoodParameter.Format format = null;
 
-        if (ContentsArray.ContainsKey(11001))
+        if (ContentsArray.ContainsKey((int)Category.PetFoodParameter))
         {
-            format = (ContentsSerializer.PetFoodParameter.Format)ContentsArray[11001];
+            format = (ContentsSerializer.PetFoodParameter.Format)ContentsArray[(int)Category.PetFoodParameter];
         }
 
         if (format == null || format.Information == null)
@@ -1325,9 +1325,9 @@ public static partial class ContentsDatabase
     {
         ContentsSerializer.PetSynthesisChipSetting.Format format = null;
 
-        if (ContentsArray.ContainsKey(11002))
+        if (ContentsArray.ContainsKey((int)Category.PetSynthesisChipSetting))
         {
-            format = (ContentsSerializer.PetSynthesisChipSetting.Format)ContentsArray[11002];
+            format = (ContentsSerializer.PetSynthesisChipSetting.Format)ContentsArray[(int)Category.PetSynthesisChipSetting];
         }
 
         if (format == null || format.Information == null)
@@ -1356,9 +1356,9 @@ public static partial class ContentsDatabase
     {
         ContentsSerializer.PetSynthesisExpParameter.Format format = null;
 
-        if (ContentsArray.ContainsKey(11003))
+        if (ContentsArray.ContainsKey((int)Category.PetSynthesisExpParameter))
         {
-            format = (ContentsSerializer.PetSynthesisExpParameter.Format)ContentsArray[11003];
+            format = (ContentsSerializer.PetSynthesisExpParameter.Format)ContentsArray[(int)Category.PetSynthesisExpParameter];
         }
 
         if (format == null || format.Information == null)
@@ -1386,9 +1386,9 @@ public static partial class ContentsDatabase
     {
         ContentsSerializer.PetBaseSetting.Format format = null;
 
-        if (ContentsArray.ContainsKey(11004))
+        if (ContentsArray.ContainsKey((int)Category.PetBaseSetting))
         {
-            format = (ContentsSerializer.PetBaseSetting.Format)ContentsArray[11004];
+            format = (ContentsSerializer.PetBaseSetting.Format)ContentsArray[(int)Category.PetBaseSetting];
         }
 
         if (format == null || format.Information == null)
@@ -1413,9 +1413,9 @@ public static partial class ContentsDatabase
     {
         ContentsSerializer.RingLevelExpSetting.Format format = null;
 
-        if (ContentsArray.ContainsKey(265))
+        if (ContentsArray.ContainsKey((int)Category.RingLevelExpSetting))
         {
-            format = (ContentsSerializer.RingLevelExpSetting.Format)ContentsArray[265];
+            format = (ContentsSerializer.RingLevelExpSetting.Format)ContentsArray[(int)Category.RingLevelExpSetting];
         }
 
         if (format == null || format.Information == null)

@@ -10,7 +10,7 @@ public static partial class ContentsDatabase
 		_NormalAttackOffset2 = 0.0f;
 		_SpecialAttackOffset = 0.0f;
 		FriendAssistSetting.BaseParameter.Format baseParameter = null;
-		baseParameter = (FriendAssistSetting.BaseParameter.Format)ContentsArray[3056];
+		baseParameter = (FriendAssistSetting.BaseParameter.Format)ContentsArray[(int)Category.FriendAssistSetting_BaseParameter];
 		if (baseParameter != null)
 		{
 			foreach (FriendAssistSetting.BaseParameter.Information information in baseParameter.Information)
@@ -105,7 +105,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.Sword.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.Sword.Format)ContentsArray[3057];
+		format = (FriendAssistSetting.PhotonArts.Sword.Format)ContentsArray[(int)Category.FriendAssistSetting_Sword_PA];
 		if (format == null)
 		{
 			return offset;
@@ -164,7 +164,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.WiredLance.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.WiredLance.Format)ContentsArray[3058];
+		format = (FriendAssistSetting.PhotonArts.WiredLance.Format)ContentsArray[(int)Category.FriendAssistSetting_WiredLance_PA];
 		if (format == null)
 		{
 			return offset;
@@ -223,7 +223,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.Partizan.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.Partizan.Format)ContentsArray[3059];
+		format = (FriendAssistSetting.PhotonArts.Partizan.Format)ContentsArray[(int)Category.FriendAssistSetting_Partizan_PA];
 		if (format == null)
 		{
 			return offset;
@@ -282,7 +282,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.TwinDagger.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.TwinDagger.Format)ContentsArray[3060];
+		format = (FriendAssistSetting.PhotonArts.TwinDagger.Format)ContentsArray[(int)Category.FriendAssistSetting_TwinDagger_PA];
 		if (format == null)
 		{
 			return offset;
@@ -341,7 +341,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.DoubleSaber.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.DoubleSaber.Format)ContentsArray[3061];
+		format = (FriendAssistSetting.PhotonArts.DoubleSaber.Format)ContentsArray[(int)Category.FriendAssistSetting_DoubleSaber_PA];
 		if (format == null)
 		{
 			return offset;
@@ -400,7 +400,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.Knuckle.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.Knuckle.Format)ContentsArray[3062];
+		format = (FriendAssistSetting.PhotonArts.Knuckle.Format)ContentsArray[(int)Category.FriendAssistSetting_Knuckle_PA];
 		if (format == null)
 		{
 			return offset;
@@ -459,7 +459,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.GunSlash.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.GunSlash.Format)ContentsArray[3063];
+		format = (FriendAssistSetting.PhotonArts.GunSlash.Format)ContentsArray[(int)Category.FriendAssistSetting_GunSlash_PA];
 		if (format == null)
 		{
 			return offset;
@@ -518,7 +518,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.AssaultRifle.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.AssaultRifle.Format)ContentsArray[3064];
+		format = (FriendAssistSetting.PhotonArts.AssaultRifle.Format)ContentsArray[(int)Category.FriendAssistSetting_AssaultRifle_PA];
 		if (format == null)
 		{
 			return offset;
@@ -577,7 +577,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.Launcher.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.Launcher.Format)ContentsArray[3065];
+		format = (FriendAssistSetting.PhotonArts.Launcher.Format)ContentsArray[(int)Category.FriendAssistSetting_Launcher_PA];
 		if (format == null)
 		{
 			return offset;
@@ -636,7 +636,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.TwinMachineGun.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.TwinMachineGun.Format)ContentsArray[3066];
+		format = (FriendAssistSetting.PhotonArts.TwinMachineGun.Format)ContentsArray[(int)Category.FriendAssistSetting_TwinMachineGun_PA];
 		if (format == null)
 		{
 			return offset;
@@ -695,7 +695,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.Katana.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.Katana.Format)ContentsArray[3067];
+		format = (FriendAssistSetting.PhotonArts.Katana.Format)ContentsArray[(int)Category.FriendAssistSetting_Katana_PA];
 		if (format == null)
 		{
 			return offset;
@@ -754,7 +754,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.BulletBow.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.BulletBow.Format)ContentsArray[3068];
+		format = (FriendAssistSetting.PhotonArts.BulletBow.Format)ContentsArray[(int)Category.FriendAssistSetting_BulletBow_PA];
 		if (format == null)
 		{
 			return offset;
@@ -813,7 +813,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.JetBoots.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.JetBoots.Format)ContentsArray[3069];
+		format = (FriendAssistSetting.PhotonArts.JetBoots.Format)ContentsArray[(int)Category.FriendAssistSetting_JetBoots_PA];
 		if (format == null)
 		{
 			return offset;
@@ -872,7 +872,7 @@ public static partial class ContentsDatabase
 	{
 		float offset = 0.0f;
 		FriendAssistSetting.PhotonArts.DualBlade.Format format = null;
-		format = (FriendAssistSetting.PhotonArts.DualBlade.Format)ContentsArray[3070];
+		format = (FriendAssistSetting.PhotonArts.DualBlade.Format)ContentsArray[(int)Category.FriendAssistSetting_DualBlade_PA];
 		if (format == null)
 		{
 			return offset;
@@ -930,7 +930,7 @@ public static partial class ContentsDatabase
 		float pos = 0f;
 
 		FriendAssistSetting.Technique.Rod.Format formatRod = null;
-		formatRod = (FriendAssistSetting.Technique.Rod.Format)ContentsArray[3071];
+		formatRod = (FriendAssistSetting.Technique.Rod.Format)ContentsArray[(int)Category.FriendAssistSetting_Rod_TE];
 		if( formatRod == null )
 		{
 			return pos;
@@ -1109,7 +1109,7 @@ public static partial class ContentsDatabase
 		float pos = 0f;
 
 		FriendAssistSetting.Technique.Talis.Format formatTalis = null;
-		formatTalis = (FriendAssistSetting.Technique.Talis.Format)ContentsArray[3072];
+		formatTalis = (FriendAssistSetting.Technique.Talis.Format)ContentsArray[(int)Category.FriendAssistSetting_Talis_TE];
 		if( formatTalis == null )
 		{
 			return pos;
@@ -1288,7 +1288,7 @@ public static partial class ContentsDatabase
 		float pos = 0f;
 
 		FriendAssistSetting.Technique.Wand.Format formatWand = null;
-		formatWand = (FriendAssistSetting.Technique.Wand.Format)ContentsArray[3073];
+		formatWand = (FriendAssistSetting.Technique.Wand.Format)ContentsArray[(int)Category.FriendAssistSetting_Wand_TE];
 		if( formatWand == null )
 		{
 			return pos;
@@ -1467,7 +1467,7 @@ public static partial class ContentsDatabase
 		float pos = 0f;
 
 		FriendAssistSetting.Technique.JetBoots.Format formatJetBoots = null;
-		formatJetBoots = (FriendAssistSetting.Technique.JetBoots.Format)ContentsArray[3074];
+		formatJetBoots = (FriendAssistSetting.Technique.JetBoots.Format)ContentsArray[(int)Category.FriendAssistSetting_JetBoots_TE];
 		if( formatJetBoots == null )
 		{
 			return pos;

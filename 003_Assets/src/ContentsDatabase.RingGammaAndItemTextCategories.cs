@@ -8,9 +8,9 @@ public static partial class ContentsDatabase
 	{
 		//情報
 		ContentsSerializer.RingLevelExpSetting.Format RingLevelExpSetting = null;
-		if (ContentsArray.ContainsKey(265))
+		if (ContentsArray.ContainsKey((int)Category.RingLevelExpSetting))
 		{
-			RingLevelExpSetting = (ContentsSerializer.RingLevelExpSetting.Format)ContentsArray[265];
+			RingLevelExpSetting = (ContentsSerializer.RingLevelExpSetting.Format)ContentsArray[(int)Category.RingLevelExpSetting];
 		}
 
 		// データベースが無い場合には処理終了
@@ -38,9 +38,9 @@ public static partial class ContentsDatabase
 	{
 		//情報
 		ContentsSerializer.RingMaxGrindSetting.Format RingMaxGrindSetting = null;
-		if (ContentsArray.ContainsKey(266))
+		if (ContentsArray.ContainsKey((int)Category.RingMaxGrindSetting))
 		{
-			RingMaxGrindSetting = (ContentsSerializer.RingMaxGrindSetting.Format)ContentsArray[266];
+			RingMaxGrindSetting = (ContentsSerializer.RingMaxGrindSetting.Format)ContentsArray[(int)Category.RingMaxGrindSetting];
 		}
 		//データから取得
 		if (RingMaxGrindSetting != null && RingMaxGrindSetting.Information != null)
@@ -61,9 +61,9 @@ public static partial class ContentsDatabase
 	{
 		//VSAI設定情報
 		ContentsSerializer.BattleBotSetting.PlayerBattleBot.Format playerBattleBotSetting = null;
-		if (ContentsArray.ContainsKey(267))
+		if (ContentsArray.ContainsKey((int)Category.BattleBotSetting_PlayerBattleBot))
 		{
-			playerBattleBotSetting = (ContentsSerializer.BattleBotSetting.PlayerBattleBot.Format)ContentsArray[267];
+			playerBattleBotSetting = (ContentsSerializer.BattleBotSetting.PlayerBattleBot.Format)ContentsArray[(int)Category.BattleBotSetting_PlayerBattleBot];
 		}
 
 		// データベースが無い場合には処理終了
@@ -80,9 +80,9 @@ public static partial class ContentsDatabase
 	{
 		//情報
 		ContentsSerializer.Text.StoryEventText.Format StoryEventText = null;
-		if (ContentsArray.ContainsKey(7100))
+		if (ContentsArray.ContainsKey((int)Category.SideStoryEventText))
 		{
-			StoryEventText = (ContentsSerializer.Text.StoryEventText.Format)ContentsArray[7100];
+			StoryEventText = (ContentsSerializer.Text.StoryEventText.Format)ContentsArray[(int)Category.SideStoryEventText];
 		}
 
 		// データベースが無い場合には処理終了
@@ -106,9 +106,9 @@ public static partial class ContentsDatabase
 	{
 		//情報
 		ContentsSerializer.Text.StoryEventTitle.Format StoryEventTitle = null;
-		if (ContentsArray.ContainsKey(7101))
+		if (ContentsArray.ContainsKey((int)Category.SideStoryEventTitle))
 		{
-			StoryEventTitle = (ContentsSerializer.Text.StoryEventTitle.Format)ContentsArray[7101];
+			StoryEventTitle = (ContentsSerializer.Text.StoryEventTitle.Format)ContentsArray[(int)Category.SideStoryEventTitle];
 		}
 
 		// データベースが無い場合には処理終了
@@ -133,8 +133,8 @@ public static partial class ContentsDatabase
 	public static string GetStoryEventTitleInformation(int chapter, int storyNo)
 	{
 		ContentsSerializer.Text.StoryEventTitle.Format StoryEventTitle = null;
-		if( ContentsArray.ContainsKey(7008)){
-			StoryEventTitle = (ContentsSerializer.Text.StoryEventTitle.Format)ContentsArray[7008];
+		if( ContentsArray.ContainsKey((int)Category.StoryEventTitle)){
+			StoryEventTitle = (ContentsSerializer.Text.StoryEventTitle.Format)ContentsArray[(int)Category.StoryEventTitle];
 		}
 		if(StoryEventTitle == null || StoryEventTitle.Information == null){
 			return null;
@@ -159,9 +159,9 @@ public static partial class ContentsDatabase
 
 		//タグ設定
 		ContentsSerializer.GWeaponGrindRarityTable.Format RarityTable = null;
-		if (ContentsArray.ContainsKey(270))
+		if (ContentsArray.ContainsKey((int)Category.GWeaponGrindPointRarity))
 		{
-			RarityTable = (ContentsSerializer.GWeaponGrindRarityTable.Format)ContentsArray[270];
+			RarityTable = (ContentsSerializer.GWeaponGrindRarityTable.Format)ContentsArray[(int)Category.GWeaponGrindPointRarity];
 		}
 		if (RarityTable == null || RarityTable.Information == null)
 		{
@@ -180,9 +180,9 @@ public static partial class ContentsDatabase
 		}
 
 		ContentsSerializer.GWeaponGrindTable.Format GrindTable = null;
-		if (ContentsArray.ContainsKey(272))
+		if (ContentsArray.ContainsKey((int)Category.GWeaponGrindPoint))
 		{
-			GrindTable = (ContentsSerializer.GWeaponGrindTable.Format)ContentsArray[272];
+			GrindTable = (ContentsSerializer.GWeaponGrindTable.Format)ContentsArray[(int)Category.GWeaponGrindPoint];
 		}
 		if (GrindTable == null || GrindTable.Information == null)
 		{
@@ -233,9 +233,9 @@ public static partial class ContentsDatabase
 		}
 
 		//最大レベル取得
-		if (ContentsArray.ContainsKey(271))
+		if (ContentsArray.ContainsKey((int)Category.GWeaponGrindMagnificationRarity))
 		{
-			RarityTable = (ContentsSerializer.GWeaponGrindRarityTable.Format)ContentsArray[271];
+			RarityTable = (ContentsSerializer.GWeaponGrindRarityTable.Format)ContentsArray[(int)Category.GWeaponGrindMagnificationRarity];
 		}
 		if (RarityTable == null || RarityTable.Information == null)
 		{
@@ -252,9 +252,9 @@ public static partial class ContentsDatabase
 			}
 		}
 
-		if (ContentsArray.ContainsKey(273))
+		if (ContentsArray.ContainsKey((int)Category.GWeaponGrindMagnification))
 		{
-			GrindTable = (ContentsSerializer.GWeaponGrindTable.Format)ContentsArray[273];
+			GrindTable = (ContentsSerializer.GWeaponGrindTable.Format)ContentsArray[(int)Category.GWeaponGrindMagnification];
 		}
 		if (GrindTable == null || GrindTable.Information == null)
 		{
@@ -301,9 +301,9 @@ public static partial class ContentsDatabase
 	{
 		//情報
 		ContentsSerializer.GWeaponList.Format GammaWeaponList = null;
-		if (ContentsArray.ContainsKey(274))
+		if (ContentsArray.ContainsKey((int)Category.GWeaponList))
 		{
-			GammaWeaponList = (ContentsSerializer.GWeaponList.Format)ContentsArray[274];
+			GammaWeaponList = (ContentsSerializer.GWeaponList.Format)ContentsArray[(int)Category.GWeaponList];
 		}
 
 		// データベースが無い場合には処理終了

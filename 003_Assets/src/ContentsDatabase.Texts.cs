@@ -18,7 +18,7 @@ public static partial class ContentsDatabase
 		float pos = 0f;
 
 		FriendAssistSetting.Technique.NonArmedWeapon.Format formatNonArmedWeapon = null;
-		formatNonArmedWeapon = (FriendAssistSetting.Technique.NonArmedWeapon.Format)ContentsArray[3075];
+		formatNonArmedWeapon = (FriendAssistSetting.Technique.NonArmedWeapon.Format)ContentsArray[(int)Category.FriendAssistSetting_NonArmedWeapon_TE];
 		if( formatNonArmedWeapon == null )
 		{
 			return pos;
@@ -194,7 +194,7 @@ public static partial class ContentsDatabase
 
 	public static WeaponoidBoost.Format GetWeaponoidBoostFormat()
 	{
-		return (WeaponoidBoost.Format)ContentsArray[3076];
+		return (WeaponoidBoost.Format)ContentsArray[(int)Category.WeaponoidBoost];
 	}
 
 	public static WeaponoidBoost.Information GetWeaponoidBoostByChipIndex( Definition.Item.KindID _kind, Definition.Item.TypeID _type, Definition.Item.SubID _sub, int _index )
@@ -248,7 +248,7 @@ public static partial class ContentsDatabase
 
 	public static WeaponoidVoiceAssign.Format GetWeaponoidVoiceAssignFormat()
 	{
-		return (WeaponoidVoiceAssign.Format)ContentsArray[3077];
+		return (WeaponoidVoiceAssign.Format)ContentsArray[(int)Category.WeaponoidVoiceAssign];
 	}
 
 	public static WeaponoidVoiceAssign.Information GetWeaponoidVoiceAssignInformation(WeaponoidVoiceResource.VoiceID _VoiceID)

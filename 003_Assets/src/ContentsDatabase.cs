@@ -423,7 +423,7 @@ public static partial class ContentsDatabase {
 
 	public static ContentsSerializer.Enemy.Format GetEnemyFormat()
 	{
-		return (ContentsSerializer.Enemy.Format)ContentsArray[0];
+		return (ContentsSerializer.Enemy.Format)ContentsArray[(int)Category.Enemy];
 	}
 
 	public static string GetEnemyRootPath()
@@ -459,7 +459,7 @@ public static partial class ContentsDatabase {
 
 	public static ContentsSerializer.Map.Format GetMapFormat()
 	{
-		return (ContentsSerializer.Map.Format)ContentsArray[1];
+		return (ContentsSerializer.Map.Format)ContentsArray[(int)Category.Map];
 	}
 
 	public static string GetMapRootPath()
@@ -631,7 +631,7 @@ public static partial class ContentsDatabase {
 
 	public static ContentsSerializer.Skeleton.Format GetPlayerSkeletonFormat()
 	{
-		return (ContentsSerializer.Skeleton.Format)ContentsArray[16];
+		return (ContentsSerializer.Skeleton.Format)ContentsArray[(int)Category.PlayerSkeleton];
 	}
 
 	public static string GetPlayerSkeletonRootPath(ResourceDatabase.PlayerMotionSkeleton _skeleton, Definition.Gender _gender)
@@ -667,7 +667,7 @@ public static partial class ContentsDatabase {
 
 	public static ContentsSerializer.Face.Format GetPlayerFaceFormat()
 	{
-		return (ContentsSerializer.Face.Format)ContentsArray[17];
+		return (ContentsSerializer.Face.Format)ContentsArray[(int)Category.PlayerFace];
 	}
 
 	public static string GetPlayerFaceRootPath(Definition.Gender _gender, Definition.Race _race)
@@ -704,7 +704,7 @@ public static partial class ContentsDatabase {
 
 	public static ContentsSerializer.Hair.Format GetPlayerHairFormat()
 	{
-		return (ContentsSerializer.Hair.Format)ContentsArray[18];
+		return (ContentsSerializer.Hair.Format)ContentsArray[(int)Category.PlayerHair];
 	}
 
 	public static string GetPlayerHairRootPath()
@@ -741,7 +741,7 @@ public static partial class ContentsDatabase {
 
 	public static ContentsSerializer.Accessory.Format GetPlayerAccessoryFormat()
 	{
-		return (ContentsSerializer.Accessory.Format)ContentsArray[19];
+		return (ContentsSerializer.Accessory.Format)ContentsArray[(int)Category.PlayerAccessory];
 	}
 
 	public static string GetPlayerAccessoryRootPath()
@@ -777,7 +777,7 @@ public static partial class ContentsDatabase {
 
 	public static ContentsSerializer.Weapon.Format GetPlayerWeaponFormat()
 	{
-		return (ContentsSerializer.Weapon.Format)ContentsArray[20];
+		return (ContentsSerializer.Weapon.Format)ContentsArray[(int)Category.PlayerWeapon];
 	}
 
 	public static string GetPlayerWeaponRootPath(Definition.WeaponType _weapon)
@@ -813,7 +813,7 @@ public static partial class ContentsDatabase {
 
 	public static ContentsSerializer.WeaponBase.Format GetPlayerWeaponBaseFormat()
 	{
-		return (ContentsSerializer.WeaponBase.Format)ContentsArray[21];
+		return (ContentsSerializer.WeaponBase.Format)ContentsArray[(int)Category.PlayerWeaponBase];
 	}
 
 	public static string GetPlayerWeaponBaseRootPath(Definition.WeaponType _weapon)
@@ -862,7 +862,7 @@ public static partial class ContentsDatabase {
 
 	public static ContentsSerializer.Mag.Format GetPlayerMagFormat()
 	{
-		return (ContentsSerializer.Mag.Format)ContentsArray[30];
+		return (ContentsSerializer.Mag.Format)ContentsArray[(int)Category.PlayerMag];
 	}
 
 	public static string GetPlayerMagRootPath()
