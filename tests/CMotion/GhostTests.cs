@@ -127,9 +127,9 @@ public class GhostTests
         var star = new GhostRarityStar();
         star.LockMotion(0);
         star.Play();
-        star.Update(1.125f);
+        star.Update(2.25f);
         Assert.Equal(1f, star.ResultValue.color.a, 3);
-        star.Update(3.375f);
+        star.Update(2.25f);
         Assert.Equal(0f, star.ResultValue.color.a, 3);
     }
 

@@ -119,22 +119,22 @@ public class PatternTests
     }
 
     [Fact]
-    public void SignSwingsBothWaysAroundTheBeginValue()
+    public void SignSwingsBetweenTheBeginAndEndValues()
     {
         var p = new PatternSignScale();
         p.SetBeginEnd(new V(1, 1, 1), new V(2, 2, 1), 1f);
         p.Player.SetTime(1f);
         p.Player.Play();
-        p.Update(0.25f);
-        Assert.Equal(2f, p.ResultValue.scale.x, 4);
         p.Update(0.5f);
-        Assert.Equal(0f, p.ResultValue.scale.x, 4);
+        Assert.Equal(2f, p.ResultValue.scale.x, 4);
+        p.Update(0.25f);
+        Assert.Equal(1.5f, p.ResultValue.scale.x, 4);
 
         var c = new PatternSignColor();
         c.SetBeginEnd(new C(1, 1, 1, 0), new C(1, 1, 1, 1), 2f);
         c.Player.SetTime(1f);
         c.Player.Play();
-        c.Update(0.125f);
+        c.Update(0.25f);
         Assert.Equal(1f, c.ResultValue.color.a, 4);
     }
 

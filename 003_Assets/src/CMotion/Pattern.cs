@@ -78,8 +78,8 @@ namespace CMotion
 		protected float TimeRatioSin(float _timeRatio)
 		{
 			float degree = (360 * Cycle * _timeRatio);
-			// -1 ~ 1の値を返す.
-			return (float)System.Math.Sin(DegreeToRadian(degree));
+			// 0 ~ 1の値を返す(開始値から終了値へ行き、開始値に戻る).
+			return (float)(1 - System.Math.Cos(DegreeToRadian(degree))) / 2;
 		}
 	}
 }
